@@ -1,0 +1,6 @@
+namespace BridaRa.AllocationEntities
+{
+    public partial class AnnualLeaveEntity
+    {
+    }
+}

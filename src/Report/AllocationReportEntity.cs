@@ -1,0 +1,217 @@
+using System;
+using System.Linq;
+using System.Data;
+
+namespace BridaRa.Report
+{
+    /// <summary>
+    /// Builds DataTables for allocation reports from the entity model. Each method returns an empty
+    /// table when nothing matches and null when anything throws, so callers must check for null
+    /// before binding.
+    /// </summary>
+    public class AllocationReportEntity
+    {
+        /// <summary>
+        /// Lists every service allocation whose whole period lies inside [startDate, endDate], both
+        /// ends inclusive. An allocation that only overlaps the range is left out.
+        /// </summary>
+        public DataTable LoadAllocationList(DateTime startDate, DateTime endDate)
+        {
+            try
+            {
+                // The Rows.Add call below fills these columns by position. Adding, removing or
+                // reordering a column here means changing that call to match. Medb_Type is typed
+                // int, so the value placed there must convert to int.
+                DataTable medibNameVSividelglot = new DataTable();
+                medibNameVSividelglot.Columns.Add("Agelgay_Name");
+                medibNameVSividelglot.Columns.Add("Medb_Type",typeof(int));
+                medibNameVSividelglot.Columns.Add("Agelglot_Dirsha");
+                medibNameVSividelglot.Columns.Add("start_Date", typeof(DateTime));
+                medibNameVSividelglot.Columns.Add("End_Date", typeof(DateTime));
+                medibNameVSividelglot.Columns.Add("Registration_Date", typeof(DateTime));
+                medibNameVSividelglot.Columns.Add("Agelglot_Name");
+
+                using (DB_ZENNORIAEntities dbContext = new DB_ZENNORIAEntities())
+                {
+                    // The date filter runs in memory after every link row is loaded, not in the
+                    // query. Each navigation property read below is resolved per row while the
+                    // context is still open, so the loop must finish inside the using block.
+                    var result = from medib in dbContext.TBL_MEDIB_NAME_VS_AGELGLOT_NAME select medib;
+                    if (result.Any())
+                    {
+                        foreach (TBL_MEDIB_NAME_VS_AGELGLOT_NAME row in result)
+                        {
+                            // Joining the three name parts with " " leaves a double space when the
+                            // middle name is null or empty, because concatenating null adds
+                            // nothing.
+                            if (startDate <= row.TBL_AGELGLOT_MIDBOCH.Starting_Date & endDate >= row.TBL_AGELGLOT_MIDBOCH.Ending_Date)
+                                medibNameVSividelglot.Rows.Add(row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name, row.TBL_AGELGLOT_MIDBOCH.Medib_Ayinet, row.TBL_AGELGLOT_MIDBOCH.Agelglote_Dersha, row.TBL_AGELGLOT_MIDBOCH.Starting_Date, row.TBL_AGELGLOT_MIDBOCH.Ending_Date, row.TBL_AGELGLOT_MIDBOCH.Registration_Date, row.TBL_AGELGLOTOCH.Medib_Name);
+                        }
+                    }
+                    return medibNameVSividelglot;
+                }
+            }
+            catch (Exception ex)
+            {
+                ex = null;
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Returns the single-column list of Medib_Name for link rows whose Id equals medibId. The
+        /// table is empty when no row matches.
+        /// </summary>
+        public DataTable YetemedebubachewAgelglotoch(int medibId)
+        { 
+            try
+            { 
+                DataTable medibNameVSividelglot = new DataTable();
+                medibNameVSividelglot.Columns.Add("Agelglot_Medib");
+ 
+                using (DB_ZENNORIAEntities dbContext = new DB_ZENNORIAEntities())
+                {
+                    var result = from medib in dbContext.TBL_MEDIB_NAME_VS_AGELGLOT_NAME
+                                 where medib.Id == medibId
+                                 select medib;
+                    if (result.Any())
+                    {
+                        foreach (TBL_MEDIB_NAME_VS_AGELGLOT_NAME row in result)
+                        { 
+                            medibNameVSividelglot.Rows.Add(row.TBL_AGELGLOTOCH.Medib_Name);
+                        }
+                    }
+                    return medibNameVSividelglot;
+                }
+            }
+            catch (Exception ex)
+            {
+                ex = null;
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Same report as the date-only overload, restricted to link rows whose Agelglot_Name
+        /// equals the given value. The table is built before the try block, so it is only returned
+        /// after the query succeeds.
+        /// </summary>
+        public DataTable LoadAllocationList(int medibName, DateTime startDate, DateTime endDate)
+        { 
+             DataTable medibNameVSividelglot = new DataTable();
+                medibNameVSividelglot.Columns.Add("Agelgay_Name");
+                medibNameVSividelglot.Columns.Add("Medb_Type",typeof(int));
+                medibNameVSividelglot.Columns.Add("Agelglot_Dirsha");
+                medibNameVSividelglot.Columns.Add("start_Date", typeof(DateTime));
+                medibNameVSividelglot.Columns.Add("End_Date", typeof(DateTime));
+                medibNameVSividelglot.Columns.Add("Registration_Date", typeof(DateTime));
+                // This column is named Mideb_Name, unlike Agelglot_Name in the other overload.
+                // Report bindings must use the name that belongs to the overload they call.
+                medibNameVSividelglot.Columns.Add("Mideb_Name");
+
+                try
+                {
+                    using (DB_ZENNORIAEntities dbContext = new DB_ZENNORIAEntities())
+                    {
+                        var result = from medib in dbContext.TBL_MEDIB_NAME_VS_AGELGLOT_NAME
+                                     where medib.Agelglot_Name == medibName
+                                     select medib;
+                        if (result.Any())
+                        {
+                            foreach (TBL_MEDIB_NAME_VS_AGELGLOT_NAME row in result)
+                            {
+                                if (startDate <= row.TBL_AGELGLOT_MIDBOCH.Starting_Date & endDate >= row.TBL_AGELGLOT_MIDBOCH.Ending_Date)
+                                    medibNameVSividelglot.Rows.Add(row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name, row.TBL_AGELGLOT_MIDBOCH.Medib_Ayinet, row.TBL_AGELGLOT_MIDBOCH.Agelglote_Dersha, row.TBL_AGELGLOT_MIDBOCH.Starting_Date, row.TBL_AGELGLOT_MIDBOCH.Ending_Date, row.TBL_AGELGLOT_MIDBOCH.Registration_Date, row.TBL_AGELGLOTOCH.Medib_Name);
+                            }
+                        }
+                        return medibNameVSividelglot;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    ex = null;
+                    return null;
+                }
+        }
+
+        /// <summary>
+        /// Lists house allocations dated within [startDate, endDate], both ends inclusive. Unlike
+        /// the service reports, this date filter is part of the database query.
+        /// </summary>
+        public DataTable LoadHouseAllocationList(DateTime startDate, DateTime endDate)
+        {
+            DataTable medibNameVSividelglot = new DataTable();
+            medibNameVSividelglot.Columns.Add("Agelgay_Name");
+            medibNameVSividelglot.Columns.Add("Allocation_Type");
+            medibNameVSividelglot.Columns.Add("Hous_Code");
+            medibNameVSividelglot.Columns.Add("House_Location");
+            medibNameVSividelglot.Columns.Add("Allocation_Date", typeof(DateTime));    
+
+
+                try
+                {
+                    using (DB_ZENNORIAEntities dbContext = new DB_ZENNORIAEntities())
+                    {
+                        var result = from medib in dbContext.TBL_ALLOCATED_HOUSE
+                                     where (startDate <= medib.Allocation_Date & endDate >= medib.Allocation_Date)
+                                     select medib;
+                        if (result.Any())
+                        {
+                            foreach (TBL_ALLOCATED_HOUSE row in result)
+                            { 
+                                    // Values are added in column order: name, type, house code,
+                                    // location and date. Allocation_Type is an untyped column, so
+                                    // the value is stored as text.
+                                    medibNameVSividelglot.Rows.Add(row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name, row.Allocation_Type, row.TBL_HOUSE.House_Unique_Name, row.TBL_HOUSE.House_Location, row.Allocation_Date);
+                            }
+                        }
+                        return medibNameVSividelglot;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    ex = null;
+                    return null;
+                }
+        }
+
+        /// <summary>
+        /// Same as the date-only house report, further limited to allocations whose Allocation_Type
+        /// equals type.
+        /// </summary>
+        public DataTable LoadHouseAllocationList(int type, DateTime startDate, DateTime endDate)
+        {
+            DataTable medibNameVSividelglot = new DataTable();
+            medibNameVSividelglot.Columns.Add("Agelgay_Name");
+            medibNameVSividelglot.Columns.Add("Allocation_Type");
+            medibNameVSividelglot.Columns.Add("Hous_Code");
+            medibNameVSividelglot.Columns.Add("House_Location");
+            medibNameVSividelglot.Columns.Add("Allocation_Date", typeof(DateTime));
+
+
+            try
+            {
+                using (DB_ZENNORIAEntities dbContext = new DB_ZENNORIAEntities())
+                {
+                    var result = from medib in dbContext.TBL_ALLOCATED_HOUSE
+                                 where (startDate <= medib.Allocation_Date & endDate >= medib.Allocation_Date & medib.Allocation_Type == type)
+                                 select medib;
+                    if (result.Any())
+                    {
+                        foreach (TBL_ALLOCATED_HOUSE row in result)
+                        {
+                            medibNameVSividelglot.Rows.Add(row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name, row.Allocation_Type, row.TBL_HOUSE.House_Unique_Name, row.TBL_HOUSE.House_Location, row.Allocation_Date);
+                        }
+                    }
+                    return medibNameVSividelglot;
+                }
+            }
+            catch (Exception ex)
+            {
+                ex = null;
+                return null;
+            }
+        }
+
+    }
+}
