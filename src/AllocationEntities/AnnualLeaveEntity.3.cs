@@ -12,7 +12,7 @@ namespace BridaRa.AllocationEntities
    /// Turns annual-leave requests into a DataTable for a letter. Every row carries the three
    /// people's display names already built, so the letter layout only binds columns.
    /// </summary>
-   public class AnnualLeaveEntity
+   public partial class AnnualLeaveEntity
     {
         /// <summary>
         /// Returns one row per TBL_AMET_EREFT record whose Agelgay_Full_Name equals employeeId. If

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using BridaRa.RegistrationEntities.HumanResourceEntities;
-using ZENNORIA.VALLADORDataContext;
 using ZENNORIA.Supporting_Tools;
 
 

@@ -1,5 +1,4 @@
 using BridaRa;
-using BridaRa.Entity;
 using System;
 using System.Collections.Generic;
 using System.Data;

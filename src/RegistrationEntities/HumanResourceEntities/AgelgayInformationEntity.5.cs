@@ -9,7 +9,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
     /// Reads staff records into DataTables for letters and leave generation, checks for earlier
     /// annual leave grants, and records new grants.
     /// </summary>
-    public class AgelgayInformationEntity
+    public partial class AgelgayInformationEntity
     {
         /// <summary>
         /// Returns a table with one row for the staff member with this Id, or an empty table when

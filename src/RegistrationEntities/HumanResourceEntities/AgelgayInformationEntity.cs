@@ -6,7 +6,7 @@ using System.Data;
 
 namespace BridaRa.RegistrationEntities.HumanResourceEntities
 {
-    public class AgelgayInformationEntity
+    public partial class AgelgayInformationEntity
     {
         #region Save Information
         // Save Agelgay Data

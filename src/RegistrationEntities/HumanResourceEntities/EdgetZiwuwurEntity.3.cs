@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Data;
 using ZENNORIA.Supporting_Tools;
-using BridaRa.Utilities;
 using BridaRa.RegistrationEntities.HumanResourceEntities;
 
 namespace BridaRa.RegistrationEntities.HumanResourceEntities

@@ -11,7 +11,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
   /// own context and catches every exception, reporting failure as false, null or -1 instead of
   /// throwing.
   /// </summary>
-  public  class EdgetZiwuwurEntity
+  public partial class EdgetZiwuwurEntity
     {
         /// <summary>
         /// This method saves edget or ziwuwur data 

@@ -18,7 +18,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             DataTable dtbl;
 
             //Parameters
-            var parameters = new dt
+            var parameters = new
                 {
                     gabchaId = gabchaId
                 };

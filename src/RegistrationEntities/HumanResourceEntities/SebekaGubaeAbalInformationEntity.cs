@@ -1,7 +1,5 @@
-using ZENNORIA.Helper_Classes;
 using ZENNORIA.Supporting_Tools;
 using ZENNORIA;
-using ZENNORIA.SystemValues;
 using System;
 using System.Collections.Generic;
 using System.Linq;

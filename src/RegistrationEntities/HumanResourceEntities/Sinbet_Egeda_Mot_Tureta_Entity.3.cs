@@ -1,8 +1,3 @@
-using RALNOFEN_Bussiness_Entity.MainEntities;
-using RALNOFEN_Bussiness_Entity.RegistrationEntities.HumanResourceEntities;
-using RALNOFEN_Class.SessionClass;
-using RALNOFEN_Class.SessionClass.SinbetClasses.SinbetSuspensionClass;
-using BridaRa.MainEntities;
 using System;
 using System.Data;
 using System.Linq;

@@ -17,7 +17,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
     /// supervisor while Boss_Confirmation_Status is null. It waits for human resources once that
     /// status is set and HR_Confirmation_Status is still null.
     /// </summary>
-    public class Sinbet_Egeda_Mot_Tureta_Entity
+    public partial class Sinbet_Egeda_Mot_Tureta_Entity
     {
         /// <summary>
         /// Inserts a new request from form values keyed by name. Empty values leave the matching

@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace BridaRa.RegistrationEntities.HumanResourceEntities
 {
-    public class SpecialRepresentationsEntity
+    public partial class SpecialRepresentationsEntity
     {
         /// <summary>
         /// Builds one new delegation record from the form values and saves it with its attachment
