@@ -129,8 +129,8 @@ namespace ZENNORIA.Supporting_Tools
                 int year = Int32.Parse(gregorianDate[2]);
                 Console.Write(year);
                 int month = Int32.Parse(gregorianDate[1]), day = Int32.Parse(gregorianDate[0]);
-                string g = ConvertToEthiopianMain(year, month, day);
-                return ConvertToEthiopianMain(year, month, day);
+                string g = ConvertToEthiopianMain(day, month, year);
+                return ConvertToEthiopianMain(day, month, year);
             }
             catch (Exception ex)
             {
