@@ -280,7 +280,7 @@ namespace BridaRa.Administrator
             TBL_USER user = new TBL_USER();
             using (DB_ZENNORIAEntities dbEntity = new DB_ZENNORIAEntities())
             {
-                user = dbEntity.TBL_USER.Where(i => i.User_ID == userID).FirstOrDefault();
+                user = dbEntity.TBL_USER.Where(i => i.AgelgayId == userID).FirstOrDefault();
                 user.Date = DateTime.Now;
                 dbEntity.SaveChanges();
             }
@@ -397,7 +397,7 @@ namespace BridaRa.Administrator
                 {
                     foreach (var item in roleData)
 
-                        dt.Rows.Add(item.Id, item.Role_Name, item.Role_Description, item.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Last_Name);
+                        dt.Rows.Add(item.Id, item.Role_Name, item.Role_Description, item.TBL_AGELGAY_DATA == null ? "" : item.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Last_Name);
                 }
                 return dt;
             }

@@ -32,9 +32,7 @@ namespace BridaRa.RegistrationEntity
                 {
                     foreach (var m in tbMaereg)
                     {
-                        // Only three values are passed, so the Maereg_Description column is left
-                        // empty in every row of this list.
-                        dt.Rows.Add(m.Id,m.MearegType,m.Maereg_Name);
+                        dt.Rows.Add(m.Id,m.MearegType,m.Maereg_Name,m.Maereg_Description);
                     }
                 }
             }
