@@ -7,7 +7,7 @@ namespace BridaRa
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_TORVEVIOModel", Name="TBL_RETURNED_ASSET")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_MTCMSModel", Name="TBL_RETURNED_ASSET")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     public partial class TBL_RETURNED_ASSET : global::System.Data.Objects.DataClasses.EntityObject
@@ -279,7 +279,7 @@ namespace BridaRa
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_TORVEVIOModel", Name="TBL_ROLE")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_MTCMSModel", Name="TBL_ROLE")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     public partial class TBL_ROLE : global::System.Data.Objects.DataClasses.EntityObject
@@ -406,7 +406,7 @@ namespace BridaRa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_ROLE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_ROLE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -416,11 +416,11 @@ namespace BridaRa
             {
                 // Reading .Value returns null when no related row is loaded or attached. It does
                 // not load the row by itself.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_ROLE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_ROLE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_ROLE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_ROLE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA").Value = value;
             }
         }
         /// <summary>
@@ -432,7 +432,7 @@ namespace BridaRa
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_ROLE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_ROLE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA");
             }
             set
             {
@@ -441,7 +441,7 @@ namespace BridaRa
                 // entity is attached.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_ROLE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_ROLE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA", value);
                 }
             }
         }
@@ -449,7 +449,7 @@ namespace BridaRa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_USER_TBL_ROLE", "TBL_USER")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_USER_TBL_ROLE", "TBL_USER")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -459,7 +459,7 @@ namespace BridaRa
             {
                 // The collection comes from the relationship manager and is never null. It holds
                 // only the users that are loaded or attached, not every user in the database.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_USER>("DB_TORVEVIOModel.FK_TBL_USER_TBL_ROLE", "TBL_USER");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_USER>("DB_MTCMSModel.FK_TBL_USER_TBL_ROLE", "TBL_USER");
             }
             set
             {
@@ -468,7 +468,7 @@ namespace BridaRa
                 // relationships.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_USER>("DB_TORVEVIOModel.FK_TBL_USER_TBL_ROLE", "TBL_USER", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_USER>("DB_MTCMSModel.FK_TBL_USER_TBL_ROLE", "TBL_USER", value);
                 }
             }
         }

@@ -9,7 +9,7 @@ namespace BridaRa
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_TORVEVIOModel", Name="TBL_MAEREG")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_MTCMSModel", Name="TBL_MAEREG")]
     public class TBL_MAEREG : global::System.Data.Objects.DataClasses.EntityObject
     {
         #region Factory Method
@@ -140,7 +140,7 @@ namespace BridaRa
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_AGELGAY_DATA_TBL_MAEREG", "TBL_AGELGAY_DATA")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_AGELGAY_DATA_TBL_MAEREG", "TBL_AGELGAY_DATA")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::BridaRa.TBL_AGELGAY_DATA> TBL_AGELGAY_DATA
         {
             get
@@ -148,7 +148,7 @@ namespace BridaRa
                 // The collection comes from the relationship manager rather than a field, so each
                 // call returns the same tracked collection for this entity and
                 // FK_TBL_AGELGAY_DATA_TBL_MAEREG relationship.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_AGELGAY_DATA_TBL_MAEREG", "TBL_AGELGAY_DATA");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_AGELGAY_DATA_TBL_MAEREG", "TBL_AGELGAY_DATA");
             }
             set
             {
@@ -157,7 +157,7 @@ namespace BridaRa
                 // this entity is already attached to a context.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_AGELGAY_DATA_TBL_MAEREG", "TBL_AGELGAY_DATA", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_AGELGAY_DATA_TBL_MAEREG", "TBL_AGELGAY_DATA", value);
                 }
             }
         }
@@ -168,7 +168,7 @@ namespace BridaRa
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_AGELGAY_DATA_TBL_MAEREG1", "TBL_AGELGAY_DATA")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_AGELGAY_DATA_TBL_MAEREG1", "TBL_AGELGAY_DATA")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::BridaRa.TBL_AGELGAY_DATA> TBL_AGELGAY_DATA1
         {
             get
@@ -176,13 +176,13 @@ namespace BridaRa
                 // This relationship is separate from TBL_AGELGAY_DATA and TBL_AGELGAY_DATA2, so
                 // each collection holds the rows that point here through a different foreign key;
                 // adding a row to one does not add it to the others.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_AGELGAY_DATA_TBL_MAEREG1", "TBL_AGELGAY_DATA");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_AGELGAY_DATA_TBL_MAEREG1", "TBL_AGELGAY_DATA");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_AGELGAY_DATA_TBL_MAEREG1", "TBL_AGELGAY_DATA", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_AGELGAY_DATA_TBL_MAEREG1", "TBL_AGELGAY_DATA", value);
                 }
             }
         }
@@ -193,20 +193,20 @@ namespace BridaRa
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_AGELGAY_DATA_TBL_MAEREG2", "TBL_AGELGAY_DATA")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_AGELGAY_DATA_TBL_MAEREG2", "TBL_AGELGAY_DATA")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::BridaRa.TBL_AGELGAY_DATA> TBL_AGELGAY_DATA2
         {
             get
             {
                 // Third relationship to the same entity type; the relationship name string and the
                 // navigation name must match the model exactly, or the lookup throws at runtime.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_AGELGAY_DATA_TBL_MAEREG2", "TBL_AGELGAY_DATA");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_AGELGAY_DATA_TBL_MAEREG2", "TBL_AGELGAY_DATA");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_AGELGAY_DATA_TBL_MAEREG2", "TBL_AGELGAY_DATA", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_AGELGAY_DATA_TBL_MAEREG2", "TBL_AGELGAY_DATA", value);
                 }
             }
         }
@@ -217,7 +217,7 @@ namespace BridaRa
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_GABCHA_TBL_MAEREG", "TBL_GABCHA")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_GABCHA_TBL_MAEREG", "TBL_GABCHA")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::BridaRa.TBL_GABCHA> TBL_GABCHA
         {
             get
@@ -225,13 +225,13 @@ namespace BridaRa
                 // Same pattern for TBL_GABCHA; the three GABCHA collections follow the three
                 // foreign keys FK_TBL_GABCHA_TBL_MAEREG, FK_TBL_GABCHA_TBL_MAEREG1 and
                 // FK_TBL_GABCHA_TBL_MAEREG2.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_GABCHA>("DB_TORVEVIOModel.FK_TBL_GABCHA_TBL_MAEREG", "TBL_GABCHA");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_GABCHA>("DB_MTCMSModel.FK_TBL_GABCHA_TBL_MAEREG", "TBL_GABCHA");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_GABCHA>("DB_TORVEVIOModel.FK_TBL_GABCHA_TBL_MAEREG", "TBL_GABCHA", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_GABCHA>("DB_MTCMSModel.FK_TBL_GABCHA_TBL_MAEREG", "TBL_GABCHA", value);
                 }
             }
         }
@@ -242,18 +242,18 @@ namespace BridaRa
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_GABCHA_TBL_MAEREG1", "TBL_GABCHA")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_GABCHA_TBL_MAEREG1", "TBL_GABCHA")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::BridaRa.TBL_GABCHA> TBL_GABCHA1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_GABCHA>("DB_TORVEVIOModel.FK_TBL_GABCHA_TBL_MAEREG1", "TBL_GABCHA");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_GABCHA>("DB_MTCMSModel.FK_TBL_GABCHA_TBL_MAEREG1", "TBL_GABCHA");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_GABCHA>("DB_TORVEVIOModel.FK_TBL_GABCHA_TBL_MAEREG1", "TBL_GABCHA", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_GABCHA>("DB_MTCMSModel.FK_TBL_GABCHA_TBL_MAEREG1", "TBL_GABCHA", value);
                 }
             }
         }
@@ -264,18 +264,18 @@ namespace BridaRa
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_GABCHA_TBL_MAEREG2", "TBL_GABCHA")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_GABCHA_TBL_MAEREG2", "TBL_GABCHA")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::BridaRa.TBL_GABCHA> TBL_GABCHA2
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_GABCHA>("DB_TORVEVIOModel.FK_TBL_GABCHA_TBL_MAEREG2", "TBL_GABCHA");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_GABCHA>("DB_MTCMSModel.FK_TBL_GABCHA_TBL_MAEREG2", "TBL_GABCHA");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_GABCHA>("DB_TORVEVIOModel.FK_TBL_GABCHA_TBL_MAEREG2", "TBL_GABCHA", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_GABCHA>("DB_MTCMSModel.FK_TBL_GABCHA_TBL_MAEREG2", "TBL_GABCHA", value);
                 }
             }
         }
@@ -286,20 +286,20 @@ namespace BridaRa
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_SEBEKA_GUBAE_ABAL_TBL_MAEREG", "TBL_SEBEKA_GUBAE_ABAL")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_SEBEKA_GUBAE_ABAL_TBL_MAEREG", "TBL_SEBEKA_GUBAE_ABAL")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::BridaRa.TBL_SEBEKA_GUBAE_ABAL> TBL_SEBEKA_GUBAE_ABAL
         {
             get
             {
                 // The two SEBEKA_GUBAE_ABAL collections correspond to two distinct foreign keys,
                 // so one row may appear in both if both of its columns reference this rank.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_TBL_MAEREG", "TBL_SEBEKA_GUBAE_ABAL");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_TBL_MAEREG", "TBL_SEBEKA_GUBAE_ABAL");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_TBL_MAEREG", "TBL_SEBEKA_GUBAE_ABAL", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_TBL_MAEREG", "TBL_SEBEKA_GUBAE_ABAL", value);
                 }
             }
         }
@@ -310,18 +310,18 @@ namespace BridaRa
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_SEBEKA_GUBAE_ABAL_TBL_MAEREG1", "TBL_SEBEKA_GUBAE_ABAL")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_SEBEKA_GUBAE_ABAL_TBL_MAEREG1", "TBL_SEBEKA_GUBAE_ABAL")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::BridaRa.TBL_SEBEKA_GUBAE_ABAL> TBL_SEBEKA_GUBAE_ABAL1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_TBL_MAEREG1", "TBL_SEBEKA_GUBAE_ABAL");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_TBL_MAEREG1", "TBL_SEBEKA_GUBAE_ABAL");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_TBL_MAEREG1", "TBL_SEBEKA_GUBAE_ABAL", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_TBL_MAEREG1", "TBL_SEBEKA_GUBAE_ABAL", value);
                 }
             }
         }
@@ -332,7 +332,7 @@ namespace BridaRa
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_WUKLINA_TBL_MAEREG", "TBL_WUKLINA")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_WUKLINA_TBL_MAEREG", "TBL_WUKLINA")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::BridaRa.TBL_WUKLINA> TBL_WUKLINA
         {
             get
@@ -340,13 +340,13 @@ namespace BridaRa
                 // The two WUKLINA collections follow FK_TBL_WUKLINA_TBL_MAEREG and
                 // FK_TBL_WUKLINA_TBL_MAEREG1; renaming a relationship in the model means updating
                 // both strings here.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_WUKLINA>("DB_TORVEVIOModel.FK_TBL_WUKLINA_TBL_MAEREG", "TBL_WUKLINA");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_WUKLINA>("DB_MTCMSModel.FK_TBL_WUKLINA_TBL_MAEREG", "TBL_WUKLINA");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_WUKLINA>("DB_TORVEVIOModel.FK_TBL_WUKLINA_TBL_MAEREG", "TBL_WUKLINA", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_WUKLINA>("DB_MTCMSModel.FK_TBL_WUKLINA_TBL_MAEREG", "TBL_WUKLINA", value);
                 }
             }
         }
@@ -357,18 +357,18 @@ namespace BridaRa
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_WUKLINA_TBL_MAEREG1", "TBL_WUKLINA")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_WUKLINA_TBL_MAEREG1", "TBL_WUKLINA")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::BridaRa.TBL_WUKLINA> TBL_WUKLINA1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_WUKLINA>("DB_TORVEVIOModel.FK_TBL_WUKLINA_TBL_MAEREG1", "TBL_WUKLINA");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BridaRa.TBL_WUKLINA>("DB_MTCMSModel.FK_TBL_WUKLINA_TBL_MAEREG1", "TBL_WUKLINA");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_WUKLINA>("DB_TORVEVIOModel.FK_TBL_WUKLINA_TBL_MAEREG1", "TBL_WUKLINA", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BridaRa.TBL_WUKLINA>("DB_MTCMSModel.FK_TBL_WUKLINA_TBL_MAEREG1", "TBL_WUKLINA", value);
                 }
             }
         }

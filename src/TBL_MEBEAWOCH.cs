@@ -7,7 +7,7 @@ namespace BridaRa
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "DB_TORVEVIOModel", Name = "TBL_MEBEAWOCH")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "DB_MTCMSModel", Name = "TBL_MEBEAWOCH")]
     public class TBL_MEBEAWOCH : global::System.Data.Objects.DataClasses.EntityObject
     {
         #region Factory Method

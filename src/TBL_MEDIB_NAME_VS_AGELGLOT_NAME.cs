@@ -9,7 +9,7 @@ namespace BridaRa
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_TORVEVIOModel", Name="TBL_MEDIB_NAME_VS_AGELGLOT_NAME")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_MTCMSModel", Name="TBL_MEDIB_NAME_VS_AGELGLOT_NAME")]
     public class TBL_MEDIB_NAME_VS_AGELGLOT_NAME : global::System.Data.Objects.DataClasses.EntityObject
     {
         #region Factory Method
@@ -128,7 +128,7 @@ namespace BridaRa
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOTOCH", "TBL_AGELGAY_DATA")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOTOCH", "TBL_AGELGAY_DATA")]
         public global::BridaRa.TBL_AGELGAY_DATA TBL_AGELGAY_DATA
         {
             get
@@ -136,13 +136,13 @@ namespace BridaRa
                 // Reading .Value returns null when the reference is not loaded and no related
                 // entity is attached; call Load on TBL_AGELGAY_DATAReference first when lazy
                 // loading is off.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOTOCH", "TBL_AGELGAY_DATA").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOTOCH", "TBL_AGELGAY_DATA").Value;
             }
             // Assigning through .Value replaces the related entity in the relationship manager;
             // assigning null removes the association.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOTOCH", "TBL_AGELGAY_DATA").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOTOCH", "TBL_AGELGAY_DATA").Value = value;
             }
         }
         /// <summary>
@@ -156,7 +156,7 @@ namespace BridaRa
             {
                 // The EntityReference is exposed so callers can check IsLoaded or call Load; it is
                 // hidden from designers by Browsable(false).
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOTOCH", "TBL_AGELGAY_DATA");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOTOCH", "TBL_AGELGAY_DATA");
             }
             set
             {
@@ -164,7 +164,7 @@ namespace BridaRa
                 // meant for deserialization and throws if the entity is already attached.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOTOCH", "TBL_AGELGAY_DATA", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BridaRa.TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOTOCH", "TBL_AGELGAY_DATA", value);
                 }
             }
         }
@@ -175,7 +175,7 @@ namespace BridaRa
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOT_MIDBOCH", "TBL_AGELGLOT_MIDBOCH")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOT_MIDBOCH", "TBL_AGELGLOT_MIDBOCH")]
         public global::BridaRa.TBL_AGELGLOT_MIDBOCH TBL_AGELGLOT_MIDBOCH
         {
             get
@@ -183,11 +183,11 @@ namespace BridaRa
                 // The relationship named for TBL_AGELGLOT_MIDBOCH is
                 // FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOT_MIDBOCH; the string must match the model
                 // or the lookup throws.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGLOT_MIDBOCH>("DB_TORVEVIOModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOT_MIDBOCH", "TBL_AGELGLOT_MIDBOCH").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGLOT_MIDBOCH>("DB_MTCMSModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOT_MIDBOCH", "TBL_AGELGLOT_MIDBOCH").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGLOT_MIDBOCH>("DB_TORVEVIOModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOT_MIDBOCH", "TBL_AGELGLOT_MIDBOCH").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGLOT_MIDBOCH>("DB_MTCMSModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOT_MIDBOCH", "TBL_AGELGLOT_MIDBOCH").Value = value;
             }
         }
         /// <summary>
@@ -199,13 +199,13 @@ namespace BridaRa
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGLOT_MIDBOCH>("DB_TORVEVIOModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOT_MIDBOCH", "TBL_AGELGLOT_MIDBOCH");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGLOT_MIDBOCH>("DB_MTCMSModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOT_MIDBOCH", "TBL_AGELGLOT_MIDBOCH");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BridaRa.TBL_AGELGLOT_MIDBOCH>("DB_TORVEVIOModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOT_MIDBOCH", "TBL_AGELGLOT_MIDBOCH", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BridaRa.TBL_AGELGLOT_MIDBOCH>("DB_MTCMSModel.FK_TBL_AGELGAY_VS_AGELGLOT_TBL_AGELGLOT_MIDBOCH", "TBL_AGELGLOT_MIDBOCH", value);
                 }
             }
         }
@@ -216,18 +216,18 @@ namespace BridaRa
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_MEDIB_NAME_VS_AGELGLOT_NAME_TBL_AGELGLOTOCH", "TBL_AGELGLOTOCH")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_MEDIB_NAME_VS_AGELGLOT_NAME_TBL_AGELGLOTOCH", "TBL_AGELGLOTOCH")]
         public global::BridaRa.TBL_AGELGLOTOCH TBL_AGELGLOTOCH
         {
             get
             {
                 // The relationship name here differs in prefix from the other two references on
                 // this entity, so copy-editing one string into another would break the lookup.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGLOTOCH>("DB_TORVEVIOModel.FK_TBL_MEDIB_NAME_VS_AGELGLOT_NAME_TBL_AGELGLOTOCH", "TBL_AGELGLOTOCH").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGLOTOCH>("DB_MTCMSModel.FK_TBL_MEDIB_NAME_VS_AGELGLOT_NAME_TBL_AGELGLOTOCH", "TBL_AGELGLOTOCH").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGLOTOCH>("DB_TORVEVIOModel.FK_TBL_MEDIB_NAME_VS_AGELGLOT_NAME_TBL_AGELGLOTOCH", "TBL_AGELGLOTOCH").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGLOTOCH>("DB_MTCMSModel.FK_TBL_MEDIB_NAME_VS_AGELGLOT_NAME_TBL_AGELGLOTOCH", "TBL_AGELGLOTOCH").Value = value;
             }
         }
         /// <summary>
@@ -241,13 +241,13 @@ namespace BridaRa
             {
                 // Returns the tracked reference object for TBL_AGELGLOTOCH, with the same loading
                 // rules as the other references on this entity.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGLOTOCH>("DB_TORVEVIOModel.FK_TBL_MEDIB_NAME_VS_AGELGLOT_NAME_TBL_AGELGLOTOCH", "TBL_AGELGLOTOCH");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BridaRa.TBL_AGELGLOTOCH>("DB_MTCMSModel.FK_TBL_MEDIB_NAME_VS_AGELGLOT_NAME_TBL_AGELGLOTOCH", "TBL_AGELGLOTOCH");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BridaRa.TBL_AGELGLOTOCH>("DB_TORVEVIOModel.FK_TBL_MEDIB_NAME_VS_AGELGLOT_NAME_TBL_AGELGLOTOCH", "TBL_AGELGLOTOCH", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BridaRa.TBL_AGELGLOTOCH>("DB_MTCMSModel.FK_TBL_MEDIB_NAME_VS_AGELGLOT_NAME_TBL_AGELGLOTOCH", "TBL_AGELGLOTOCH", value);
                 }
             }
         }

@@ -13,7 +13,7 @@ namespace BridaRa
     /// data contract serializer keep shared references and cycles, which matters because the
     /// related type and price entities point back here.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="DB_TORVEVIOModel", Name="TBL_QUSAQUSE")]
+    [EdmEntityTypeAttribute(NamespaceName="DB_MTCMSModel", Name="TBL_QUSAQUSE")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class TBL_QUSAQUSE : EntityObject
@@ -302,16 +302,16 @@ namespace BridaRa
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_QUSAQUSE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_QUSAQUSE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA")]
         public TBL_AGELGAY_DATA TBL_AGELGAY_DATA
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_QUSAQUSE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_QUSAQUSE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_QUSAQUSE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_QUSAQUSE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA").Value = value;
             }
         }
         /// <summary>
@@ -324,7 +324,7 @@ namespace BridaRa
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_QUSAQUSE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_QUSAQUSE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA");
             }
             set
             {
@@ -332,25 +332,25 @@ namespace BridaRa
                 // related entity, set the navigation property to null instead.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_QUSAQUSE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_QUSAQUSE_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA", value);
                 }
             }
         }
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_ASSET_RENTING_SELLING_PRICE_TBL_QUSAQUSE", "TBL_ASSET_RENTING_SELLING_PRICE")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_ASSET_RENTING_SELLING_PRICE_TBL_QUSAQUSE", "TBL_ASSET_RENTING_SELLING_PRICE")]
         public EntityCollection<TBL_ASSET_RENTING_SELLING_PRICE> TBL_ASSET_RENTING_SELLING_PRICE
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_ASSET_RENTING_SELLING_PRICE>("DB_TORVEVIOModel.FK_TBL_ASSET_RENTING_SELLING_PRICE_TBL_QUSAQUSE", "TBL_ASSET_RENTING_SELLING_PRICE");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_ASSET_RENTING_SELLING_PRICE>("DB_MTCMSModel.FK_TBL_ASSET_RENTING_SELLING_PRICE_TBL_QUSAQUSE", "TBL_ASSET_RENTING_SELLING_PRICE");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_ASSET_RENTING_SELLING_PRICE>("DB_TORVEVIOModel.FK_TBL_ASSET_RENTING_SELLING_PRICE_TBL_QUSAQUSE", "TBL_ASSET_RENTING_SELLING_PRICE", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_ASSET_RENTING_SELLING_PRICE>("DB_MTCMSModel.FK_TBL_ASSET_RENTING_SELLING_PRICE_TBL_QUSAQUSE", "TBL_ASSET_RENTING_SELLING_PRICE", value);
                 }
             }
         }
@@ -362,16 +362,16 @@ namespace BridaRa
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSE_TYPE_NAMES")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSE_TYPE_NAMES")]
         public TBL_QUSE_TYPE_NAMES TBL_QUSE_TYPE_NAMES
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_QUSE_TYPE_NAMES>("DB_TORVEVIOModel.FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSE_TYPE_NAMES").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_QUSE_TYPE_NAMES>("DB_MTCMSModel.FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSE_TYPE_NAMES").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_QUSE_TYPE_NAMES>("DB_TORVEVIOModel.FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSE_TYPE_NAMES").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_QUSE_TYPE_NAMES>("DB_MTCMSModel.FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSE_TYPE_NAMES").Value = value;
             }
         }
         [BrowsableAttribute(false)]
@@ -380,13 +380,13 @@ namespace BridaRa
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_QUSE_TYPE_NAMES>("DB_TORVEVIOModel.FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSE_TYPE_NAMES");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_QUSE_TYPE_NAMES>("DB_MTCMSModel.FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSE_TYPE_NAMES");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TBL_QUSE_TYPE_NAMES>("DB_TORVEVIOModel.FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSE_TYPE_NAMES", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TBL_QUSE_TYPE_NAMES>("DB_MTCMSModel.FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSE_TYPE_NAMES", value);
                 }
             }
         }

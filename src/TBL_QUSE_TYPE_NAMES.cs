@@ -13,7 +13,7 @@ namespace BridaRa
     /// collection below reads the relationship through the RelationshipManager rather than through
     /// a stored field.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="DB_TORVEVIOModel", Name="TBL_QUSE_TYPE_NAMES")]
+    [EdmEntityTypeAttribute(NamespaceName="DB_MTCMSModel", Name="TBL_QUSE_TYPE_NAMES")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class TBL_QUSE_TYPE_NAMES : EntityObject
@@ -105,12 +105,12 @@ namespace BridaRa
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_ASSET_PURCHASE_REQUEST_TBL_QUSE_TYPE_NAMES", "TBL_ASSET_PURCHASE_REQUEST")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_ASSET_PURCHASE_REQUEST_TBL_QUSE_TYPE_NAMES", "TBL_ASSET_PURCHASE_REQUEST")]
         public EntityCollection<TBL_ASSET_PURCHASE_REQUEST> TBL_ASSET_PURCHASE_REQUEST
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_ASSET_PURCHASE_REQUEST>("DB_TORVEVIOModel.FK_TBL_ASSET_PURCHASE_REQUEST_TBL_QUSE_TYPE_NAMES", "TBL_ASSET_PURCHASE_REQUEST");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_ASSET_PURCHASE_REQUEST>("DB_MTCMSModel.FK_TBL_ASSET_PURCHASE_REQUEST_TBL_QUSE_TYPE_NAMES", "TBL_ASSET_PURCHASE_REQUEST");
             }
             set
             {
@@ -118,43 +118,43 @@ namespace BridaRa
                 // a collection during deserialization, before the entity joins a context.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_ASSET_PURCHASE_REQUEST>("DB_TORVEVIOModel.FK_TBL_ASSET_PURCHASE_REQUEST_TBL_QUSE_TYPE_NAMES", "TBL_ASSET_PURCHASE_REQUEST", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_ASSET_PURCHASE_REQUEST>("DB_MTCMSModel.FK_TBL_ASSET_PURCHASE_REQUEST_TBL_QUSE_TYPE_NAMES", "TBL_ASSET_PURCHASE_REQUEST", value);
                 }
             }
         }
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_ASSET_RENTING_SELLING_PRICE_TBL_QUSE_TYPE_NAMES", "TBL_ASSET_RENTING_SELLING_PRICE")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_ASSET_RENTING_SELLING_PRICE_TBL_QUSE_TYPE_NAMES", "TBL_ASSET_RENTING_SELLING_PRICE")]
         public EntityCollection<TBL_ASSET_RENTING_SELLING_PRICE> TBL_ASSET_RENTING_SELLING_PRICE
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_ASSET_RENTING_SELLING_PRICE>("DB_TORVEVIOModel.FK_TBL_ASSET_RENTING_SELLING_PRICE_TBL_QUSE_TYPE_NAMES", "TBL_ASSET_RENTING_SELLING_PRICE");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_ASSET_RENTING_SELLING_PRICE>("DB_MTCMSModel.FK_TBL_ASSET_RENTING_SELLING_PRICE_TBL_QUSE_TYPE_NAMES", "TBL_ASSET_RENTING_SELLING_PRICE");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_ASSET_RENTING_SELLING_PRICE>("DB_TORVEVIOModel.FK_TBL_ASSET_RENTING_SELLING_PRICE_TBL_QUSE_TYPE_NAMES", "TBL_ASSET_RENTING_SELLING_PRICE", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_ASSET_RENTING_SELLING_PRICE>("DB_MTCMSModel.FK_TBL_ASSET_RENTING_SELLING_PRICE_TBL_QUSE_TYPE_NAMES", "TBL_ASSET_RENTING_SELLING_PRICE", value);
                 }
             }
         }
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_KIRAY_WUSET_ASSET_TBL_QUSE_TYPE_NAMES", "TBL_KIRAY_WUSET_ASSET")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_KIRAY_WUSET_ASSET_TBL_QUSE_TYPE_NAMES", "TBL_KIRAY_WUSET_ASSET")]
         public EntityCollection<TBL_KIRAY_WUSET_ASSET> TBL_KIRAY_WUSET_ASSET
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_KIRAY_WUSET_ASSET>("DB_TORVEVIOModel.FK_TBL_KIRAY_WUSET_ASSET_TBL_QUSE_TYPE_NAMES", "TBL_KIRAY_WUSET_ASSET");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_KIRAY_WUSET_ASSET>("DB_MTCMSModel.FK_TBL_KIRAY_WUSET_ASSET_TBL_QUSE_TYPE_NAMES", "TBL_KIRAY_WUSET_ASSET");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_KIRAY_WUSET_ASSET>("DB_TORVEVIOModel.FK_TBL_KIRAY_WUSET_ASSET_TBL_QUSE_TYPE_NAMES", "TBL_KIRAY_WUSET_ASSET", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_KIRAY_WUSET_ASSET>("DB_MTCMSModel.FK_TBL_KIRAY_WUSET_ASSET_TBL_QUSE_TYPE_NAMES", "TBL_KIRAY_WUSET_ASSET", value);
                 }
             }
         }
@@ -165,18 +165,18 @@ namespace BridaRa
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSAQUSE")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSAQUSE")]
         public EntityCollection<TBL_QUSAQUSE> TBL_QUSAQUSE
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_QUSAQUSE>("DB_TORVEVIOModel.FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSAQUSE");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_QUSAQUSE>("DB_MTCMSModel.FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSAQUSE");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_QUSAQUSE>("DB_TORVEVIOModel.FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSAQUSE", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_QUSAQUSE>("DB_MTCMSModel.FK_TBL_QUSAQUSE_TBL_QUSAQUSE", "TBL_QUSAQUSE", value);
                 }
             }
         }

@@ -11,7 +11,7 @@ namespace BridaRa
     /// Region entity that is the one side of six associations to rentals, sub-regions and other
     /// records. Only Id and Region_Name are required.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="DB_TORVEVIOModel", Name="TBL_REGION")]
+    [EdmEntityTypeAttribute(NamespaceName="DB_MTCMSModel", Name="TBL_REGION")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class TBL_REGION : EntityObject
@@ -157,55 +157,55 @@ namespace BridaRa
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_KIRAY_WUSET_ASSET_TBL_REGION", "TBL_KIRAY_WUSET_ASSET")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_KIRAY_WUSET_ASSET_TBL_REGION", "TBL_KIRAY_WUSET_ASSET")]
         public EntityCollection<TBL_KIRAY_WUSET_ASSET> TBL_KIRAY_WUSET_ASSET
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_KIRAY_WUSET_ASSET>("DB_TORVEVIOModel.FK_TBL_KIRAY_WUSET_ASSET_TBL_REGION", "TBL_KIRAY_WUSET_ASSET");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_KIRAY_WUSET_ASSET>("DB_MTCMSModel.FK_TBL_KIRAY_WUSET_ASSET_TBL_REGION", "TBL_KIRAY_WUSET_ASSET");
             }
             set
             {
                 // A null value is ignored, so the existing collection is kept.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_KIRAY_WUSET_ASSET>("DB_TORVEVIOModel.FK_TBL_KIRAY_WUSET_ASSET_TBL_REGION", "TBL_KIRAY_WUSET_ASSET", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_KIRAY_WUSET_ASSET>("DB_MTCMSModel.FK_TBL_KIRAY_WUSET_ASSET_TBL_REGION", "TBL_KIRAY_WUSET_ASSET", value);
                 }
             }
         }
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_SEBEKA_GUBAE_ABAL_TBL_REGION", "TBL_SEBEKA_GUBAE_ABAL")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_SEBEKA_GUBAE_ABAL_TBL_REGION", "TBL_SEBEKA_GUBAE_ABAL")]
         public EntityCollection<TBL_SEBEKA_GUBAE_ABAL> TBL_SEBEKA_GUBAE_ABAL
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_SEBEKA_GUBAE_ABAL>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_TBL_REGION", "TBL_SEBEKA_GUBAE_ABAL");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_SEBEKA_GUBAE_ABAL>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_TBL_REGION", "TBL_SEBEKA_GUBAE_ABAL");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_SEBEKA_GUBAE_ABAL>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_TBL_REGION", "TBL_SEBEKA_GUBAE_ABAL", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_SEBEKA_GUBAE_ABAL>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_TBL_REGION", "TBL_SEBEKA_GUBAE_ABAL", value);
                 }
             }
         }
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_TETERI_INFORMATION_TBL_REGION", "TBL_TETERI_INFORMATION")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_TETERI_INFORMATION_TBL_REGION", "TBL_TETERI_INFORMATION")]
         public EntityCollection<TBL_TETERI_INFORMATION> TBL_TETERI_INFORMATION
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_TETERI_INFORMATION>("DB_TORVEVIOModel.FK_TBL_TETERI_INFORMATION_TBL_REGION", "TBL_TETERI_INFORMATION");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_TETERI_INFORMATION>("DB_MTCMSModel.FK_TBL_TETERI_INFORMATION_TBL_REGION", "TBL_TETERI_INFORMATION");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_TETERI_INFORMATION>("DB_TORVEVIOModel.FK_TBL_TETERI_INFORMATION_TBL_REGION", "TBL_TETERI_INFORMATION", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_TETERI_INFORMATION>("DB_MTCMSModel.FK_TBL_TETERI_INFORMATION_TBL_REGION", "TBL_TETERI_INFORMATION", value);
                 }
             }
         }
@@ -216,54 +216,54 @@ namespace BridaRa
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_WOREDA_TBL_REGION", "TBL_WOREDA")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_WOREDA_TBL_REGION", "TBL_WOREDA")]
         public EntityCollection<TBL_WOREDA> TBL_WOREDA
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_WOREDA>("DB_TORVEVIOModel.FK_TBL_WOREDA_TBL_REGION", "TBL_WOREDA");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_WOREDA>("DB_MTCMSModel.FK_TBL_WOREDA_TBL_REGION", "TBL_WOREDA");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_WOREDA>("DB_TORVEVIOModel.FK_TBL_WOREDA_TBL_REGION", "TBL_WOREDA", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_WOREDA>("DB_MTCMSModel.FK_TBL_WOREDA_TBL_REGION", "TBL_WOREDA", value);
                 }
             }
         }
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_YIZOTA_BOTAWOCH_TBL_REGION", "TBL_YIZOTA_BOTAWOCH")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_YIZOTA_BOTAWOCH_TBL_REGION", "TBL_YIZOTA_BOTAWOCH")]
         public EntityCollection<TBL_YIZOTA_BOTAWOCH> TBL_YIZOTA_BOTAWOCH
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_YIZOTA_BOTAWOCH>("DB_TORVEVIOModel.FK_TBL_YIZOTA_BOTAWOCH_TBL_REGION", "TBL_YIZOTA_BOTAWOCH");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_YIZOTA_BOTAWOCH>("DB_MTCMSModel.FK_TBL_YIZOTA_BOTAWOCH_TBL_REGION", "TBL_YIZOTA_BOTAWOCH");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_YIZOTA_BOTAWOCH>("DB_TORVEVIOModel.FK_TBL_YIZOTA_BOTAWOCH_TBL_REGION", "TBL_YIZOTA_BOTAWOCH", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_YIZOTA_BOTAWOCH>("DB_MTCMSModel.FK_TBL_YIZOTA_BOTAWOCH_TBL_REGION", "TBL_YIZOTA_BOTAWOCH", value);
                 }
             }
         }
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_ZONE_TBL_REGION", "TBL_ZONE")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_ZONE_TBL_REGION", "TBL_ZONE")]
         public EntityCollection<TBL_ZONE> TBL_ZONE
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_ZONE>("DB_TORVEVIOModel.FK_TBL_ZONE_TBL_REGION", "TBL_ZONE");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBL_ZONE>("DB_MTCMSModel.FK_TBL_ZONE_TBL_REGION", "TBL_ZONE");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_ZONE>("DB_TORVEVIOModel.FK_TBL_ZONE_TBL_REGION", "TBL_ZONE", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBL_ZONE>("DB_MTCMSModel.FK_TBL_ZONE_TBL_REGION", "TBL_ZONE", value);
                 }
             }
         }

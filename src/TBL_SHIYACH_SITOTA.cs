@@ -9,7 +9,7 @@ namespace BridaRa
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="DB_TORVEVIOModel", Name="TBL_SHIYACH_SITOTA")]
+    [EdmEntityTypeAttribute(NamespaceName="DB_MTCMSModel", Name="TBL_SHIYACH_SITOTA")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public partial class TBL_SHIYACH_SITOTA : EntityObject

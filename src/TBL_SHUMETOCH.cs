@@ -11,7 +11,7 @@ namespace BridaRa
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="DB_TORVEVIOModel", Name="TBL_SHUMETOCH")]
+    [EdmEntityTypeAttribute(NamespaceName="DB_MTCMSModel", Name="TBL_SHUMETOCH")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public partial class TBL_SHUMETOCH : EntityObject
@@ -227,18 +227,18 @@ namespace BridaRa
         [XmlIgnoreAttribute()]
         [SoapIgnore()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_SHUMETOCH_TBL_AGEELGLOT_HALAFI_NAMES", "TBL_AGEELGLOT_HALAFI_NAMES")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_SHUMETOCH_TBL_AGEELGLOT_HALAFI_NAMES", "TBL_AGEELGLOT_HALAFI_NAMES")]
         public TBL_AGEELGLOT_HALAFI_NAMES TBL_AGEELGLOT_HALAFI_NAMES
         {
             get
             {
                 // The getter returns the Value of the EntityReference. If the related entity has
                 // not been loaded, it returns null even when the foreign key is set.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGEELGLOT_HALAFI_NAMES>("DB_TORVEVIOModel.FK_TBL_SHUMETOCH_TBL_AGEELGLOT_HALAFI_NAMES", "TBL_AGEELGLOT_HALAFI_NAMES").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGEELGLOT_HALAFI_NAMES>("DB_MTCMSModel.FK_TBL_SHUMETOCH_TBL_AGEELGLOT_HALAFI_NAMES", "TBL_AGEELGLOT_HALAFI_NAMES").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGEELGLOT_HALAFI_NAMES>("DB_TORVEVIOModel.FK_TBL_SHUMETOCH_TBL_AGEELGLOT_HALAFI_NAMES", "TBL_AGEELGLOT_HALAFI_NAMES").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGEELGLOT_HALAFI_NAMES>("DB_MTCMSModel.FK_TBL_SHUMETOCH_TBL_AGEELGLOT_HALAFI_NAMES", "TBL_AGEELGLOT_HALAFI_NAMES").Value = value;
             }
         }
         /// <summary>
@@ -252,7 +252,7 @@ namespace BridaRa
             {
                 // The EntityReference gives access to Load and IsLoaded for explicit loading of
                 // the related name record.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGEELGLOT_HALAFI_NAMES>("DB_TORVEVIOModel.FK_TBL_SHUMETOCH_TBL_AGEELGLOT_HALAFI_NAMES", "TBL_AGEELGLOT_HALAFI_NAMES");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGEELGLOT_HALAFI_NAMES>("DB_MTCMSModel.FK_TBL_SHUMETOCH_TBL_AGEELGLOT_HALAFI_NAMES", "TBL_AGEELGLOT_HALAFI_NAMES");
             }
             set
             {
@@ -261,7 +261,7 @@ namespace BridaRa
                 // navigation property instead.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TBL_AGEELGLOT_HALAFI_NAMES>("DB_TORVEVIOModel.FK_TBL_SHUMETOCH_TBL_AGEELGLOT_HALAFI_NAMES", "TBL_AGEELGLOT_HALAFI_NAMES", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TBL_AGEELGLOT_HALAFI_NAMES>("DB_MTCMSModel.FK_TBL_SHUMETOCH_TBL_AGEELGLOT_HALAFI_NAMES", "TBL_AGEELGLOT_HALAFI_NAMES", value);
                 }
             }
         }
@@ -271,18 +271,18 @@ namespace BridaRa
         [XmlIgnoreAttribute()]
         [SoapIgnore()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA")]
         public TBL_AGELGAY_DATA TBL_AGELGAY_DATA
         {
             get
             {
                 // Two relationships point to TBL_AGELGAY_DATA, and they are told apart only by the
                 // association name. This one uses FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA").Value = value;
             }
         }
         /// <summary>
@@ -294,7 +294,7 @@ namespace BridaRa
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA");
             }
             set
             {
@@ -302,7 +302,7 @@ namespace BridaRa
                 // link.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA", "TBL_AGELGAY_DATA", value);
                 }
             }
         }
@@ -312,7 +312,7 @@ namespace BridaRa
         [XmlIgnoreAttribute()]
         [SoapIgnore()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA1", "TBL_AGELGAY_DATA")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA1", "TBL_AGELGAY_DATA")]
         public TBL_AGELGAY_DATA TBL_AGELGAY_DATA1
         {
             get
@@ -320,11 +320,11 @@ namespace BridaRa
                 // This navigation uses the second association, the one with the 1 suffix, toward
                 // the same TBL_AGELGAY_DATA type. Renaming either association string would make it
                 // resolve to the wrong relationship or throw.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA1", "TBL_AGELGAY_DATA").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA1", "TBL_AGELGAY_DATA").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA1", "TBL_AGELGAY_DATA").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA1", "TBL_AGELGAY_DATA").Value = value;
             }
         }
         /// <summary>
@@ -336,14 +336,14 @@ namespace BridaRa
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA1", "TBL_AGELGAY_DATA");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA1", "TBL_AGELGAY_DATA");
             }
             set
             {
                 // A null value is ignored here, the same as for the other reference properties.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TBL_AGELGAY_DATA>("DB_TORVEVIOModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA1", "TBL_AGELGAY_DATA", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TBL_AGELGAY_DATA>("DB_MTCMSModel.FK_TBL_SHUMETOCH_TBL_AGELGAY_DATA1", "TBL_AGELGAY_DATA", value);
                 }
             }
         }

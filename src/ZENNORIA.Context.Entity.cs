@@ -11,7 +11,7 @@ namespace BridaRa
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="DB_TORVEVIOModel", Name="TBL_SEBEKA_GUBAE_ABAL_FAMILY")]
+    [EdmEntityTypeAttribute(NamespaceName="DB_MTCMSModel", Name="TBL_SEBEKA_GUBAE_ABAL_FAMILY")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class TBL_SEBEKA_GUBAE_ABAL_FAMILY : EntityObject
@@ -330,20 +330,20 @@ namespace BridaRa
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_BETESEB_RELATIONSHIP", "TBL_BETESEB_RELATIONSHIP")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_BETESEB_RELATIONSHIP", "TBL_BETESEB_RELATIONSHIP")]
         public BridaRa.TBL_BETESEB_RELATIONSHIP TBL_BETESEB_RELATIONSHIP
         {
             get
             {
                 // This reads the related entity through the relationship manager rather than a
                 // field. It returns null when the relationship is not loaded or not set.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_BETESEB_RELATIONSHIP>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_BETESEB_RELATIONSHIP", "TBL_BETESEB_RELATIONSHIP").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_BETESEB_RELATIONSHIP>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_BETESEB_RELATIONSHIP", "TBL_BETESEB_RELATIONSHIP").Value;
             }
             // Assigning null removes the relationship. Assigning an entity creates it, and both
             // are tracked as relationship changes.
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_BETESEB_RELATIONSHIP>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_BETESEB_RELATIONSHIP", "TBL_BETESEB_RELATIONSHIP").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_BETESEB_RELATIONSHIP>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_BETESEB_RELATIONSHIP", "TBL_BETESEB_RELATIONSHIP").Value = value;
             }
         }
         /// <summary>
@@ -357,7 +357,7 @@ namespace BridaRa
             {
                 // This returns the EntityReference object itself, which can load or attach the
                 // related row. The property above exposes only its Value.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_BETESEB_RELATIONSHIP>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_BETESEB_RELATIONSHIP", "TBL_BETESEB_RELATIONSHIP");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_BETESEB_RELATIONSHIP>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_BETESEB_RELATIONSHIP", "TBL_BETESEB_RELATIONSHIP");
             }
             set
             {
@@ -365,7 +365,7 @@ namespace BridaRa
                 // relationship manager's existing reference.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BridaRa.TBL_BETESEB_RELATIONSHIP>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_BETESEB_RELATIONSHIP", "TBL_BETESEB_RELATIONSHIP", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BridaRa.TBL_BETESEB_RELATIONSHIP>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_BETESEB_RELATIONSHIP", "TBL_BETESEB_RELATIONSHIP", value);
                 }
             }
         }
@@ -375,17 +375,17 @@ namespace BridaRa
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_METEDADERIA", "TBL_METEDADERIA")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_METEDADERIA", "TBL_METEDADERIA")]
         public BridaRa.TBL_METEDADERIA TBL_METEDADERIA
         {
             get
             {
                 // This gives the related Metedaderia entity when one is loaded, or null otherwise.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_METEDADERIA>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_METEDADERIA", "TBL_METEDADERIA").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_METEDADERIA>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_METEDADERIA", "TBL_METEDADERIA").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_METEDADERIA>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_METEDADERIA", "TBL_METEDADERIA").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_METEDADERIA>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_METEDADERIA", "TBL_METEDADERIA").Value = value;
             }
         }
         /// <summary>
@@ -399,7 +399,7 @@ namespace BridaRa
             {
                 // This returns the reference wrapper for the Metedaderia relationship so callers
                 // can load it explicitly.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_METEDADERIA>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_METEDADERIA", "TBL_METEDADERIA");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_METEDADERIA>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_METEDADERIA", "TBL_METEDADERIA");
             }
             set
             {
@@ -407,7 +407,7 @@ namespace BridaRa
                 // through InitializeRelatedReference.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BridaRa.TBL_METEDADERIA>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_METEDADERIA", "TBL_METEDADERIA", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BridaRa.TBL_METEDADERIA>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_METEDADERIA", "TBL_METEDADERIA", value);
                 }
             }
         }
@@ -417,18 +417,18 @@ namespace BridaRa
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DB_TORVEVIOModel", "FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_SEBEKA_GUBAE_ABAL", "TBL_SEBEKA_GUBAE_ABAL")]
+        [EdmRelationshipNavigationPropertyAttribute("DB_MTCMSModel", "FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_SEBEKA_GUBAE_ABAL", "TBL_SEBEKA_GUBAE_ABAL")]
         public BridaRa.TBL_SEBEKA_GUBAE_ABAL TBL_SEBEKA_GUBAE_ABAL
         {
             get
             {
                 // This navigates to the council member record the family row belongs to, or
                 // returns null when it is not loaded.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_SEBEKA_GUBAE_ABAL", "TBL_SEBEKA_GUBAE_ABAL").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_SEBEKA_GUBAE_ABAL", "TBL_SEBEKA_GUBAE_ABAL").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_SEBEKA_GUBAE_ABAL", "TBL_SEBEKA_GUBAE_ABAL").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_SEBEKA_GUBAE_ABAL", "TBL_SEBEKA_GUBAE_ABAL").Value = value;
             }
         }
         /// <summary>
@@ -441,14 +441,14 @@ namespace BridaRa
             get
             {
                 // This returns the reference wrapper for the parent council member record.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_SEBEKA_GUBAE_ABAL", "TBL_SEBEKA_GUBAE_ABAL");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_SEBEKA_GUBAE_ABAL", "TBL_SEBEKA_GUBAE_ABAL");
             }
             set
             {
                 // A null value leaves the existing reference to the council member in place.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_TORVEVIOModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_SEBEKA_GUBAE_ABAL", "TBL_SEBEKA_GUBAE_ABAL", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BridaRa.TBL_SEBEKA_GUBAE_ABAL>("DB_MTCMSModel.FK_TBL_SEBEKA_GUBAE_ABAL_FAMILY_TBL_SEBEKA_GUBAE_ABAL", "TBL_SEBEKA_GUBAE_ABAL", value);
                 }
             }
         }
@@ -459,7 +459,7 @@ namespace BridaRa
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="DB_TORVEVIOModel", Name="TBL_SHIYACH_KIRAY_KIFYA")]
+    [EdmEntityTypeAttribute(NamespaceName="DB_MTCMSModel", Name="TBL_SHIYACH_KIRAY_KIFYA")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class TBL_SHIYACH_KIRAY_KIFYA : EntityObject
