@@ -1,6 +1,12 @@
 // Stand-in for SQL Server's EF4 provider: the ADO.NET factory that EF4 finds through
 // <system.data><DbProviderFactories> under the invariant name "PgEf4Provider"; it hands the work
 // on to Npgsql. It also supplies the EDM schema (XSD) resources that Mono's System.Data.Entity lacks.
+// A host needs only its App.config (and PgEf4Provider.dll, Npgsql.dll with its dependencies and
+// EntityFramework.dll 6.4.4 in its output folder, e.g. through a ProjectReference to this project):
+//   <system.data><DbProviderFactories><remove invariant="PgEf4Provider"/>
+//     <add name="PgEf4Provider" invariant="PgEf4Provider" description="EF4 stand-in over Npgsql"
+//          type="PgEf4Provider.PgProviderFactory, PgEf4Provider"/></DbProviderFactories></system.data>
+//   and an entity connection string with provider=PgEf4Provider and an Npgsql provider connection string.
 using System;
 using System.Data.Common;
 using System.IO;
