@@ -65,7 +65,8 @@ namespace PgEf4Provider
             {
                 if (source == null)
                 {
-                    string path = Path.Combine(Path.GetDirectoryName(typeof(SchemaResources).Assembly.Location), "EntityFramework.dll");
+                    // CodeBase, not Location: a shadow-copying host (a test runner) moves this assembly alone.
+                    string path = Path.Combine(Path.GetDirectoryName(new Uri(typeof(SchemaResources).Assembly.CodeBase).LocalPath), "EntityFramework.dll");
                     if (!File.Exists(path)) return null;
                     source = Assembly.LoadFrom(path);
                 }
