@@ -113,10 +113,10 @@ namespace BridaRa.Tests
         public void J3_ActivityStampFromLoginSession()
         {
             string login = U("login");
-            int[] ids = NewUser(login, "pw");
+            int userId = NewUser(login, "pw")[1];
             using (var db = new DB_ZENNORIAEntities())
             {
-                db.TBL_USER.Single(u => u.User_ID == ids[1]).Date = new DateTime(2001, 1, 1);
+                db.TBL_USER.Single(u => u.User_ID == userId).Date = new DateTime(2001, 1, 1);
                 db.SaveChanges();
             }
             // The program knows the user by the User_Id that login returned.
@@ -124,7 +124,7 @@ namespace BridaRa.Tests
             security.UpdateDate(session);
             using (var db = new DB_ZENNORIAEntities())
             {
-                Assert.True(db.TBL_USER.Single(u => u.User_ID == ids[1]).Date > DateTime.Now.AddMinutes(-5));
+                Assert.True(db.TBL_USER.Single(u => u.User_ID == userId).Date > DateTime.Now.AddMinutes(-5));
                 Assert.Equal(db.TBL_USER.Max(u => u.Date).ToString(), security.DateCheker());
             }
         }

@@ -163,10 +163,11 @@ namespace BridaRa.RegistrationEntity
         /// </summary>
         public bool IsGivenDataUnique(string name, string zone)
         {
+            int zoneId = Convert.ToInt32(zone);
             using (DB_ZENNORIAEntities context = new DB_ZENNORIAEntities())
             {
                 var woredaData = from w in context.TBL_WOREDA
-                                 where w.Woreda_Zone == Convert.ToInt32(zone)
+                                 where w.Woreda_Zone == zoneId
                                  select w;
                 Boolean status = true;
 
