@@ -15,7 +15,8 @@ namespace BridaRa.AllocationEntities
    public partial class AnnualLeaveEntity
     {
         /// <summary>
-        /// Returns one row per TBL_AMET_EREFT record whose Agelgay_Full_Name equals employeeId. If
+        /// Returns one row per TBL_AMET_EREFT record whose Agelgay_Full_Name equals employeeId and
+        /// that HR has decided (a pending request has no boss or HR to name). If
         /// nothing matches, the table has its nine columns and no rows. If any exception is thrown
         /// while querying or building, it returns null instead of a table, so callers must check
         /// for null before binding.
@@ -62,7 +63,7 @@ namespace BridaRa.AllocationEntities
                     // This query is deferred. Any() sends one query to the database and the
                     // foreach sends another, so the requests are read twice.
                     var result = from f in context.TBL_AMET_EREFT
-                                   where (f.Agelgay_Full_Name == employeeId)
+                                   where (f.Agelgay_Full_Name == employeeId && f.Confirm_Cancel_Status != null)
                                  select f;
                          // Without this check the loop would simply not run and the result would
                          // be the same empty table. It only adds an extra round trip to the
@@ -120,12 +121,11 @@ namespace BridaRa.AllocationEntities
                                         else if (x.TBL_AGELGAY_DATA1.Agelgay_Menfesawi_Maereg == null && x.TBL_AGELGAY_DATA1.Agelgay_Alemawi_Maereg != null)
                                         {
                                             // In this leaf the boss has only
-                                            // Agelgay_Alemawi_Maereg set, but the name still reads
-                                            // TBL_MAEREG1.Maereg_Name. When TBL_MAEREG1 is null
-                                            // this throws, and the method returns null.
+                                            // Agelgay_Alemawi_Maereg set, so the boss name leads
+                                            // with the TBL_MAEREG title.
                                             dt.Rows.Add(x.Id, x.TBL_AGELGAY_DATA.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Last_Name
                                                + "(" + x.TBL_AGELGAY_DATA.TBL_MAEREG.Maereg_Name + ")", x.No_Requested_Days, x.Start_Date, x.EndD_Date, x.Number_OF_Remaining_Days, x.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " "
-                                               + x.TBL_AGELGAY_DATA2.Agelgay_Last_Name + "(" + x.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name + ")", x.TBL_AGELGAY_DATA1.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
+                                               + x.TBL_AGELGAY_DATA2.Agelgay_Last_Name + "(" + x.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name + ")", x.TBL_AGELGAY_DATA1.TBL_MAEREG.Maereg_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
                                                + x.TBL_AGELGAY_DATA1.Agelgay_Last_Name, x.Boss_Confirmataion_Status);
                                         }
                                         else
@@ -186,13 +186,10 @@ namespace BridaRa.AllocationEntities
                                         // middle last" and no title row is read for HR.
                                         if (x.TBL_AGELGAY_DATA1.Agelgay_Menfesawi_Maereg != null && x.TBL_AGELGAY_DATA1.Agelgay_Alemawi_Maereg != null)
                                         {
-                                            // Both boss titles are taken from TBL_MAEREG1 here, so
-                                            // the leading title and the parenthesised title show
-                                            // the same value.
                                             dt.Rows.Add(x.Id, x.TBL_AGELGAY_DATA.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Last_Name 
                                                 + "(" + x.TBL_AGELGAY_DATA.TBL_MAEREG.Maereg_Name + ")", x.No_Requested_Days, x.Start_Date, x.EndD_Date, x.Number_OF_Remaining_Days, x.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " "
                                                 + x.TBL_AGELGAY_DATA2.Agelgay_Last_Name, x.TBL_AGELGAY_DATA1.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
-                                               + x.TBL_AGELGAY_DATA1.Agelgay_Last_Name  + "(" + x.TBL_AGELGAY_DATA1.TBL_MAEREG1.Maereg_Name + ")",x.Boss_Confirmataion_Status);
+                                               + x.TBL_AGELGAY_DATA1.Agelgay_Last_Name  + "(" + x.TBL_AGELGAY_DATA1.TBL_MAEREG.Maereg_Name + ")",x.Boss_Confirmataion_Status);
                                         }
                                         else if (x.TBL_AGELGAY_DATA1.Agelgay_Menfesawi_Maereg != null && x.TBL_AGELGAY_DATA1.Agelgay_Alemawi_Maereg == null)
                                         {
@@ -248,14 +245,9 @@ namespace BridaRa.AllocationEntities
                                             }
                                             else if (x.TBL_AGELGAY_DATA1.Agelgay_Menfesawi_Maereg == null && x.TBL_AGELGAY_DATA1.Agelgay_Alemawi_Maereg != null)
                                             {
-                                                // Unlike the other leaves of this branch, the
-                                                // employee name here also gets the parenthesised
-                                                // TBL_MAEREG title. That title row must therefore
-                                                // exist even though the branch was chosen for this
-                                                // employee.
-                                                dt.Rows.Add(x.Id, x.TBL_AGELGAY_DATA.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Last_Name
-                                                   + "(" + x.TBL_AGELGAY_DATA.TBL_MAEREG.Maereg_Name + ")", x.No_Requested_Days, x.Start_Date, x.EndD_Date, x.Number_OF_Remaining_Days, x.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name + " "+ x.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " "
-                                                   + x.TBL_AGELGAY_DATA2.Agelgay_Last_Name  + "(" + x.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name + ")", x.TBL_AGELGAY_DATA1.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
+                                                dt.Rows.Add(x.Id, x.TBL_AGELGAY_DATA.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Last_Name,
+                                                    x.No_Requested_Days, x.Start_Date, x.EndD_Date, x.Number_OF_Remaining_Days, x.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name + " "+ x.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " "
+                                                   + x.TBL_AGELGAY_DATA2.Agelgay_Last_Name  + "(" + x.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name + ")", x.TBL_AGELGAY_DATA1.TBL_MAEREG.Maereg_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
                                                   + x.TBL_AGELGAY_DATA1.Agelgay_Last_Name,x.Boss_Confirmataion_Status);
                                             }
                                             else
@@ -295,12 +287,9 @@ namespace BridaRa.AllocationEntities
                                             }
                                             else
                                             {
-                                                // In this leaf HR still gets the parenthesised
-                                                // TBL_MAEREG title, so TBL_MAEREG must be present
-                                                // for HR.
                                                 dt.Rows.Add(x.Id, x.TBL_AGELGAY_DATA.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                                                x.No_Requested_Days, x.Start_Date, x.EndD_Date, x.Number_OF_Remaining_Days, x.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " "
-                                               + x.TBL_AGELGAY_DATA2.Agelgay_Last_Name + "(" + x.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name + ")", x.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
+                                               + x.TBL_AGELGAY_DATA2.Agelgay_Last_Name, x.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
                                                + x.TBL_AGELGAY_DATA1.Agelgay_Last_Name,x.Boss_Confirmataion_Status);
                                             }
                                         }
@@ -373,11 +362,8 @@ namespace BridaRa.AllocationEntities
                                             }
                                             else
                                             {
-                                                // Both HR titles in this leaf are read from
-                                                // TBL_MAEREG, so the leading title and the
-                                                // parenthesised title show the same value.
                                                 dt.Rows.Add(x.Id, x.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Last_Name,
-                                               x.No_Requested_Days, x.Start_Date, x.EndD_Date, x.Number_OF_Remaining_Days, x.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " "
+                                               x.No_Requested_Days, x.Start_Date, x.EndD_Date, x.Number_OF_Remaining_Days, x.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " "
                                                + x.TBL_AGELGAY_DATA2.Agelgay_Last_Name + "(" + x.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name + ")", x.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
                                                + x.TBL_AGELGAY_DATA1.Agelgay_Last_Name,x.Boss_Confirmataion_Status);
                                             }
@@ -396,13 +382,9 @@ namespace BridaRa.AllocationEntities
                                             }
                                             else if (x.TBL_AGELGAY_DATA1.Agelgay_Menfesawi_Maereg != null && x.TBL_AGELGAY_DATA1.Agelgay_Alemawi_Maereg == null)
                                             {
-                                                // The HR and boss names here start with the raw
-                                                // Agelgay_Menfesawi_Maereg field value itself, not a
-                                                // Maereg_Name looked up through a title row. What
-                                                // shows is whatever text that value converts to.
                                                 dt.Rows.Add(x.Id, x.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Last_Name,
-                                               x.No_Requested_Days, x.Start_Date, x.EndD_Date, x.Number_OF_Remaining_Days, x.TBL_AGELGAY_DATA2.Agelgay_Menfesawi_Maereg + " " + x.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " "
-                                               + x.TBL_AGELGAY_DATA2.Agelgay_Last_Name, x.TBL_AGELGAY_DATA1.Agelgay_Menfesawi_Maereg + " " + x.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
+                                               x.No_Requested_Days, x.Start_Date, x.EndD_Date, x.Number_OF_Remaining_Days, x.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " "
+                                               + x.TBL_AGELGAY_DATA2.Agelgay_Last_Name, x.TBL_AGELGAY_DATA1.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
                                                + x.TBL_AGELGAY_DATA1.Agelgay_Last_Name,x.Boss_Confirmataion_Status);
                                             }
                                             else if (x.TBL_AGELGAY_DATA1.Agelgay_Menfesawi_Maereg == null && x.TBL_AGELGAY_DATA1.Agelgay_Alemawi_Maereg != null)
@@ -414,13 +396,9 @@ namespace BridaRa.AllocationEntities
                                             }
                                             else
                                             {
-                                                // Both HR titles come straight from the two fields:
-                                                // Agelgay_Menfesawi_Maereg leads and
-                                                // Agelgay_Alemawi_Maereg is in parentheses. No title
-                                                // row is read for HR.
                                                 dt.Rows.Add(x.Id, x.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Last_Name,
-                                               x.No_Requested_Days, x.Start_Date, x.EndD_Date, x.Number_OF_Remaining_Days, x.TBL_AGELGAY_DATA2.Agelgay_Menfesawi_Maereg + " " + x.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " "
-                                               + x.TBL_AGELGAY_DATA2.Agelgay_Last_Name + "(" + x.TBL_AGELGAY_DATA2.Agelgay_Alemawi_Maereg + ")", x.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
+                                               x.No_Requested_Days, x.Start_Date, x.EndD_Date, x.Number_OF_Remaining_Days, x.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " "
+                                               + x.TBL_AGELGAY_DATA2.Agelgay_Last_Name, x.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
                                                + x.TBL_AGELGAY_DATA1.Agelgay_Last_Name,x.Boss_Confirmataion_Status);
                                             }
                                         }

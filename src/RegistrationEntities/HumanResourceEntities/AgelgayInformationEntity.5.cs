@@ -334,6 +334,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                         // Generated_Boss_Name holds the acting user's id, not a name.
                         generatedAnnualLeave.Generated_Boss_Name = userId;
                         generatedAnnualLeave.No_Days = numberOfDays;
+                        generatedAnnualLeave.Comment = comment;
                         // The UTC date is formatted with the current culture's short date pattern
                         // and parsed back, so the time part is always midnight. For example, a
                         // grant made at 21:45 UTC is stored with time 00:00 on that UTC date.

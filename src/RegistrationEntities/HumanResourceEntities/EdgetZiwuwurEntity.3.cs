@@ -10,7 +10,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
     {
         /// <summary>
         /// Builds the change-letter table for one employee, with one row per record in
-        /// TBL_EDGET_ZEWUWUWR whose Agelggay_Id equals employeeId. The employee, boss and HR
+        /// TBL_EDGET_ZEWUWUWR whose Agelggay_Id equals employeeId and that HR has decided (a
+        /// pending request has no boss or HR to name). The employee, boss and HR
         /// officer names are formatted according to which title keys each person has. Rows come in
         /// the order the query returns them, since no ordering is applied.
         /// </summary>
@@ -45,7 +46,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                     // The query is deferred. Any() sends one request to the database, and the
                     // foreach below sends the query again to read the rows.
                     var edgzwugillist = from edgZiw in DB.TBL_EDGET_ZEWUWUWR
-                                                where edgZiw.Agelggay_Id == employeeId
+                                                where edgZiw.Agelggay_Id == employeeId && edgZiw.Confirm_Cancel != null
                                                 select edgZiw;
 
                     // When no record matches, the loop is skipped and the table is returned with

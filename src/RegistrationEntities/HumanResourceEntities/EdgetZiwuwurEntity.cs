@@ -80,14 +80,14 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 {
                     string result = null;
                     var details = from ez in db.TBL_EDGET_ZEWUWUWR
-                                  where ez.Id == value
+                                  where ez.Change_Type == value
                                   select ez;
                     if (details.Any())
                     {
                         foreach (var det in details)
                         {
-                            // Change_Type 1 and 2 map to the two Amharic labels. Any other code,
-                            // or an unknown Id, yields null.
+                            // Change_Type 1 and 2 map to the two Amharic labels. Any other code
+                            // yields null.
                             if (det.Change_Type == 1) result = "እድገት";
                             else if (det.Change_Type == 2) result = "ዝውውር";
                           
@@ -233,11 +233,10 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                     {
                         foreach (var det in details)
                         {
-                            // The Current_Sira_Zerf column receives the grade name through the
-                            // navigation property, while Next_Sira_Zerf receives the raw Id. If no
-                            // grade is linked, the navigation throws and the method returns null.
+                            // Current_Sira_Zerf and Next_Sira_Zerf receive the raw Ids, as the
+                            // update reads them.
                             dt.Rows.Add(new object[] {
-                                det.Id,det.Agelggay_Id,det.Change_Type,det.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
+                                det.Id,det.Agelggay_Id,det.Change_Type,det.Current_Sira_Zerf,
                                 det.New_Sira_Zerf,det.Change_Reason,det.Current_Salary,det.New_Salary,
                                 det.Description,det.Date
                                 });
