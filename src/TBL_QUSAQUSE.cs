@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace BridaRa
 {
     /// <summary>
-    /// Entity type mapped to the TBL_QUSAQUSE set of DB_TORVEVIOModel. IsReference=true lets the
+    /// Entity type mapped to the TBL_QUSAQUSE set of DB_MTCMSModel. IsReference=true lets the
     /// data contract serializer keep shared references and cycles, which matters because the
     /// related type and price entities point back here.
     /// </summary>
