@@ -74,9 +74,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 // Convert.ToDateTime round trip then reparses with the current culture.
                 if (epData["Price_Estimation_Date"] != "") tbs.Price_Estimation_Date = (Convert.ToDateTime((Convert.ToDateTime(DateTime.Parse(dtcv.ConvertToGregorian(epData["Price_Estimation_Date"]), theCultureInfo).ToString()))));
                 if (epData["Description"] != "") tbs.Description = epData["Description"];
-                // The estimator is recorded only when a description is given, so a blank
-                // description leaves the estimator unset.
-                if (epData["Description"] != "") tbs.Price_Estimator_Boss = (Convert.ToInt32(epData["UserID"]));
+                if (epData["UserID"] != "") tbs.Price_Estimator_Boss = (Convert.ToInt32(epData["UserID"]));
                 using (DB_ZENNORIAEntities dbObj = new DB_ZENNORIAEntities())
                 {
                     dbObj.TBL_ASSET_RENTING_SELLING_PRICE.AddObject(tbs);
@@ -146,19 +144,15 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                     if (!string.IsNullOrEmpty(epData["Asset_Type_Name"])) record.Asset_Type_Name = (Convert.ToInt32(epData["Asset_Type_Name"]));
                     if (!string.IsNullOrEmpty(epData["Asset_Name"])) record.Asset_Name = epData["Asset_Name"];
                     if (epData["Asset_Code"] != "") record.Asset_Code = epData["Asset_Code"];
-                    // Unlike the other fields, Quse_Id and House_Id are always overwritten. An
-                    // empty or missing Asset_Id or House_Id fails the whole update.
-                    record.Quse_Id = (Convert.ToInt32(epData["Asset_Id"]));
-                    record.House_Id = (Convert.ToInt32(epData["House_Id"]));
+                    if (epData["Asset_Id"] != "") record.Quse_Id = (Convert.ToInt32(epData["Asset_Id"]));
+                    if (epData["House_Id"] != "") record.House_Id = (Convert.ToInt32(epData["House_Id"]));
                     if (epData["Renting_Price_Per_Day"] != "") record.Renting_Price_Per_Day = (Convert.ToDecimal(epData["Renting_Price_Per_Day"]));
                     if (epData["Renting_Price_Per_Month"] != "") record.Renting_Price_Per_Month = (Convert.ToDecimal(epData["Renting_Price_Per_Month"]));
                     if (epData["Renting_Price_Per_Year"] != "") record.Renting_Price_Per_Year = (Convert.ToDecimal(epData["Renting_Price_Per_Year"]));
                     if (epData["Saling_Price"] != "") record.Saling_Price = (Convert.ToDecimal(epData["Saling_Price"]));
                     if (epData["Price_Estimation_Date"] != "") record.Price_Estimation_Date = (Convert.ToDateTime((Convert.ToDateTime(DateTime.Parse(dtcv.ConvertToGregorian(epData["Price_Estimation_Date"]), theCultureInfo).ToString()))));
                     if (epData["Description"] != "") record.Description = epData["Description"];
-                    // As when saving, the estimator changes only together with a non-empty
-                    // description.
-                    if (epData["Description"] != "") record.Price_Estimator_Boss = (Convert.ToInt32(epData["UserID"]));
+                    if (epData["UserID"] != "") record.Price_Estimator_Boss = (Convert.ToInt32(epData["UserID"]));
                     dbObj.SaveChanges();
                     return true;
                 }
@@ -281,7 +275,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                     if (epData["Saling_Price"] != "") record.Saling_Price = (Convert.ToDecimal(epData["Saling_Price"]));
                     if (epData["Price_Estimation_Date"] != "") record.Price_Estimation_Date = (Convert.ToDateTime((Convert.ToDateTime(DateTime.Parse(dtcv.ConvertToGregorian(epData["Price_Estimation_Date"]), theCultureInfo).ToString()))));
                     if (epData["Description"] != "") record.Description = epData["Description"];
-                    if (epData["Description"] != "") record.Price_Estimator_Boss = (Convert.ToInt32(epData["UserID"]));
+                    if (epData["UserID"] != "") record.Price_Estimator_Boss = (Convert.ToInt32(epData["UserID"]));
                     dbObj.SaveChanges();
                     return true;
                 }

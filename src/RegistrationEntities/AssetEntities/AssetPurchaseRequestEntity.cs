@@ -296,6 +296,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                     // pending list.
                     requestUpdate.Store_Keeper_Confirmation_Status = 1;
                     requestUpdate.Store_Keeper_Confiemation_Date = Convert.ToDateTime(DateTime.Parse(dateConverter.ConvertToGregorian(date), culture).ToString());
+                    requestUpdate.Store_Keeper_Confirmation_Name = Convert.ToInt32(SKName);
 
                     myETdsProjectEntities.SaveChanges();
 

@@ -548,14 +548,11 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                         {
                             kwsEntity.Boss_Confirmation_Status = Convert.ToInt32(tData["Confirmation_Type"]);
                         }
-                        // The boss confirmation date is written to Starting_Date.
-                        // LoadBossUnconfirmedTransactions and the letters therefore show it as the
-                        // start of the period.
                         if (!string.IsNullOrEmpty(tData["Confirmation_Date"]))
                         {
                             DateTime confirmationDate = DateTime.Parse(dc.ConvertToGregorian(tData["Confirmation_Date"]), culture);
                             string requestDateCorrect = confirmationDate.ToString();
-                            kwsEntity.Starting_Date = Convert.ToDateTime(requestDateCorrect);
+                            kwsEntity.Boss_Confirmaion_Date = Convert.ToDateTime(requestDateCorrect);
                             
                         }
                         
@@ -590,10 +587,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
 
                         TBL_KIRAY_WUSET_ASSET kwsEntity = model.TBL_KIRAY_WUSET_ASSET.Where(x => x.Id == tId).FirstOrDefault();
 
-                        // The presence of Finance_Name decides whether the finance user is stored,
-                        // but the stored id is read from the "UserID" key. That key must then
-                        // exist and hold an integer, or the whole save returns false.
-                        if (!string.IsNullOrEmpty(fData["Finance_Name"]))
+                        if (!string.IsNullOrEmpty(fData["UserID"]))
                         {
                             kwsEntity.Confirmed_Finance_Name = Convert.ToInt32(fData["UserID"]);
                         }
@@ -814,10 +808,9 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                     // Clearing the boss and finance decisions puts the row back to the "nothing
                     // decided" state. LoadBossUnconfirmedTransactions lists it again, and
                     // LoadTransactionInformationWaiting does too while Confirm_Cancel stays null.
-                    // Starting_Date is cleared as well.
                     kwsEntity.Boss_comment = null;
                     kwsEntity.Boss_Confirmation_Status = null;
-                    kwsEntity.Starting_Date = null;
+                    kwsEntity.Boss_Confirmaion_Date = null;
                     kwsEntity.Finance_Comment_ = null;
                     kwsEntity.Finance_Payemenet_Status = null;
                     kwsEntity.Finance_Payement_Date = null;
@@ -908,24 +901,17 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                     if (tData["Returning_Date"] != "")
                         kwsEntity.Returned_Date_Real = Convert.ToDateTime(DateTime.Parse(dc.ConvertToGregorian(tData["Returning_Date"]), culture).ToString());
 
-                    // This line runs before the empty check below. Convert.ToInt32 on an empty
-                    // string throws FormatException, so an empty Quantity makes the method return
-                    // false and nothing is saved.
-                    kwsEntity.Returned_Quantity = Convert.ToInt32(tData["Quantity"]);
                     if (tData["Quantity"] != "")
                     {
-                        // Remaining_Quantity is the requested quantity minus the quantity returned
-                        // in this call. For example, with 10 requested and 4 returned it becomes
-                        // 6. Requested_Quantity is stored as a string, so it must hold an integer,
-                        // or Convert.ToInt32 throws and the whole save returns false. The
-                        // calculation does not add up earlier returns: each call subtracts from
-                        // the original request.
-                        kwsEntity.Remaining_Quantity = Convert.ToInt32(kwsEntity.Requested_Quantity) - Convert.ToInt32(tData["Quantity"]);
-                        // Is_Returned is set only when this single return equals the full
-                        // requested quantity. For example, 10 requested and 10 returned sets it,
-                        // while 10 requested and 4 returned leaves the row open and still listed
-                        // as borrowed.
-                        if (Convert.ToInt32(kwsEntity.Requested_Quantity) - Convert.ToInt32(tData["Quantity"]) == 0)
+                        kwsEntity.Returned_Quantity = Convert.ToInt32(tData["Quantity"]);
+                        // Remaining_Quantity is what was still out (the requested quantity before
+                        // the first return) minus the quantity returned in this call. For example,
+                        // with 10 requested, returns of 4 and then 6 leave 6 and then 0.
+                        // Requested_Quantity is stored as a string, so it must hold an integer,
+                        // or Convert.ToInt32 throws and the whole save returns false.
+                        kwsEntity.Remaining_Quantity = (kwsEntity.Remaining_Quantity ?? Convert.ToInt32(kwsEntity.Requested_Quantity)) - Convert.ToInt32(tData["Quantity"]);
+                        // Is_Returned is set once nothing remains out, which closes the row.
+                        if (kwsEntity.Remaining_Quantity == 0)
                         {
                             kwsEntity.Is_Returned = 1;
                         }
@@ -1378,8 +1364,6 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                             // null.
                             if (kwsEntity.TBL_AGELGAY_DATA3.Agelgay_Menfesawi_Maereg != null && kwsEntity.TBL_AGELGAY_DATA3.Agelgay_Alemawi_Maereg != null)
                             {
-                                // Only eleven values are added for twelve columns, so
-                                // Reciever_Comment stays empty in every row.
                                 dt.Rows.Add(
                                         kwsEntity.Customer_Full_Name,
                                         kwsEntity.Transaction_Type,
@@ -1391,7 +1375,8 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                                         kwsEntity.Returning_Date,
                                         kwsEntity.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name + " " + kwsEntity.TBL_AGELGAY_DATA3.Agelgay_First_Name + " " + kwsEntity.TBL_AGELGAY_DATA3.Agelgay_Middle_Name + " " + kwsEntity.TBL_AGELGAY_DATA3.Agelgay_Last_Name + "(" + kwsEntity.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name + ")",
                                         kwsEntity.Returned_Quantity,
-                                        kwsEntity.Returned_Date_Real
+                                        kwsEntity.Returned_Date_Real,
+                                        kwsEntity.Returning_Comment
                                         );
                             }
                             else if (kwsEntity.TBL_AGELGAY_DATA3.Agelgay_Menfesawi_Maereg != null && kwsEntity.TBL_AGELGAY_DATA3.Agelgay_Alemawi_Maereg == null)
@@ -1407,7 +1392,8 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                                         kwsEntity.Returning_Date,
                                         kwsEntity.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name + " " + kwsEntity.TBL_AGELGAY_DATA3.Agelgay_First_Name + " " + kwsEntity.TBL_AGELGAY_DATA3.Agelgay_Middle_Name + " " + kwsEntity.TBL_AGELGAY_DATA3.Agelgay_Last_Name,
                                         kwsEntity.Returned_Quantity,
-                                        kwsEntity.Returned_Date_Real
+                                        kwsEntity.Returned_Date_Real,
+                                        kwsEntity.Returning_Comment
                                         );
                             }
                             else if (kwsEntity.TBL_AGELGAY_DATA3.Agelgay_Menfesawi_Maereg == null && kwsEntity.TBL_AGELGAY_DATA3.Agelgay_Alemawi_Maereg != null)
@@ -1423,7 +1409,8 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                                         kwsEntity.Returning_Date,
                                         kwsEntity.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name + " " + kwsEntity.TBL_AGELGAY_DATA3.Agelgay_First_Name + " " + kwsEntity.TBL_AGELGAY_DATA3.Agelgay_Middle_Name + " " + kwsEntity.TBL_AGELGAY_DATA3.Agelgay_Last_Name,
                                         kwsEntity.Returned_Quantity,
-                                        kwsEntity.Returned_Date_Real
+                                        kwsEntity.Returned_Date_Real,
+                                        kwsEntity.Returning_Comment
                                         );
                             }
                             else
@@ -1439,7 +1426,8 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                                         kwsEntity.Returning_Date,
                                         kwsEntity.TBL_AGELGAY_DATA3.Agelgay_First_Name + " " + kwsEntity.TBL_AGELGAY_DATA3.Agelgay_Middle_Name + " " + kwsEntity.TBL_AGELGAY_DATA3.Agelgay_Last_Name,
                                         kwsEntity.Returned_Quantity,
-                                        kwsEntity.Returned_Date_Real
+                                        kwsEntity.Returned_Date_Real,
+                                        kwsEntity.Returning_Comment
                                         );
                             }
 

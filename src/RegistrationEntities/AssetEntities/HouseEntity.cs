@@ -79,8 +79,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
 
 
         /// <summary>
-        /// Edits the house whose Id is in the dictionary. Unlike the insert, House_Area has no
-        /// blank check, so an empty area throws inside the try and the whole update returns false.
+        /// Edits the house whose Id is in the dictionary.
         /// </summary>
         public bool UpdateHouseData(Dictionary<String, String> updateHouseData)
         {
@@ -100,7 +99,11 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                         house.House_Type = Convert.ToInt32(updateHouseData["House_Type"]);
                     }
 
-                    house.House_Area_In_Karemeters = Convert.ToInt32(updateHouseData["House_Area"]);
+                    if (updateHouseData["House_Unique_Name"] != "")
+                        house.House_Unique_Name = updateHouseData["House_Unique_Name"];
+
+                    if (updateHouseData["House_Area"] != "")
+                        house.House_Area_In_Karemeters = Convert.ToInt32(updateHouseData["House_Area"]);
                     if (updateHouseData["House_Status"] != "")
                     {
                         house.House_Quality_Status = Convert.ToInt32(updateHouseData["House_Status"]);
@@ -120,7 +123,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                     }
 
                     // Location and Description are always overwritten, even when blank, whereas
-                    // blank type, status, date and keeper leave the stored values unchanged.
+                    // blank type, code, area, status, date and keeper leave the stored values unchanged.
                     house.House_Location = updateHouseData["Location"];
                     house.House_Description = updateHouseData["Description"];
 

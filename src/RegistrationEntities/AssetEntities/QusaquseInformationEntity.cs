@@ -281,11 +281,9 @@ namespace BridaRa.RegistrationEntities.AssetEntities
 
                     quse.Special_Code = quseData["Quse_Unique_Number"];
 
-                    // Quantity is required here. An empty or non-numeric value throws and makes
-                    // the whole update return false.
-                    quse.Quantity = Convert.ToInt32(quseData["Quantity"]);
+                    if (quseData["Quantity"] != "") quse.Quantity = Convert.ToInt32(quseData["Quantity"]);
 
-                    
+                    if (quseData["Quality"] != "") quse.Quality = Convert.ToInt32(quseData["Quality"]);
 
                     if (quseData["Reciept_Date"] != "")
                     {
@@ -303,8 +301,8 @@ namespace BridaRa.RegistrationEntities.AssetEntities
 
                     quse.Description = quseData["Description"];
 
-                    // Store_Keeper and Quality are never written on update, so those values from
-                    // the form are ignored.
+                    // Store_Keeper is never written on update: the keeper who registered the
+                    // item stays.
                     bqse.SaveChanges();
 
                     return true;
