@@ -69,7 +69,7 @@ namespace BridaRa.Tests
         private static void HouseType4()
         {
             using (var db = new DB_ZENNORIAEntities())
-                while (!db.TBL_HOUSE_TYPE.Any(h => h.Id == 4))
+                while (!db.TBL_HOUSE_TYPE.Any(h => h.Id >= 4))
                     Assert.True(new HouseTypeEntity().SaveHouseTypeData(D("House_Type_Name", "ht" + U(), "House_Type_Description", "")));
         }
 
@@ -134,6 +134,7 @@ namespace BridaRa.Tests
             Assert.Equal("700", row["Amount"]);
             Assert.Equal(Greg2, Date(row["Date"]));
             Assert.Equal("or" + u, row["Other_Reason"]);
+            Assert.EndsWith("ቀን: " + Day2, Row(e.LoadBossUnConfirmedWochiInformationForBoss(), id)["Some_Info"].ToString());
 
             Assert.True(e.SendBossWochiConfirmationData(D("Id", id.ToString(), "UserID", boss.ToString(), "Confirmation_Type", "1",
                 "Boss_Comment", "ok", "Confirmation_Date", Day2)));
@@ -247,7 +248,7 @@ namespace BridaRa.Tests
             Assert.Equal(Greg1, Date(row["Registration_Date"]));
             Assert.True(e.IsHouseCodeExist(4, code));
             Assert.False(e.IsHouseCodeExistForUpdate(id, 4, code));
-            Assert.Contains(new HRReportEntity().LoadHouseTypeCode().Rows.Cast<DataRow>(), r => (int)r["House_Type"] == 4 && (string)r["House_Code"] == code);
+            Assert.Contains(new HRReportEntity().LoadHouseTypeCode().Rows.Cast<DataRow>(), r => r["House_Type"].Equals(4) && r["House_Code"].Equals(code));
 
             // Update with a new code and a blank area: the code changes, the area stays.
             var upd = House("h2" + u, ""); upd["Id"] = id.ToString(); upd["House_Status"] = "2";
@@ -409,7 +410,7 @@ namespace BridaRa.Tests
             var e = new Asset_Wuset_Kiray_Sitota_Shiyach_Entity();
             int id = Transaction(u, 3, type, "2", "ጥር 1, 2030", sk);
             Assert.Equal("cust" + u + " item code 2", Row(e.LoadTransactionInformation(), id)["Some_info"]);
-            Assert.NotNull(Row(e.LoadBossUnconfirmedTransactions(), id));
+            Assert.EndsWith("ከ " + Day1 + " እስከ ጥር 1, 2030", Row(e.LoadBossUnconfirmedTransactions(), id)["Trans_Info"].ToString());
             Assert.NotNull(Row(e.LoadTransactionInformationWaiting(), id));
             var upd = D("Id", id.ToString(), "Quantity", "3"); 
             foreach (var k in new[] { "Transaction_Type", "Quse_Type", "Quse_Name", "Quse_Code", "Start_Date", "Returning_Date", "Full_Name", "Gender",
