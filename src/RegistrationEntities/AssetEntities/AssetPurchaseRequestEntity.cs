@@ -277,8 +277,9 @@ namespace BridaRa.RegistrationEntities.AssetEntities
         }
 
         /// <summary>
-        /// Marks a request as confirmed by the store keeper with status 1 and stamps the converted
-        /// date. An unknown id, or a date that cannot be parsed, returns false.
+        /// Marks a request as confirmed by the store keeper with status 1 and records who confirmed
+        /// it and when. An unknown id, a non-numeric SKName, or a date that cannot be parsed,
+        /// returns false.
         /// </summary>
         public Boolean AssurePurchaseRequest(String SKName, String date, Int32 requestId)
         {
