@@ -403,9 +403,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                         DateTime kitir = DateTime.Parse(dc.ConvertToGregorian(agegayBasicData["Agelgay_Yekitir_Ken"]), format);
                         pId.Agelgay_Application_Date = Convert.ToDateTime(kitir.ToString());
                     }                    
-                        // Unlike the other numeric fields, this one has no blank check here, so an
-                        // empty education level makes Convert.ToInt32 throw and the whole method
-                        // returns false.
+                    if (agegayBasicData["Agelgay_Yetmhrt_Dereja"] != "")
                         pId.Agelgay_Askuala_Timhrt_Dereja = Convert.ToInt32(agegayBasicData["Agelgay_Yetmhrt_Dereja"]);
                    
                     if (agegayBasicData["Agelgay_Yesira_Zerf"] != "")
@@ -414,10 +412,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                     }
                     if (agegayBasicData["Agelgay_Demoz"] != "")
                     {
-                        // Salary is read as an Int32 here, so "1500" gives 1500m, while "1500.50"
-                        // throws and the method returns false. UpdateAgelgayData uses
-                        // Convert.ToDecimal for the same key.
-                        pId.Agelgay_Salary =(decimal)Convert.ToInt32(agegayBasicData["Agelgay_Demoz"]);
+                        pId.Agelgay_Salary = Convert.ToDecimal(agegayBasicData["Agelgay_Demoz"]);
                     }
                     if (agegayBasicData["Agelgay_Yetwuld_Hager"] != "")
                     {

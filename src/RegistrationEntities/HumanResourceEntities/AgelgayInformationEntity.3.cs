@@ -225,10 +225,9 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
 
                     for (int iCounter = 0; iCounter < addressData.Rows.Count; iCounter++)
                     {
-                        // Same delete-one-per-pass pattern as RemovePhoneAdrees. The count comes
-                        // from LoadReferenceAdressData, but rows are matched on Person_Id equal to
-                        // rId.
-                        TBL_PHONE_ADDRESS removeAddress = myEntities.TBL_PHONE_ADDRESS.Where(x => x.Person_Id == rId).First();
+                        // Same delete-one-per-pass pattern as RemovePhoneAdrees, on the reference's
+                        // phones (Teteri_Info equal to rId).
+                        TBL_PHONE_ADDRESS removeAddress = myEntities.TBL_PHONE_ADDRESS.Where(x => x.Teteri_Info == rId).First();
                         myEntities.TBL_PHONE_ADDRESS.DeleteObject(removeAddress);
                         myEntities.SaveChanges();
                     }
@@ -481,8 +480,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 recordSet.Columns.Add("Agelgay_Last_Name");
                 recordSet.Columns.Add("Agelgay_Kirstna_Sim");
                 recordSet.Columns.Add("Agelgay_Gender");
-                recordSet.Columns.Add("Agelgay_Yetmhrt_Dereja");
                 recordSet.Columns.Add("Agelgay_Yetwulid_Zemen");
+                recordSet.Columns.Add("Agelgay_Yetmhrt_Dereja");
                 recordSet.Columns.Add("Application_Date");
                 recordSet.Columns.Add("Agelgay_Yesira_Zerf");
                 recordSet.Columns.Add("Agelgay_Demoz");
@@ -519,8 +518,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
 
                             // Values are added by position, so their order must match the column
                             // order above. Some column names differ from the source fields.
-                            // Agelgay_Yetmhrt_Dereja receives Agelgay_Birth_Date,
-                            // Agelgay_Yetwulid_Zemen receives the Askuala field, Agelgay_Demoz
+                            // Agelgay_Yetwulid_Zemen receives Agelgay_Birth_Date,
+                            // Agelgay_Yetmhrt_Dereja receives the Askuala field, Agelgay_Demoz
                             // receives Agelgay_Salary, and HR_Confirmation_Status receives
                             // Activness_Status. Callers read by column name, so reordering either
                             // list changes what they see.

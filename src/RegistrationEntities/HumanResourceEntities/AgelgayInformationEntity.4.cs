@@ -127,8 +127,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 agelgayData.Columns.Add("Agelgay_Last_Name");
                 agelgayData.Columns.Add("Agelgay_Kirstna_Sim");
                 agelgayData.Columns.Add("Agelgay_Gender");
-                agelgayData.Columns.Add("Agelgay_Yetmhrt_Dereja");
                 agelgayData.Columns.Add("Agelgay_Yetwulid_Zemen");
+                agelgayData.Columns.Add("Agelgay_Yetmhrt_Dereja");
                 agelgayData.Columns.Add("Application_Date");
                 agelgayData.Columns.Add("Agelgay_Yesira_Zerf");
                 agelgayData.Columns.Add("Agelgay_Demoz");
@@ -212,8 +212,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             return agelgayData;
         }
         /// <summary>
-        /// Builds the HR approval queue: the same column layout as the supervisor view, filled from
-        /// every record that is still waiting. Exceptions give null.
+        /// Builds the HR approval view of one worker: the same column layout as the supervisor view,
+        /// filled while the record is still waiting for HR. Exceptions give null.
         /// </summary>
         public DataTable LoaHRUnconfirmedAgelgayInformation(int ageId)
         {
@@ -226,8 +226,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             agelgayData.Columns.Add("Agelgay_Last_Name");
             agelgayData.Columns.Add("Agelgay_Kirstna_Sim");
             agelgayData.Columns.Add("Agelgay_Gender");
-            agelgayData.Columns.Add("Agelgay_Yetmhrt_Dereja");
             agelgayData.Columns.Add("Agelgay_Yetwulid_Zemen");
+            agelgayData.Columns.Add("Agelgay_Yetmhrt_Dereja");
             agelgayData.Columns.Add("Application_Date");
             agelgayData.Columns.Add("Agelgay_Yesira_Zerf");
             agelgayData.Columns.Add("Agelgay_Demoz");
@@ -255,10 +255,9 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             {
                 using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    // Lists every record the supervisor has already decided on and HR has not yet
-                    // closed, so the ageId parameter plays no part in the filter. The single &
-                    // evaluates both sides and is translated by Entity Framework into one SQL AND.
-                    ls = db.TBL_AGELGAY_DATA.Where(ag => ag.Boss_Confirmation_Status != null & ag.Activness_Status == null);
+                    // The record with this Id, once the supervisor has decided on it and while HR
+                    // has not yet closed it. The single & is translated into one SQL AND.
+                    ls = db.TBL_AGELGAY_DATA.Where(ag => ag.Boss_Confirmation_Status != null & ag.Activness_Status == null & ag.Id == ageId);
                     if (ls.Any())
                     {
                         foreach (TBL_AGELGAY_DATA row in ls)

@@ -26,8 +26,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             dtAnnualLeave.Columns.Add("Agelgay_Last_Name");
             dtAnnualLeave.Columns.Add("Agelgay_Kirstna_Sim");
             dtAnnualLeave.Columns.Add("Agelgay_Gender");
-            dtAnnualLeave.Columns.Add("Agelgay_Yetmhrt_Dereja");
             dtAnnualLeave.Columns.Add("Agelgay_Yetwulid_Zemen");
+            dtAnnualLeave.Columns.Add("Agelgay_Yetmhrt_Dereja");
             dtAnnualLeave.Columns.Add("Application_Date");
             dtAnnualLeave.Columns.Add("Agelgay_Yesira_Zerf");
             dtAnnualLeave.Columns.Add("Agelgay_Demoz");

@@ -78,11 +78,10 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                               // why each combination has its own full copy of the row.
                               if (c.TBL_AGELGAY_DATA3.Agelgay_Menfesawi_Maereg != null && c.TBL_AGELGAY_DATA3.Agelgay_Alemawi_Maereg != null)
                               {
-                                  // Each of the 40 arrays reads c.TBL_MAEREG1.Maereg_Name and
-                                  // c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf without a null check. The
-                                  // matched record needs both related rows, or adding the row
-                                  // throws NullReferenceException. In this array all three names
-                                  // carry both the leading Maereg_Name and the bracketed one.
+                                  // Each array reads c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf without a
+                                  // null check. The matched record needs a position, or adding the
+                                  // row throws NullReferenceException. In this array all three
+                                  // names carry both the leading Maereg_Name and the bracketed one.
                                   dt.Rows.Add(
                              new object[] {
                             c.Id,
@@ -121,7 +120,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                          c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                          c.Agelgay_Salary,
                          c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
-                        c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
+                        c.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                           } );
                               }
                               else
@@ -187,7 +186,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                         c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                                         c.Agelgay_Salary,
                                         c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
-                                        c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
+                                        c.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                           } );
                               }
                               else
@@ -247,7 +246,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                         c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                                         c.Agelgay_Salary,
                                         c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
-                                        c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
+                                        c.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                          } );
                               }
                               else
@@ -259,8 +258,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                         c.Boss_Confirmation_Date,
                                         c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                                         c.Agelgay_Salary,
-                                        c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
-                                        c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
+                                        c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
+                                        c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                          } );
                               }
                           }
@@ -308,7 +307,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                         c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                                         c.Agelgay_Salary,
                                         c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
-                                        c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
+                                        c.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                          } );
                               }
                               else
@@ -382,7 +381,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
                             c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
-                            c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name+")"
+                            c.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                               } );
                                   }
                                   else
@@ -427,7 +426,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                             c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
+                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
                             c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                             } );
                                   }
@@ -440,8 +439,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                             c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
-                            c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
+                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
+                            c.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                              } );
                                   }
                                   else
@@ -453,8 +452,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                             c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
-                           c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
+                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
+                           c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                              } );
                                   }
                               }
@@ -462,9 +461,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                               {
                                   // Reached when TBL_AGELGAY_DATA2 has only Agelgay_Alemawi_Maereg
                                   // set or has neither field set. All four arrays in this branch
-                                  // build HR_Name the same way in both cases, with the leading
-                                  // TBL_MAEREG1 name and the bracketed TBL_MAEREG name, so both
-                                  // related rows of TBL_AGELGAY_DATA2 must be present here.
+                                  // lead HR_Name with the TBL_MAEREG name only when
+                                  // Agelgay_Alemawi_Maereg is set.
                                   if (c.TBL_AGELGAY_DATA3.Agelgay_Menfesawi_Maereg != null && c.TBL_AGELGAY_DATA3.Agelgay_Alemawi_Maereg != null)
                                   {
                                       dt.Rows.Add(
@@ -474,8 +472,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                             c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
-                            c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+")"
+                            (c.TBL_AGELGAY_DATA2.Agelgay_Alemawi_Maereg != null ? c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+" " : "")+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
+                            c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name+")"
                              } );
                                   }
                                   else if (c.TBL_AGELGAY_DATA3.Agelgay_Menfesawi_Maereg != null && c.TBL_AGELGAY_DATA3.Agelgay_Alemawi_Maereg == null)
@@ -487,7 +485,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                             c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
+                            (c.TBL_AGELGAY_DATA2.Agelgay_Alemawi_Maereg != null ? c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+" " : "")+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
                             c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                               } );
                                   }
@@ -500,15 +498,15 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                             c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
-                            c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
+                            (c.TBL_AGELGAY_DATA2.Agelgay_Alemawi_Maereg != null ? c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+" " : "")+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
+                            c.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                              } );
                                   }
                                   else
                                   {
                                       // Final case of this branch. Both fields on
-                                      // TBL_AGELGAY_DATA3 are null while HR_Name still carries
-                                      // both title parts.
+                                      // TBL_AGELGAY_DATA3 are null, so Boss_Name is the bare
+                                      // name.
                                       dt.Rows.Add(
                              new object[] {
                             c.Id,
@@ -516,8 +514,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                             c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
-                            c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
+                            (c.TBL_AGELGAY_DATA2.Agelgay_Alemawi_Maereg != null ? c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+" " : "")+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
+                            c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                              } );
                                   }
                               }
@@ -539,11 +537,11 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                       dt.Rows.Add(
                              new object[] {
                             c.Id,
-                            c.TBL_MAEREG1.Maereg_Name+" "+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
+                            (c.Agelgay_Alemawi_Maereg != null ? c.TBL_MAEREG.Maereg_Name+" " : "")+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
                             c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                            c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
+                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
                             c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name+")"
                              } );
                                   }
@@ -552,11 +550,11 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                       dt.Rows.Add(
                              new object[] {
                             c.Id,
-                            c.TBL_MAEREG1.Maereg_Name+" "+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name+"("+c.TBL_MAEREG.Maereg_Name+")",
+                            (c.Agelgay_Alemawi_Maereg != null ? c.TBL_MAEREG.Maereg_Name+" " : "")+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
                             c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                            c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
+                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
                             c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                              } );
                                   }
@@ -565,12 +563,12 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                       dt.Rows.Add(
                             new object[] {
                             c.Id,
-                            c.TBL_MAEREG1.Maereg_Name+" "+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
+                            (c.Agelgay_Alemawi_Maereg != null ? c.TBL_MAEREG.Maereg_Name+" " : "")+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
                              c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                                       c.TBL_AGELGAY_DATA2.Agelgay_Menfesawi_Maereg+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
-                                       c.TBL_AGELGAY_DATA3.Agelgay_Menfesawi_Maereg+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
+                                       c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
+                                       c.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                              } );
                                   }
                                   else
@@ -578,12 +576,12 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                       dt.Rows.Add(
                           new object[] {
                             c.Id,
-                            c.TBL_MAEREG1.Maereg_Name+" "+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name+"("+c.TBL_MAEREG.Maereg_Name+")",
+                            (c.Agelgay_Alemawi_Maereg != null ? c.TBL_MAEREG.Maereg_Name+" " : "")+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
                              c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                            c.TBL_AGELGAY_DATA2.Agelgay_Menfesawi_Maereg+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
-                            c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
+                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
+                            c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                               } );
                                   }
                               }
@@ -600,7 +598,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                       dt.Rows.Add(
                              new object[] {
                             c.Id,
-                            c.TBL_MAEREG1.Maereg_Name+" "+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
+                            (c.Agelgay_Alemawi_Maereg != null ? c.TBL_MAEREG.Maereg_Name+" " : "")+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
                              c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
@@ -613,7 +611,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                       dt.Rows.Add(
                             new object[] {
                             c.Id,
-                            c.TBL_MAEREG1.Maereg_Name+" "+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
+                            (c.Agelgay_Alemawi_Maereg != null ? c.TBL_MAEREG.Maereg_Name+" " : "")+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
                              c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
@@ -626,12 +624,12 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                       dt.Rows.Add(
                              new object[] {
                             c.Id,
-                            c.TBL_MAEREG1.Maereg_Name+" "+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
+                            (c.Agelgay_Alemawi_Maereg != null ? c.TBL_MAEREG.Maereg_Name+" " : "")+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
                              c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
                             c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
-                            c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
+                            c.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                              } );
                                   }
                                   else
@@ -639,33 +637,32 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                       dt.Rows.Add(
                              new object[] {
                             c.Id,
-                            c.TBL_MAEREG1.Maereg_Name+" "+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
+                            (c.Agelgay_Alemawi_Maereg != null ? c.TBL_MAEREG.Maereg_Name+" " : "")+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
                              c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
                             c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
-                           c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
+                           c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                              } );
                                   }
                               }
                               else
                               {
                                   // Reached when TBL_AGELGAY_DATA2 has both fields set or neither.
-                                  // All four arrays in this branch build HR_Name with the leading
-                                  // TBL_MAEREG1 name and the bracketed TBL_MAEREG name, so both
-                                  // related rows of TBL_AGELGAY_DATA2 must be present even when
-                                  // its two fields are null.
+                                  // All four arrays in this branch give HR_Name both title parts
+                                  // when Agelgay_Menfesawi_Maereg is set, and the bare name
+                                  // otherwise.
                                   if (c.TBL_AGELGAY_DATA3.Agelgay_Menfesawi_Maereg != null && c.TBL_AGELGAY_DATA3.Agelgay_Alemawi_Maereg != null)
                                   {
                                       dt.Rows.Add(
                              new object[] {
                             c.Id,
-                            c.TBL_MAEREG1.Maereg_Name+" "+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
+                            (c.Agelgay_Alemawi_Maereg != null ? c.TBL_MAEREG.Maereg_Name+" " : "")+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
                              c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
-                            c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+")"
+                            (c.TBL_AGELGAY_DATA2.Agelgay_Menfesawi_Maereg != null ? c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")" : c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name),
+                            c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name+")"
                              } );
                                   }
                                   else if (c.TBL_AGELGAY_DATA3.Agelgay_Menfesawi_Maereg != null && c.TBL_AGELGAY_DATA3.Agelgay_Alemawi_Maereg == null)
@@ -675,11 +672,11 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                       dt.Rows.Add(
                              new object[] {
                             c.Id,
-                            c.TBL_MAEREG1.Maereg_Name+" "+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
+                            (c.Agelgay_Alemawi_Maereg != null ? c.TBL_MAEREG.Maereg_Name+" " : "")+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
                              c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
+                            (c.TBL_AGELGAY_DATA2.Agelgay_Menfesawi_Maereg != null ? c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")" : c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name),
                             c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                              } );
                                   }
@@ -688,27 +685,26 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                       dt.Rows.Add(
                                  new object[] {
                             c.Id,
-                            c.TBL_MAEREG1.Maereg_Name+" "+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
+                            (c.Agelgay_Alemawi_Maereg != null ? c.TBL_MAEREG.Maereg_Name+" " : "")+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
                              c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
-                            c.TBL_AGELGAY_DATA3.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
+                            (c.TBL_AGELGAY_DATA2.Agelgay_Menfesawi_Maereg != null ? c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")" : c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name),
+                            c.TBL_AGELGAY_DATA3.TBL_MAEREG.Maereg_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                                  } );
                                   }
                                   else
                                   {
-                                      // Last combination. Employee_Name and Boss_Name are
-                                      // unbracketed, Boss_Name is the bare name, and HR_Name still
-                                      // has both title parts.
+                                      // Last combination. Employee_Name is unbracketed and
+                                      // Boss_Name is the bare name.
                                       dt.Rows.Add(
                              new object[] {
                             c.Id,
-                            c.TBL_MAEREG1.Maereg_Name+" "+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
+                            (c.Agelgay_Alemawi_Maereg != null ? c.TBL_MAEREG.Maereg_Name+" " : "")+c.Agelgay_First_Name+" "+c.Agelgay_Middle_Name+" "+c.Agelgay_Last_Name,
                              c.Boss_Confirmation_Date,
                             c.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                             c.Agelgay_Salary,
-                            c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")",
+                            (c.TBL_AGELGAY_DATA2.Agelgay_Menfesawi_Maereg != null ? c.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name+"("+c.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name+")" : c.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA2.Agelgay_Last_Name),
                            c.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+c.TBL_AGELGAY_DATA3.Agelgay_Last_Name
                              } );
                                   }

@@ -584,8 +584,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 tbl.Columns.Add("Agelgay_Last_Name");
                 tbl.Columns.Add("Agelgay_Kirstna_Sim");
                 tbl.Columns.Add("Agelgay_Gender");
-                tbl.Columns.Add("Agelgay_Yetmhrt_Dereja");
                 tbl.Columns.Add("Agelgay_Yetwulid_Zemen");
+                tbl.Columns.Add("Agelgay_Yetmhrt_Dereja");
                 tbl.Columns.Add("Application_Date");
                 tbl.Columns.Add("Agelgay_Yesira_Zerf");
                 tbl.Columns.Add("Agelgay_Demoz");
