@@ -1215,19 +1215,19 @@ namespace BridaRa.Report
                            {
                                if(emp.Agelgay_Menfesawi_Maereg != null)
                                {
-                                   // The first cell comes from TBL_MAEREG, which matches
-                                   // Agelgay_Menfesawi_Maereg. The second comes from TBL_MAEREG1,
+                                   // The first cell comes from TBL_MAEREG1, which matches
+                                   // Agelgay_Menfesawi_Maereg. The second comes from TBL_MAEREG,
                                    // which matches Agelgay_Alemawi_Maereg.
                                    sqlDataTable.Rows.Add(new object[]
                         {
-                           emp.TBL_MAEREG.Maereg_Name,
                            emp.TBL_MAEREG1.Maereg_Name,
+                           emp.TBL_MAEREG.Maereg_Name,
                            emp.Agelgay_First_Name+" "+emp.Agelgay_Middle_Name+" "+emp.Agelgay_Last_Name,
                            emp.HR_Confirmation_Date,
                            emp.Agelgay_Salary,
                            emp.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
-                           emp.Boss_Confirmed_Name,
-                           emp.HR_Confirmed_Name
+                           emp.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Last_Name,
+                           emp.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                         });
                                }else
                                {
@@ -1236,13 +1236,13 @@ namespace BridaRa.Report
                                    sqlDataTable.Rows.Add(new object[]
                         {
                            null,
-                           emp.TBL_MAEREG1.Maereg_Name,
+                           emp.TBL_MAEREG.Maereg_Name,
                            emp.Agelgay_First_Name+" "+emp.Agelgay_Middle_Name+" "+emp.Agelgay_Last_Name,
                            emp.HR_Confirmation_Date,
                            emp.Agelgay_Salary,
                            emp.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
-                           emp.Boss_Confirmed_Name,
-                           emp.HR_Confirmed_Name
+                           emp.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Last_Name,
+                           emp.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                         });
                                }
                            }else
@@ -1251,14 +1251,14 @@ namespace BridaRa.Report
                                {
                                    sqlDataTable.Rows.Add(new object[]
                         {
-                           emp.TBL_MAEREG.Maereg_Name,
+                           emp.TBL_MAEREG1.Maereg_Name,
                            null,
                            emp.Agelgay_First_Name+" "+emp.Agelgay_Middle_Name+" "+emp.Agelgay_Last_Name,
                            emp.HR_Confirmation_Date,
                            emp.Agelgay_Salary,
                            emp.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
-                           emp.Boss_Confirmed_Name,
-                           emp.HR_Confirmed_Name
+                           emp.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Last_Name,
+                           emp.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                         });
 
 
@@ -1272,8 +1272,8 @@ namespace BridaRa.Report
                            emp.HR_Confirmation_Date,
                            emp.Agelgay_Salary,
                            emp.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
-                           emp.Boss_Confirmed_Name,
-                           emp.HR_Confirmed_Name
+                           emp.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Last_Name,
+                           emp.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                         });
                                }
                            }
