@@ -290,6 +290,12 @@ namespace BridaRa.Tests
             Assert.Equal(-1, hr.GetIdByFullName(f));
             Assert.Equal(zerf + "|" + z, hr.GetAgelgaySiraZerf(a));
             Assert.Equal(0, hr.GetAvailableDays(a));
+            using (var db = new DB_ZENNORIAEntities())
+            {
+                db.TBL_AGELGAY_DATA.Where(w => w.Id == a).First().No_Available_Annual_Days = 12;
+                db.SaveChanges();
+            }
+            Assert.Equal(12, hr.GetAvailableDays(a));
 
             hr.SetSiraZerf(a, zerf2, 3000);
             Assert.Equal(zerf2, Stored(a).Agelgay_Yesira_Zerf);
@@ -325,6 +331,11 @@ namespace BridaRa.Tests
         [InlineData("", "", "S")]
         [InlineData("S", "A", "")]
         [InlineData("SA", "A", "S")]
+        [InlineData("SA", "SA", "A")]
+        [InlineData("SA", "A", "")]
+        [InlineData("SA", "", "A")]
+        [InlineData("S", "S", "")]
+        [InlineData("A", "A", "A")]
         public void J25_EmploymentAndRecruitmentLetters(string emp, string hrTitles, string bossTitles)
         {
             string spName = "Sp" + U(), secName = "Se" + U(), zName = "Z" + U(), ef, hf, bf;
