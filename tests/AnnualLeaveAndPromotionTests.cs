@@ -119,18 +119,18 @@ namespace BridaRa.Tests
             int boss = Worker(), hr = Worker(); string name; int w = Worker(out name);
             ag.UpdateAnnualLeaveDays(w, 20, hr, "");
             int id = Leave(w);
-            Assert.Equal(" ከ መስከረም 15, 2010 እስከ: መስከረም 25, 2010", Row(al.LoadBossUnconfirmedAnnualLeaveForBoss(), "Id", id)["Som_Info"]);
-            Assert.Equal(name, Row(al.LoadAnnualLeaveInformation(), "Id", id)["Agelgay_Info"]);
+            Assert.Equal(" ከ መስከረም 15, 2010 እስከ: መስከረም 25, 2010", Row(al.LoadBossUnconfirmedAnnualLeaveForBoss(), "Id", id)["Som_Info"].ToString());
+            Assert.Equal(name, Row(al.LoadAnnualLeaveInformation(), "Id", id)["Agelgay_Info"].ToString());
 
             // Blank fields keep what is stored.
             Assert.True(al.UpdateAnnualLeaveData(D("Id", id, "Aglegay_Id", "", "Start_Date", "", "End_Date", "መስከረም 26, 2010",
                 "Requested_Number_Days", 6, "Describtion", ""), 14));
             var d = al.LoadAnnualLeaveInformation(id).Rows[0];
-            Assert.Equal(w.ToString(), d["Aglegay_Id"]);
+            Assert.Equal(w.ToString(), d["Aglegay_Id"].ToString());
             Assert.Equal(new DateTime(2017, 9, 25), Convert.ToDateTime(d["Start_Date"]));
             Assert.Equal(new DateTime(2017, 10, 6), Convert.ToDateTime(d["End_Date"]));
-            Assert.Equal("6", d["Requested_Number_Days"]);
-            Assert.Equal("rest", d["Describtion"]);
+            Assert.Equal("6", d["Requested_Number_Days"].ToString());
+            Assert.Equal("rest", d["Describtion"].ToString());
 
             // A boss answer without a decision leaves the request pending.
             Assert.True(al.SendBossAnnuaLeaveConfirmationData(D("Id", id, "UserID", "", "Confirmation_Type", "", "Boss_Comment", "", "Confirmation_Date", "")));
@@ -140,9 +140,9 @@ namespace BridaRa.Tests
             Assert.Equal(0, al.LoadAnnualLeaveForBoss(id).Rows.Count);
             Row(al.LoadBossConfirmedAnnualLeave(), "Id", id);
             var c = al.LoadBossConfirmedAnnualLeave(id).Rows[0];
-            Assert.Equal(name, c["Aglegay_Full_Name"]);
-            Assert.Equal("granted", c["Boss_Comment"]);
-            Assert.Equal("1", c["Boss_Decition"]);
+            Assert.Equal(name, c["Aglegay_Full_Name"].ToString());
+            Assert.Equal("granted", c["Boss_Comment"].ToString());
+            Assert.Equal("1", c["Boss_Decition"].ToString());
             Assert.Equal(new DateTime(2017, 9, 20), Convert.ToDateTime(c["Boss_Confirmation_Date"]));
 
             Assert.True(al.AssureAnnualLeave(D("Id", id, "HR_Confirmation_Date", "መስከረም 12, 2010",
@@ -178,13 +178,13 @@ namespace BridaRa.Tests
             BossAndHrApprove(id, w, boss, hr);
             BossAndHrApprove(idLater, later, boss, hr);
 
-            Assert.Equal(w.ToString(), Row(al.LoadOnAnnualLeaveList(), "Id", id)["Agelgay_Id"]);
+            Assert.Equal(w.ToString(), Row(al.LoadOnAnnualLeaveList(), "Id", id)["Agelgay_Id"].ToString());
             Row(al.LoadOnAnnualLeaveList(), "Id", idLater);
-            Assert.Equal(name, Row(al.LoadDeadLinePassedList(), "Id", id)["Agelgay_Id"]);
+            Assert.Equal(name, Row(al.LoadDeadLinePassedList(), "Id", id)["Agelgay_Id"].ToString());
             Assert.DoesNotContain(al.LoadDeadLinePassedList().Rows.Cast<DataRow>(), r => r["Id"].ToString() == idLater.ToString());
-            Assert.Equal("5", al.LoadOnAnnualLeaveList(id).Rows[0]["Requested_Days"]);
+            Assert.Equal("5", al.LoadOnAnnualLeaveList(id).Rows[0]["Requested_Days"].ToString());
             var late = al.LoadDeadLinePassedList(id).Rows[0];
-            Assert.Equal(name, late["Aglegay_Full_Name"]);
+            Assert.Equal(name, late["Aglegay_Full_Name"].ToString());
             Assert.Equal(new[] { "", "0911", "0922" }, late["phone"].ToString().Split('፣').Select(s => s.Trim()).OrderBy(s => s));
             Assert.Equal(w, al.GetAgeIdByALId(id));
             Assert.Equal(-1, al.GetAgeIdByALId(-1));
@@ -194,8 +194,8 @@ namespace BridaRa.Tests
             Assert.Equal(0, al.LoadOnAnnualLeaveList(id).Rows.Count);
             Assert.DoesNotContain(al.LoadOnAnnualLeaveList().Rows.Cast<DataRow>(), r => r["Id"].ToString() == id.ToString());
             var letter = al.LoadBossConfirmedAnnualLeaveForLetter(id).Rows[0];
-            Assert.Equal("RETURNED", letter["Returning_Status"]);
-            Assert.Equal("1", letter["HR_Decition"]);
+            Assert.Equal("RETURNED", letter["Returning_Status"].ToString());
+            Assert.Equal("1", letter["HR_Decition"].ToString());
             using (var db = new DB_ZENNORIAEntities())
             {
                 Assert.Equal(new DateTime(2017, 10, 11), db.TBL_AMET_EREFT.Single(x => x.Id == id).Returning_Date);
@@ -227,9 +227,9 @@ namespace BridaRa.Tests
 
             var r = al.LoadEmployeeAnnualLeaveInformationForLetter(w).Rows.Cast<DataRow>().Single();
             Func<string, string> fill = s => s.Replace("P", p).Replace("Q", q).Replace("E", en).Replace("H", hn).Replace("B", bn);
-            Assert.Equal(fill(eName), r["Aglegay_Full_Name"]);
-            Assert.Equal(fill(hName), r["HR_Name"]);
-            Assert.Equal(fill(bName), r["Boss_Name"]);
+            Assert.Equal(fill(eName), r["Aglegay_Full_Name"].ToString());
+            Assert.Equal(fill(hName), r["HR_Name"].ToString());
+            Assert.Equal(fill(bName), r["Boss_Name"].ToString());
             Assert.Equal(15, r["Remaing_Days"]);
         }
 
@@ -244,19 +244,20 @@ namespace BridaRa.Tests
             Func<int, bool> save = type => ez.SaveEdgetZiwuwurData(D("Aglegay_Id", w, "Change_Type", type, "Current_Sira_Zerf", z1,
                 "Next_Sira_Zerf", z2, "Changing_Reason", "merit", "Current_Salary", "1000", "New_Salary", "1500.50",
                 "Description", "d", "Date", Start));
-            Assert.True(save(1));
+            // The transfer (2) goes in first: on a fresh database the request Ids then differ from the codes.
             Assert.True(save(2));
+            Assert.True(save(1));
             int id, transfer;
             using (var db = new DB_ZENNORIAEntities())
             {
                 var ids = db.TBL_EDGET_ZEWUWUWR.Where(x => x.Agelggay_Id == w).OrderBy(x => x.Id).Select(x => x.Id).ToList();
-                id = ids[0]; transfer = ids[1];
+                transfer = ids[0]; id = ids[1];
             }
             string info = name + " እድገት ከ " + z1n + " ወደ " + z2n;
-            Assert.Equal(info, Row(ez.LoadBosseUnconfirmedEdgetZiwuwurList(), "Id", id)["EZ-Info"]);
-            Assert.Equal(name + " ዝውውር ከ " + z1n + " ወደ " + z2n, Row(ez.LoadBossUnconfirmedEdgetZwuwurForBoss(), "Id", transfer)["EZ-Info"]);
-            Assert.Equal(info, Row(ez.LoadEdgetZiwuwurInformation(), "Id", id)["EZ-Info"]);
-            Assert.Equal(info, Row(ez.LoadBossEdgatZiwuwuwrConfirmatios(), "Id", id)["EZ-Info"]);
+            Assert.Equal(info, Row(ez.LoadBosseUnconfirmedEdgetZiwuwurList(), "Id", id)["EZ-Info"].ToString());
+            Assert.Equal(name + " ዝውውር ከ " + z1n + " ወደ " + z2n, Row(ez.LoadBossUnconfirmedEdgetZwuwurForBoss(), "Id", transfer)["EZ-Info"].ToString());
+            Assert.Equal(info, Row(ez.LoadEdgetZiwuwurInformation(), "Id", id)["EZ-Info"].ToString());
+            Assert.Equal(info, Row(ez.LoadBossEdgatZiwuwuwrConfirmatios(), "Id", id)["EZ-Info"].ToString());
 
             // The loaded request goes back into the update as the edit form would send it.
             var loaded = ez.LoadEdgetZiwuwurInformation(id).Rows[0];
@@ -264,29 +265,29 @@ namespace BridaRa.Tests
             edit["Changing_Reason"] = "merit and service";
             Assert.True(ez.UpdateEdgetZiwuwurData(edit));
             var forBoss = ez.LoadEdgetziwuwurForBoss(id).Rows[0];
-            Assert.Equal(z1.ToString(), forBoss["Current_Sira_Zerf"]);
-            Assert.Equal("merit and service", forBoss["Changing_Reason"]);
+            Assert.Equal(z1.ToString(), forBoss["Current_Sira_Zerf"].ToString());
+            Assert.Equal("merit and service", forBoss["Changing_Reason"].ToString());
 
             Assert.True(ez.SendBossEdgetZiwuwuwrConfirmationData(D("Id", id, "UserID", boss, "Boss_Comment", "yes",
                 "Confirmation_Type", 1, "Confirmation_Date", "መስከረም 20, 2010")));
             Assert.Equal(0, ez.LoadEdgetziwuwurForBoss(id).Rows.Count);
-            Assert.Equal(info, Row(ez.LoadHRUnconfirmedEdgetZiwuwur(), "Id", id)["EZ-Info"]);
+            Assert.Equal(info, Row(ez.LoadHRUnconfirmedEdgetZiwuwur(), "Id", id)["EZ-Info"].ToString());
             var h = ez.LoadHRUnconfirmedEdgetZiwuwur(id).Rows[0];
-            Assert.Equal(z1n, h["Current_Sira_Zerf"]);
-            Assert.Equal(z2n, h["Next_Sira_Zerf"]);
-            Assert.Equal("yes", h["Boss_Comment"]);
+            Assert.Equal(z1n, h["Current_Sira_Zerf"].ToString());
+            Assert.Equal(z2n, h["Next_Sira_Zerf"].ToString());
+            Assert.Equal("yes", h["Boss_Comment"].ToString());
 
             Assert.True(ez.AssureEdgetZiwuwuwr(D("Id", id, "HR_Confirmation_Date", "መስከረም 22, 2010", "UserID", hr)));
             Assert.Equal(0, ez.LoadHRUnconfirmedEdgetZiwuwur(id).Rows.Count);
-            Assert.Equal("1", ez.LoadHRUnconfirmedEdgetZiwuwurForLetterFromHome(id).Rows[0]["HR_Decition"]);
+            Assert.Equal("1", ez.LoadHRUnconfirmedEdgetZiwuwurForLetterFromHome(id).Rows[0]["HR_Decition"].ToString());
             var letter = ez.LoadEEdgetZiwuwurListReportForLetter(w).Rows.Cast<DataRow>().Single();
-            Assert.Equal(name, letter["Agelgay_Name"]);
-            Assert.Equal(z1n, letter["Old_Department"]);
-            Assert.Equal(z2n, letter["New_Department"]);
+            Assert.Equal(name, letter["Agelgay_Name"].ToString());
+            Assert.Equal(z1n, letter["Old_Department"].ToString());
+            Assert.Equal(z2n, letter["New_Department"].ToString());
             Assert.Equal(1500.50m, Convert.ToDecimal(letter["New_Salary"]));
             Assert.Equal(new DateTime(2017, 9, 30), letter["Change_Date"]);
-            Assert.Equal(bossName, letter["Assured_Boss_Name"]);
-            Assert.Equal(hrName, letter["Assured_HR_Name"]);
+            Assert.Equal(bossName, letter["Assured_Boss_Name"].ToString());
+            Assert.Equal(hrName, letter["Assured_HR_Name"].ToString());
         }
 
         [Fact]
@@ -301,7 +302,7 @@ namespace BridaRa.Tests
             Assert.True(al.CancelAnnualLeaveRequest(D("Id", id, "HR_Confirmation_Date", "መስከረም 12, 2010")));
             Assert.Equal(20, ag.GetAvailableDays(w));
             Assert.Equal(0, al.LoadBossConfirmedAnnualLeave(id).Rows.Count);
-            Assert.Equal("0", al.LoadBossConfirmedAnnualLeaveForLetter(id).Rows[0]["HR_Decition"]);
+            Assert.Equal("0", al.LoadBossConfirmedAnnualLeaveForLetter(id).Rows[0]["HR_Decition"].ToString());
 
             Assert.True(ez.SaveEdgetZiwuwurData(D("Aglegay_Id", w, "Change_Type", 2, "Current_Sira_Zerf", z1, "Next_Sira_Zerf", z2,
                 "Changing_Reason", "", "Current_Salary", "", "New_Salary", "", "Description", "", "Date", "")));
@@ -312,7 +313,7 @@ namespace BridaRa.Tests
                 "Confirmation_Type", 2, "Confirmation_Date", "")));
             Assert.True(ez.CancelEdgetZiwuwuwrRequest(D("Id", ezId, "HR_Confirmation_Date", "", "UserID", hr)));
             Assert.Equal(0, ez.LoadHRUnconfirmedEdgetZiwuwur(ezId).Rows.Count);
-            Assert.Equal("0", ez.LoadHRUnconfirmedEdgetZiwuwurForLetterFromHome(ezId).Rows[0]["HR_Decition"]);
+            Assert.Equal("0", ez.LoadHRUnconfirmedEdgetZiwuwurForLetterFromHome(ezId).Rows[0]["HR_Decition"].ToString());
         }
 
         [Fact]
