@@ -210,6 +210,7 @@ namespace BridaRa.Tests
         [InlineData("PQ", "", "PQ", "P E(Q)", "H", "P B(Q)")]
         [InlineData("P", "PQ", "Q", "P E", "P H(Q)", "Q B")]
         [InlineData("P", "P", "", "P E", "P H", "B")]
+        [InlineData("", "PQ", "Q", "E", "P H(Q)", "Q B")]
         [InlineData("", "PQ", "", "E", "P H(Q)", "B")]
         [InlineData("", "P", "P", "E", "P H", "P B")]
         [InlineData("", "P", "", "E", "P H", "B")]

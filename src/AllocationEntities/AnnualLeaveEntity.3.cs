@@ -351,12 +351,8 @@ namespace BridaRa.AllocationEntities
                                             }
                                             else if (x.TBL_AGELGAY_DATA1.Agelgay_Menfesawi_Maereg == null && x.TBL_AGELGAY_DATA1.Agelgay_Alemawi_Maereg != null)
                                             {
-                                                // In this leaf the employee name gets a
-                                                // parenthesised TBL_MAEREG title even though the
-                                                // employee branch is the no-leading-title one. A
-                                                // null TBL_MAEREG throws here.
-                                                dt.Rows.Add(x.Id, x.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Last_Name
-                                               + "(" + x.TBL_AGELGAY_DATA.TBL_MAEREG.Maereg_Name + ")", x.No_Requested_Days, x.Start_Date, x.EndD_Date, x.Number_OF_Remaining_Days, x.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " "
+                                                dt.Rows.Add(x.Id, x.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + x.TBL_AGELGAY_DATA.Agelgay_Last_Name,
+                                               x.No_Requested_Days, x.Start_Date, x.EndD_Date, x.Number_OF_Remaining_Days, x.TBL_AGELGAY_DATA2.TBL_MAEREG1.Maereg_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " "
                                                + x.TBL_AGELGAY_DATA2.Agelgay_Last_Name + "(" + x.TBL_AGELGAY_DATA2.TBL_MAEREG.Maereg_Name + ")", x.TBL_AGELGAY_DATA1.TBL_MAEREG.Maereg_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + x.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
                                                + x.TBL_AGELGAY_DATA1.Agelgay_Last_Name,x.Boss_Confirmataion_Status);
                                             }
