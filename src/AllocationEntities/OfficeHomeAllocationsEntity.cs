@@ -31,6 +31,7 @@ namespace BridaRa.AllocationEntities
             { tblAH.House_Id = Convert.ToInt32(haData["House_Code"]); }
             if (haData["Description"] != "")
             { tblAH.Description = haData["Description"]; }
+            tblAH.Allocation_Date = Convert.ToDateTime(DateTime.UtcNow.ToString("d"));
             
             try
             {

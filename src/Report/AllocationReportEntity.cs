@@ -59,8 +59,8 @@ namespace BridaRa.Report
         }
 
         /// <summary>
-        /// Returns the single-column list of Medib_Name for link rows whose Id equals medibId. The
-        /// table is empty when no row matches.
+        /// Returns the single-column list of Medib_Name for the link rows of the allocation
+        /// medibId. The table is empty when no row matches.
         /// </summary>
         public DataTable YetemedebubachewAgelglotoch(int medibId)
         { 
@@ -72,7 +72,7 @@ namespace BridaRa.Report
                 using (DB_ZENNORIAEntities dbContext = new DB_ZENNORIAEntities())
                 {
                     var result = from medib in dbContext.TBL_MEDIB_NAME_VS_AGELGLOT_NAME
-                                 where medib.Id == medibId
+                                 where medib.Agelglot_Medib_Id == medibId
                                  select medib;
                     if (result.Any())
                     {

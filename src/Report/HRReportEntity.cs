@@ -140,13 +140,13 @@ namespace BridaRa.Report
                    foreach (var item in agelgays)
                    {
                        // TBL_AGELGLOT_ZERF is a navigation property, loaded while the context is
-                       // still open. An employee row with no linked department makes this line
-                       // throw, and because there is no catch the exception reaches the caller.
+                       // still open. An employee row with no linked department gets an empty
+                       // Department.
                        sqlDataTable.Rows.Add(
                                          item.Agelgay_First_Name + " " + item.Agelgay_Middle_Name + " " + item.Agelgay_Last_Name,
                                         item.HR_Confirmation_Date,
                                          item.Agelgay_Salary,
-                                         item.TBL_AGELGLOT_ZERF.Agelgilot_Zerf
+                                         item.TBL_AGELGLOT_ZERF == null ? null : item.TBL_AGELGLOT_ZERF.Agelgilot_Zerf
                                          );
                    }
 
@@ -416,11 +416,8 @@ namespace BridaRa.Report
                sqlDataTable.Columns.Add("Start_Date", typeof(System.DateTime));
                sqlDataTable.Columns.Add("End_Date", typeof(System.DateTime));
                sqlDataTable.Columns.Add("Wukilna_Reason");
-               // The columns are declared in the order boss name, then HR name, while the values
-               // below follow the same order as the range overload. Whatever reads this table by
-               // column name gets the values in that declared position.
-               sqlDataTable.Columns.Add("Assured_Boss_Name");
                sqlDataTable.Columns.Add("Assured_HR_Name");
+               sqlDataTable.Columns.Add("Assured_Boss_Name");
                using (DB_ZENNORIAEntities entities = new DB_ZENNORIAEntities())
                {
                    IQueryable<TBL_WUKLINA> erefts = entities.TBL_WUKLINA.Where(ereft => (ereft.HR_Confirmation_Status == 1 & startDate <= ereft.HR_Confirmation_Date & ereft.HR_Confirmation_Date <= endDate
@@ -1317,7 +1314,7 @@ namespace BridaRa.Report
                                          item.Agelgay_First_Name + " " + item.Agelgay_Middle_Name + " " + item.Agelgay_Last_Name,
                                          item.Agelgay_Application_Date,
                                          item.Agelgay_Salary,
-                                         item.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
+                                         item.TBL_AGELGLOT_ZERF == null ? null : item.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                                          item.Activness_Status
                                          );
                    }
@@ -1329,8 +1326,8 @@ namespace BridaRa.Report
        }
 
        /// <summary>
-       /// Lists employees whose Agelgay_Yesira_Zerf equals departementId. The query below filters
-       /// on the department only.
+       /// Same as the range overload, limited to employees whose Agelgay_Yesira_Zerf equals
+       /// departementId.
        /// </summary>
        public DataTable LoadAllEmploryeeListReportWithTme(int departementId, DateTime sDate, DateTime eDate)
        {
@@ -1343,7 +1340,7 @@ namespace BridaRa.Report
            using (var entities = new DB_ZENNORIAEntities())
            {
                var agelgays = entities.TBL_AGELGAY_DATA
-              .Where(agelgay => agelgay.Agelgay_Yesira_Zerf == departementId);
+              .Where(agelgay => agelgay.Agelgay_Yesira_Zerf == departementId && agelgay.Boss_Confirmation_Date <= eDate && agelgay.Boss_Confirmation_Date >= sDate);
 
                if (agelgays.Any())
                {

@@ -398,6 +398,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 {
                     tbl_AGELGAY_FAMILY.Family_Description = familyData["Family_Description"];
                 }
+                tbl_AGELGAY_FAMILY.Registration_Date = Convert.ToDateTime(DateTime.UtcNow.ToString("d"));
                 using (DB_ZENNORIAEntities entity = new DB_ZENNORIAEntities())
                 {
                     entity.TBL_AGELGAY_FAMILY.AddObject(tbl_AGELGAY_FAMILY);
@@ -486,6 +487,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 tbl_TETERI_INFORMATION.Teteri_Living_Kebele = referenceData["Reference_Menoria_Kebele"];
                 tbl_TETERI_INFORMATION.Teteri_Living_House_No = referenceData["Reference_Menoria_House_No"];
                 tbl_TETERI_INFORMATION.Teteri_Phone = referenceData["Reference_Phone"];
+                tbl_TETERI_INFORMATION.Registration_Date = Convert.ToDateTime(DateTime.UtcNow.ToString("d"));
 
                 using (DB_ZENNORIAEntities entity = new DB_ZENNORIAEntities())
                 {

@@ -31,14 +31,14 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                     // Setting Confirm_Cancel to 1 is what removes the request from
                     // LoadHRUnconfirmedEdgetZiwuwur, which only returns rows where it is null.
                     edgetZiwuwur.Confirm_Cancel = 1;
-                    // An empty date string leaves the stored Date unchanged rather than clearing
-                    // it.
+                    // An empty date string leaves the stored COnfirmation_Date unchanged rather
+                    // than clearing it.
                     if (alData["HR_Confirmation_Date"] != "")
                     {
                         // The input date is first converted by DateConverter, then parsed with
                         // en-US rules, so the converted string must be in a US-style format.
                         DateTime dtHRConfirmDate = DateTime.Parse(dcDate.ConvertToGregorian(alData["HR_Confirmation_Date"]), ifpDateFormat);
-                        edgetZiwuwur.Date = Convert.ToDateTime(dtHRConfirmDate.ToString());
+                        edgetZiwuwur.COnfirmation_Date = Convert.ToDateTime(dtHRConfirmDate.ToString());
                     }
                     // An empty UserID keeps the previous HR_Confirm_Full_Name value; a non-numeric
                     // one throws and the method returns false.

@@ -579,9 +579,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                     if(alData["HR_Confirmation_Date"]!="")
                     {
                       DateTime  inpDat = DateTime.Parse(dc.ConvertToGregorian(alData["HR_Confirmation_Date"]), culture);
-                      // The HR date replaces the request's own Date, since no separate HR date
-                      // column is written.
-                      item.Date = Convert.ToDateTime(inpDat.ToString());
+                      item.COnfirmation_Date = Convert.ToDateTime(inpDat.ToString());
                     }
                     if(alData["UserID"]!="")
                     {

@@ -84,6 +84,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 newAbal.Segu_Abal_Kebele = abalData["Abal_Living_Kebele"];
                 newAbal.Segu_Abal_House_Number = abalData["Abal_Living_House_No"];
                 newAbal.Segu_Abal_Description = abalData["Abal_Description"];
+                newAbal.Registration_Date = Convert.ToDateTime(DateTime.UtcNow.ToString("d"));
                 if (phone.Rows.Count > 0)
                 {
                     for (int i = 0; i < phone.Rows.Count; i++)
@@ -301,6 +302,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 {
                     abalFamily.Sebeka_Gubae_Abal_Family__Description = familyData["Family_Description"];
                 }
+                abalFamily.Registration_Date = Convert.ToDateTime(DateTime.UtcNow.ToString("d"));
                 using (DB_ZENNORIAEntities entity = new DB_ZENNORIAEntities())
                 {
                     entity.TBL_SEBEKA_GUBAE_ABAL_FAMILY.AddObject(abalFamily);

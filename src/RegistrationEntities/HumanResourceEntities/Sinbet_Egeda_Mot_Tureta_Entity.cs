@@ -465,9 +465,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                     {
                         var Date = DateTime.Parse(dateConverter.ConvertToGregorian(alData["HR_Confirmation_Date"]), provider
                                 );
-                        // The confirmation date entered here is written to the request's Date
-                        // column.
-                        alertData.Date = Convert.ToDateTime(Date.ToString());
+                        alertData.HR_Confirmation_Date = Convert.ToDateTime(Date.ToString());
                     }
 
                     db.SaveChanges();
@@ -641,8 +639,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                     {
                         var Date = DateTime.Parse(dateConverter.ConvertToGregorian(hrData["HR_Confirmation_Date"]), provider
                                 );
-                        // As with cancellation, this date goes into the request's Date column.
-                        alertData.Date = Convert.ToDateTime(Date.ToString());
+                        alertData.HR_Confirmation_Date = Convert.ToDateTime(Date.ToString());
                     }
 
                     db.SaveChanges();
@@ -748,7 +745,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
 
         /// <summary>
         /// Cancels the request for human resources. The given date is stored in
-        /// Boss_Confirmation_Date.
+        /// HR_Confirmation_Date.
         /// </summary>
         public bool CancelSMETRequest(string date, int id)
         {
@@ -775,7 +772,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                     {
                         var Date = DateTime.Parse(dateConverter.ConvertToGregorian(date), provider
                                 );
-                        alertData.Boss_Confirmation_Date = Convert.ToDateTime(Date.ToString());
+                        alertData.HR_Confirmation_Date = Convert.ToDateTime(Date.ToString());
                     }
                    
                     db.SaveChanges();
