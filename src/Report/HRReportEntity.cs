@@ -225,8 +225,8 @@ namespace BridaRa.Report
                        foreach (TBL_EDGET_ZEWUWUWR item in edgZiws)
                        {
                            // The three name columns come from three different employee links: the
-                           // subject, TBL_AGELGAY_DATA1 and TBL_AGELGAY_DATA2. Any of these that
-                           // is null throws, and the whole report then returns null.
+                           // subject, TBL_AGELGAY_DATA2 (HR) and TBL_AGELGAY_DATA1 (boss). Any of
+                           // these that is null throws, and the whole report then returns null.
                            sqlDataTable.Rows.Add(new object[]
                            {
                            item.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Last_Name,
@@ -234,8 +234,8 @@ namespace BridaRa.Report
                            item.Current_Sira_Zerf,
                            item.New_Sira_Zerf,
                            item.COnfirmation_Date,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
-                           item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
+                           item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
+                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name
                            });
                        }
                    }
@@ -833,17 +833,16 @@ namespace BridaRa.Report
                    {
                        foreach (TBL_AGELGAY_FAMILY item in fams)
                        {
-                           // The relationship and TBL_METEDADERIA names come through links. A
-                           // family row missing either link throws, and the method then returns
-                           // null.
+                           // The relationship and TBL_METEDADERIA names come through links; a
+                           // family row missing either link gets an empty cell.
                            sqlDataTable.Rows.Add(new object[]
                            {
                            item.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                            item.Family_First_Name + " "+ item.Family_Middle_Name +" "+ item.Family_Last_Name,
                            item.Family_Gender,
                            item.Family_Birth_Date,
-                           item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name,
-                           item.TBL_METEDADERIA.Metdaderia_Name,
+                           (item.TBL_BETESEB_RELATIONSHIP == null ? null : item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name),
+                           (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                            item.Registration_Date
                            });
                        }
@@ -885,16 +884,16 @@ namespace BridaRa.Report
                        foreach (var item in tetKird)
                        {
                            // The address is built as region, zone, woreda, kebele and house
-                           // number, joined by spaces. A row missing the region, zone or woreda
-                           // link throws here, and the whole report then returns null.
+                           // number, joined by spaces. Without a region only the kebele and house
+                           // number are shown.
                            sqlDataTable.Rows.Add(
                                item.TBL_AGELGAY_DATA.Agelgay_First_Name+" "+item.TBL_AGELGAY_DATA.Agelgay_Middle_Name+" "+item.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                                item.Teteri_First_Name + " " + item.Teteri_Middle_Name + " " + item.Teteri_Last_Name,
-                               item.TBL_METEDADERIA.Metdaderia_Name,
+                               (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                                item.Teteri_Birth_Date,
                                item.Registration_Date,
                                item.Teteri_Phone,
-                               item.TBL_REGION.Region_Name+" "+item.TBL_ZONE.Zone_Name+" "+item.TBL_WOREDA.Woreda_Name+" "+item.Teteri_Living_Kebele+" "+item.Teteri_Living_House_No
+                               (item.TBL_REGION == null ? "" : item.TBL_REGION.Region_Name+" "+item.TBL_ZONE.Zone_Name+" "+item.TBL_WOREDA.Woreda_Name+" ")+item.Teteri_Living_Kebele+" "+item.Teteri_Living_House_No
                                );
                        }
                    }
@@ -949,7 +948,7 @@ namespace BridaRa.Report
                                item.Segu_Abal_Kirstna_Sim,
                                item.Segu_Abal_Birth_Date,
                                item.Segu_Abal_Gender,
-                               item.TBL_METEDADERIA.Metdaderia_Name,
+                               (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                                item.TBL_REGION.Region_Name+" "+item.TBL_ZONE.Zone_Name+" "+item.TBL_WOREDA.Woreda_Name+" "+item.Segu_Abal_Kebele+" "+item.Segu_Abal_House_Number,
                                item.Registration_Date,
                                item.Id
@@ -961,7 +960,7 @@ namespace BridaRa.Report
                                item.Segu_Abal_Kirstna_Sim,
                                item.Segu_Abal_Birth_Date,
                                item.Segu_Abal_Gender,
-                               item.TBL_METEDADERIA.Metdaderia_Name,
+                               (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                                item.Segu_Abal_Kebele+" "+item.Segu_Abal_House_Number,
                                item.Registration_Date,
                                item.Id
@@ -974,7 +973,7 @@ namespace BridaRa.Report
                                item.Segu_Abal_Kirstna_Sim,
                                item.Segu_Abal_Birth_Date,
                                item.Segu_Abal_Gender,
-                               item.TBL_METEDADERIA.Metdaderia_Name,
+                               (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                                item.TBL_REGION.Region_Name+" "+item.TBL_ZONE.Zone_Name+" "+item.TBL_WOREDA.Woreda_Name+" "+item.Segu_Abal_Kebele+" "+item.Segu_Abal_House_Number,
                                item.Registration_Date,
                                item.Id
@@ -987,7 +986,7 @@ namespace BridaRa.Report
                                item.Segu_Abal_Kirstna_Sim,
                                item.Segu_Abal_Birth_Date,
                                item.Segu_Abal_Gender,
-                               item.TBL_METEDADERIA.Metdaderia_Name,
+                               (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                                item.TBL_REGION.Region_Name+" "+item.TBL_ZONE.Zone_Name+" "+item.TBL_WOREDA.Woreda_Name+" "+item.Segu_Abal_Kebele+" "+item.Segu_Abal_House_Number,
                                item.Registration_Date,
                                item.Id
@@ -1000,7 +999,7 @@ namespace BridaRa.Report
                                item.Segu_Abal_Kirstna_Sim,
                                item.Segu_Abal_Birth_Date,
                                item.Segu_Abal_Gender,
-                               item.TBL_METEDADERIA.Metdaderia_Name,
+                               (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                                item.TBL_REGION.Region_Name+" "+item.TBL_ZONE.Zone_Name+" "+item.TBL_WOREDA.Woreda_Name+" "+item.Segu_Abal_Kebele+" "+item.Segu_Abal_House_Number,
                                    item.Registration_Date,
                                item.Id
@@ -1013,7 +1012,7 @@ namespace BridaRa.Report
                                item.Segu_Abal_Kirstna_Sim,
                                item.Segu_Abal_Birth_Date,
                                item.Segu_Abal_Gender,
-                               item.TBL_METEDADERIA.Metdaderia_Name,
+                               (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                                item.Segu_Abal_Kebele +" "+item.Segu_Abal_House_Number,
                                item.Registration_Date,
                                item.Id
@@ -1069,9 +1068,9 @@ namespace BridaRa.Report
                            item.Sebeka_Gubae_Abal_Family__Kirstna_Sim,
                            item.Sebeka_Gubae_Abal_Family__Birth_Date,
                            item.Sebeka_Gubae_Abal_Family__Gender,
-                           item.TBL_METEDADERIA.Metdaderia_Name,
+                           (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                            item.Registration_Date,
-                           item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name
+                           (item.TBL_BETESEB_RELATIONSHIP == null ? null : item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name)
                            });
                            }else if(item.TBL_SEBEKA_GUBAE_ABAL.TBL_MAEREG != null & item.TBL_SEBEKA_GUBAE_ABAL.TBL_MAEREG1 == null)
                            {
@@ -1081,9 +1080,9 @@ namespace BridaRa.Report
                            item.Sebeka_Gubae_Abal_Family__Kirstna_Sim,
                            item.Sebeka_Gubae_Abal_Family__Birth_Date,
                            item.Sebeka_Gubae_Abal_Family__Gender,
-                           item.TBL_METEDADERIA.Metdaderia_Name,
+                           (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                            item.Registration_Date,
-                           item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name
+                           (item.TBL_BETESEB_RELATIONSHIP == null ? null : item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name)
                            });
                            }else if(item.TBL_SEBEKA_GUBAE_ABAL.TBL_MAEREG == null & item.TBL_SEBEKA_GUBAE_ABAL.TBL_MAEREG1 != null)
                            {
@@ -1093,9 +1092,9 @@ namespace BridaRa.Report
                            item.Sebeka_Gubae_Abal_Family__Kirstna_Sim,
                            item.Sebeka_Gubae_Abal_Family__Birth_Date,
                            item.Sebeka_Gubae_Abal_Family__Gender,
-                           item.TBL_METEDADERIA.Metdaderia_Name,
+                           (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                            item.Registration_Date,
-                           item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name
+                           (item.TBL_BETESEB_RELATIONSHIP == null ? null : item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name)
                            });
                            }else
                            {
@@ -1107,9 +1106,9 @@ namespace BridaRa.Report
                            item.Sebeka_Gubae_Abal_Family__Kirstna_Sim,
                            item.Sebeka_Gubae_Abal_Family__Birth_Date,
                            item.Sebeka_Gubae_Abal_Family__Gender,
-                           item.TBL_METEDADERIA.Metdaderia_Name,
+                           (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                            item.Registration_Date,
-                           item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name
+                           (item.TBL_BETESEB_RELATIONSHIP == null ? null : item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name)
                            });
                            }
                        }
