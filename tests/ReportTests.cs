@@ -169,8 +169,10 @@ namespace BridaRa.Tests
             Assert.True(sm.SendBossConfirmationData(D("Id", sId.ToString(), "UserID", boss.ToString(), "Boss_Comment", "", "Confirmation_Type", "1", "Confirmation_Date", "መስከረም 28, 1983")));
             Func<TBL_SINBET_TURETA_EGEDA_MOT> stored = () => Db(db => db.TBL_SINBET_TURETA_EGEDA_MOT.First(x => x.Id == sId));
             Assert.True(sm.AssureSMEData(D("Id", sId.ToString(), "HR_Confirmation_Date", "ጥቅምት 20, 1983")));
-            Assert.Equal(G("ጥቅምት 20, 1983"), stored().HR_Confirmation_Date);
             Assert.Null(stored().Date);
+            var dictRow = One(rep.LoadYetageduAgelgayochList(G("ጥቅምት 20, 1983"), G("ጥቅምት 20, 1983")), "Agelgay_Name", Name(w));
+            Assert.Equal(DBNull.Value, dictRow["Assured_HR_Name"]);
+            Assert.Equal(Name("Boss" + u), dictRow["Assured_Boss_Name"]);
             Assert.True(sm.CancelSMETRequest(D("Id", sId.ToString(), "HR_Confirmation_Date", "ጥቅምት 21, 1983")));
             Assert.Equal(G("ጥቅምት 21, 1983"), stored().HR_Confirmation_Date);
             Assert.True(sm.CancelSMETRequest("ጥቅምት 22, 1983", sId));
@@ -188,7 +190,7 @@ namespace BridaRa.Tests
             var rep = new HRReportEntity();
 
             var al = new AnnualLeaveEntity();
-            Assert.True(al.SaveAnnualLeaveData(D("Aglegay_Id", wid.ToString(), "Start_Date", "ኅዳር 1, 1982", "End_Date", "ኅዳር 10, 1982", "Requested_Number_Days", "5", "Describtion", ""), 5));
+            Assert.True(al.SaveAnnualLeaveData(D("Aglegay_Id", wid.ToString(), "Start_Date", "ሕዳር 1, 1982", "End_Date", "ሕዳር 10, 1982", "Requested_Number_Days", "5", "Describtion", ""), 5));
             int alId = Db(db => db.TBL_AMET_EREFT.Where(x => x.Agelgay_Full_Name == wid).Max(x => x.Id));
             Assert.True(al.SendBossAnnuaLeaveConfirmationData(D("Id", alId.ToString(), "UserID", boss.ToString(), "Confirmation_Type", "1", "Boss_Comment", "", "Confirmation_Date", "ጥቅምት 20, 1982")));
             Assert.True(al.AssureAnnualLeave(D("Id", alId.ToString(), "HR_Confirmation_Date", "ጥቅምት 25, 1982", "Confirmation_Type", "1", "UserID", hr.ToString(), "Requested_Days", "5"), wid));
@@ -196,7 +198,7 @@ namespace BridaRa.Tests
             foreach (var t in new[] { rep.LoadAnnuaLeaveListReport(conf, conf), rep.LoadAnnuaLeaveListReport(dep, conf, conf) })
             {
                 var r = One(t, "Agelgay_Name", Name(w));
-                Assert.Equal(G("ኅዳር 1, 1982"), r["left_Date"]);
+                Assert.Equal(G("ሕዳር 1, 1982"), r["left_Date"]);
                 Assert.Equal(Name("Hr" + u), r["Assured_HR_Name"]);
                 Assert.Equal(Name("Boss" + u), r["Assured_Boss_Name"]);
             }
@@ -204,7 +206,7 @@ namespace BridaRa.Tests
 
             var sr = new SpecialRepresentationsEntity();
             Assert.True(sr.SavaWuklnaData(D("Tewokay_Id", wid.ToString(), "Reason", "r", "Menfesawi_Mareg", "", "Alemaawi_Mareg", "", "First_Name", "K" + u,
-                "Middle_Name", "M", "last_Name", "L", "Askuala_Dereje", "", "Agelglot_Zerf", "", "Start_Date", "ኅዳር 1, 1982", "End_Date", "ኅዳር 10, 1982", "Description", ""), new DataTable()));
+                "Middle_Name", "M", "last_Name", "L", "Askuala_Dereje", "", "Agelglot_Zerf", dep.ToString(), "Start_Date", "ሕዳር 1, 1982", "End_Date", "ሕዳር 10, 1982", "Description", ""), new DataTable()));
             int wkId = Db(db => db.TBL_WUKLINA.Where(x => x.TewokayFullName == wid).Max(x => x.Id));
             Assert.True(sr.SendBossWukilnaConfirmationData(D("Id", wkId.ToString(), "UserID", boss.ToString(), "Confirmation_Type", "1", "Boss_Comment", "", "Confirmation_Date", "ጥቅምት 20, 1982")));
             Assert.True(sr.AssureWukilnaProcess(hr.ToString(), wkId, "ጥቅምት 26, 1982", wid));

@@ -452,7 +452,8 @@ namespace BridaRa.Report
        /// <summary>
        /// Lists TBL_SINBET_TURETA_EGEDA_MOT rows with Type 3 that HR confirmed inside the inclusive
        /// range. Types 4, 5 and 6 of the same table feed the sibling reports, so a row appears in
-       /// only one of them.
+       /// only one of them. A row confirmed without an HR user (AssureSMEData with a dictionary)
+       /// has an empty Assured_HR_Name in all of them.
        /// </summary>
        public System.Data.DataTable LoadYetageduAgelgayochList(System.DateTime startDate, System.DateTime endDate)
        {
@@ -485,7 +486,7 @@ namespace BridaRa.Report
                            item.Start_Date,
                            item.Returning_Date,
                            item.Reaon,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -533,7 +534,7 @@ namespace BridaRa.Report
                            item.Start_Date,
                            item.Returning_Date,
                            item.Reaon,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -577,7 +578,7 @@ namespace BridaRa.Report
                            item.TBL_AGELGAY_DATA.Agelgay_Yesira_Zerf,
                            item.HR_Confirmation_Date,
                            item.Reaon,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -621,7 +622,7 @@ namespace BridaRa.Report
                            item.TBL_AGELGAY_DATA.Agelgay_Yesira_Zerf,
                            item.HR_Confirmation_Date,
                            item.Reaon,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -663,7 +664,7 @@ namespace BridaRa.Report
                            item.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                            item.TBL_AGELGAY_DATA.Agelgay_Yesira_Zerf,
                            item.HR_Confirmation_Date,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -705,7 +706,7 @@ namespace BridaRa.Report
                            item.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                            item.TBL_AGELGAY_DATA.Agelgay_Yesira_Zerf,
                            item.HR_Confirmation_Date,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -749,7 +750,7 @@ namespace BridaRa.Report
                            item.TBL_AGELGAY_DATA.Agelgay_Yesira_Zerf,
                            item.HR_Confirmation_Date,
                            item.Reaon,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -793,7 +794,7 @@ namespace BridaRa.Report
                            item.TBL_AGELGAY_DATA.Agelgay_Yesira_Zerf,
                            item.HR_Confirmation_Date,
                            item.Reaon,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
