@@ -105,8 +105,6 @@ namespace BridaRa.AllocationEntities
                 dtblAH.Columns.Add("Id");
                 dtblAH.Columns.Add("Medib_Ayinet");
                 dtblAH.Columns.Add("Agelgay_Sim");
-                // Holds the house name, while the update method parses "House_Code" as a numeric
-                // Id, so the value cannot be sent back unchanged.
                 dtblAH.Columns.Add("House_Code");
                 dtblAH.Columns.Add("Description");
                 
@@ -122,7 +120,7 @@ namespace BridaRa.AllocationEntities
                                     ha.Id,
                                     ha.Allocation_Type,
                                     ha.Agelagay_Id,
-                                    ha.TBL_HOUSE.House_Unique_Name,
+                                    ha.House_Id,
                                     ha.Description
                                );
 

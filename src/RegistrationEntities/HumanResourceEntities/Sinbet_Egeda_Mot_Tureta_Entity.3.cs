@@ -120,7 +120,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                         orderedPhone+=ph.Phone;
                                 }
                                     // Values go in by position, not by column name.
-                                    data.Rows.Add(sm.Id, sm.TBL_AGELGAY_DATA.Agelgay_First_Name+ " " + sm.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + sm.TBL_AGELGAY_DATA.Agelgay_Last_Name, orderedPhone, sm.Start_Date, sm.Returning_Date, sm.Agelgay_Name);
+                                    data.Rows.Add(sm.Id, sm.TBL_AGELGAY_DATA.Agelgay_First_Name+ " " + sm.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + sm.TBL_AGELGAY_DATA.Agelgay_Last_Name, sm.Start_Date, sm.Returning_Date, orderedPhone, sm.Agelgay_Name);
                         }
                     }
                     return data;

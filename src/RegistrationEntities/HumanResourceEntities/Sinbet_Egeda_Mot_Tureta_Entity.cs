@@ -535,8 +535,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                 sm.Returning_Date,
                                 sm.Description,
                                 sm.Date,
-                                sm.Boss_Confirmation_Date,
                                 sm.Boss_Confirmation_Comment,
+                                sm.Boss_Confirmation_Date,
                                 sm.Boss_Confirmation_Status,
                                 sm.TBL_AGELGAY_DATA.Agelgay_First_Name + " " +
                                 sm.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " +

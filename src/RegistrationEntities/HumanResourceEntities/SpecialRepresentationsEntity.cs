@@ -143,7 +143,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
         }
 
         /// <summary>
-        /// Returns the attachment rows whose Person_Id equals p, highest Id first. Returns an empty
+        /// Returns the attachment rows whose wukilina_Id equals p, highest Id first. Returns an empty
         /// table when none match and null on error.
         /// </summary>
         public System.Data.DataTable LoadAbnetData(Int32 p)
@@ -158,7 +158,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
 
                 using (DB_ZENNORIAEntities bg = new DB_ZENNORIAEntities())
                 {
-                    var abnetRows = bg.TBL_ABNET.Where(abnet => abnet.Person_Id == p).OrderByDescending(abnet => abnet.Id);
+                    var abnetRows = bg.TBL_ABNET.Where(abnet => abnet.wukilina_Id == p).OrderByDescending(abnet => abnet.Id);
                     if (abnetRows.Any())
                     {
                         foreach (var ab in abnetRows)
@@ -178,8 +178,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
 
         /// <summary>
         /// The table has one row for a matching Id and none otherwise. Returns null on error,
-        /// including when the related TBL_AGELGAY_DATA or its TBL_AGELGLOT_ZERF is missing while
-        /// the row is built.
+        /// including when the related TBL_AGELGAY_DATA is missing while the row is built.
         /// </summary>
         public System.Data.DataTable LoadWukilinaInformation(Int32 wukilinaId)
         {
@@ -219,7 +218,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                             dt.Rows.Add(wl.Id, wl.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + wl.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " "
                                 + wl.TBL_AGELGAY_DATA.Agelgay_Last_Name, wl.Reason_For_Wuklna, wl.Wokay_Menfesawi_Maereg, wl.Wokay_Alemawi_Maereg, wl.Wokay_First_Name,
                                 wl.Wokay_Middle_Name, wl.Wokay_Last_Name, wl.Wokay_Askuala_Temhrt_Dreja,
-                                wl.TBL_AGELGAY_DATA.TBL_AGELGLOT_ZERF.Agelgilot_Zerf, wl.Wuklna_Ymijemerbet_Ken,
+                                wl.Agelgilot_Ayinet, wl.Wuklna_Ymijemerbet_Ken,
                                 wl.Wukilna_Yemiabekabet_Ken, wl.Note, wl.Boss_Confirmation_Status, wl.Boss_Confirmation_Comment, wl.Boss_Confirmation_Date,
                                 wl.HR_Confirmation_Status, wl.HR_Confirmation_Date, wl.TewokayFullName);
                         }
@@ -235,8 +234,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
         }
 
         /// <summary>
-        /// Deletes the rows for personId one at a time. Errors are swallowed, so a partial delete
-        /// looks the same to the caller as a full one.
+        /// Deletes the rows whose wukilina_Id is personId one at a time. Errors are swallowed, so
+        /// a partial delete looks the same to the caller as a full one.
         /// </summary>
         public void RemoveAbnetTemhrtoch(Int32 personId)
         {
@@ -251,7 +250,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                     {
                         // Each pass takes whichever row still matches. After a delete is saved it
                         // no longer matches, so the loop removes as many rows as were counted.
-                        var ab = bg.TBL_ABNET.First(x => x.Person_Id == personId);
+                        var ab = bg.TBL_ABNET.First(x => x.wukilina_Id == personId);
                         bg.TBL_ABNET.DeleteObject(ab);
                         bg.SaveChanges();
                     }
