@@ -323,32 +323,39 @@ namespace BridaRa.Tests
                 "End_Date", "", "Agelglot_Dirsha", "", "Description", ""), new DataTable()));
         }
 
+        private static DateTime G(string ethiopian)
+        {
+            return DateTime.Parse(new ZENNORIA.Supporting_Tools.DateConverter().ConvertToGregorian(ethiopian), new System.Globalization.CultureInfo("en-US"));
+        }
+
         [Fact]
         public void J35_ResponsibilityAssignmentLetterAndReports()
         {
+            // A date window of its own: the reports read every appointment that starts in it.
+            const string from = "ሰኔ 3, 2001", to = "ሰኔ 13, 2001", later = "ሰኔ 20, 2001";
             var ss = new ShumetShiretEnitity();
             string role = "H" + U(), name, bossName;
             var roles = new AgelglotShumetEntity();
             Assert.True(roles.SaveAgelgilotShumetData(D("Agelglot_Shumet_Name", role, "Agelglot_shumet_Description", "")));
             int type = Convert.ToInt32(Row(roles.LoadAgelglotShumetData(), "Agelglot_Shumet_Name", role)["Id"]);
             int w = Worker(out name), boss = Worker(out bossName);
-            Assert.True(ss.SaveShumetData(D("Shumet_Ayinet", type, "Agelgay_Sim", w, "Start_Date", Start, "End_Date", End,
+            Assert.True(ss.SaveShumetData(D("Shumet_Ayinet", type, "Agelgay_Sim", w, "Start_Date", from, "End_Date", to,
                 "Description", "note", "UserID", boss)));
             int id = Convert.ToInt32(Row(ss.LoadAgelglotShumetData(), "Some_Info", name + " " + role)["Id"]);
             DataRow r = Row(ss.LoadAgelglotShumetData(id), "AgelgaySim", w);
             Assert.Equal(new object[] { type.ToString(), "note" }, new[] { r["ShumetAyinet"], r["txtNote"] });
-            Assert.Equal(GStart, Convert.ToDateTime(r["StartDate"]));
+            Assert.Equal(G(from), Convert.ToDateTime(r["StartDate"]));
 
-            Assert.True(ss.UpdateShumetData(D("Id", id, "Shumet_Ayinet", "", "Agelgay_Sim", "", "Start_Date", "", "End_Date", "መስከረም 30, 2010",
+            Assert.True(ss.UpdateShumetData(D("Id", id, "Shumet_Ayinet", "", "Agelgay_Sim", "", "Start_Date", "", "End_Date", later,
                 "Description", "", "UserID", "")));
             r = Row(ss.LoadAgelgayShumetLetter(id), "ShumetAyinet", role);
             Assert.Equal(new object[] { name, bossName }, new[] { r["AgelgaySim"], r["BossSim"] });
-            Assert.Equal(new DateTime(2017, 10, 10), Convert.ToDateTime(r["txtEndDate"]));
+            Assert.Equal(G(later), Convert.ToDateTime(r["txtEndDate"]));
 
-            r = Row(ss.ShumetShiretListReport(GStart.AddDays(-1), GStart), "AgelgaySim", name);
+            r = Row(ss.ShumetShiretListReport(G(from).AddDays(-1), G(from)), "AgelgaySim", name);
             Assert.Equal(new object[] { role, bossName, "-" }, new[] { r["ShumetAyinet"], r["BossSim"], r["phone"] });
-            Assert.True(Has(ss.ShumetShiretListReport(type, GStart, GStart.AddDays(1)), "AgelgaySim", name));
-            Assert.False(Has(ss.ShumetShiretListReport(type, GStart.AddDays(1), GEnd), "AgelgaySim", name));
+            Assert.True(Has(ss.ShumetShiretListReport(type, G(from), G(to)), "AgelgaySim", name));
+            Assert.False(Has(ss.ShumetShiretListReport(type, G(from).AddDays(1), G(later)), "AgelgaySim", name));
         }
 
         [Fact]
