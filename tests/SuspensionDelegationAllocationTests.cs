@@ -303,7 +303,7 @@ namespace BridaRa.Tests
             string name, duty = "duty" + U(); int w = Worker(out name), s1 = Service(), s2 = Service();
             Assert.True(mz.SaveMedebegnaAgelgayData(D("Medeb_Ayinet", 2, "Agelgay_Name", w, "Stare_Date", Start, "End_Date", End,
                 "Agelglot_Dirsha", duty, "Description", "d"), Ids(s1)));
-            DataRow listed = mz.LoadMedebegnaAgelgayInformation().Rows.Cast<DataRow>().Single(x => x["Some_Data"].ToString().EndsWith(duty));
+            DataRow listed = Row(mz.LoadMedebegnaAgelgayInformation(), "Some_Data", "ከ " + Start + " እስከ " + End + " በ " + duty);
             Assert.Equal(name, listed["Agelgay_Id"]);
             int id = Convert.ToInt32(listed["Id"]);
             DataRow r = Row(mz.LoadMedebegnaAgelgayInformation(id), "Id", id);
