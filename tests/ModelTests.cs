@@ -5,6 +5,10 @@ using System.Linq;
 using BridaRa.RegistrationEntity;
 using Xunit;
 
+// One test at a time, as the desktop program works: Mono's DbProviderFactories can fail to load the
+// registered provider when several threads ask for it first at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace BridaRa.Tests
 {
     // The model as the context loads it, and a first round trip through PostgreSQL.
