@@ -309,7 +309,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                         k.Kirstna_Yanesut_Kahin_Mulu_Sim,
                                         k.Elet_Kirstna_Description,
                                         k.Registration_Date,
-                                        k.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + k.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + k.TBL_AGELGAY_DATA.Agelgay_First_Name,
+                                        k.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + k.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + k.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                                         k.TBL_AGELGAY_DATA1.TBL_MAEREG1.Maereg_Name + " "
                                         + k.TBL_AGELGAY_DATA1.TBL_MAEREG.Maereg_Name + " "
                                         + k.TBL_AGELGAY_DATA1.Agelgay_First_Name + " "
@@ -407,7 +407,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                     k.Kirstna_Yanesut_Kahin_Mulu_Sim,
                                     k.Elet_Kirstna_Description,
                                     k.Registration_Date,
-                                    k.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + k.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + k.TBL_AGELGAY_DATA.Agelgay_First_Name,
+                                    k.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + k.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + k.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                                     k.Boss_Name,
                                     null,
                                     k.Boss_Cofirmation_Status
@@ -578,13 +578,13 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                         k.Elet_Kirstna_Description,
                                         k.Registration_Date,
                                         k.TBL_AGELGAY_DATA.Agelgay_First_Name + " "
-                                            + k.TBL_AGELGAY_DATA.Agelgay_First_Name + " "
-                                            + k.TBL_AGELGAY_DATA.Agelgay_First_Name,
+                                            + k.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " "
+                                            + k.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                                         k.TBL_AGELGAY_DATA1.TBL_MAEREG1.Maereg_Name + " "
                                         + k.TBL_AGELGAY_DATA1.TBL_MAEREG.Maereg_Name + " "
                                         + k.TBL_AGELGAY_DATA1.Agelgay_First_Name + " "
-                                        + k.TBL_AGELGAY_DATA1.Agelgay_First_Name + " "
-                                        + k.TBL_AGELGAY_DATA1.Agelgay_First_Name,
+                                        + k.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
+                                        + k.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
                                         null,
                                         k.Boss_Cofirmation_Status
                                     );
@@ -605,12 +605,12 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                         k.Elet_Kirstna_Description,
                                         k.Registration_Date,
                                         k.TBL_AGELGAY_DATA.Agelgay_First_Name + " "
-                                            + k.TBL_AGELGAY_DATA.Agelgay_First_Name + " "
-                                            + k.TBL_AGELGAY_DATA.Agelgay_First_Name,
+                                            + k.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " "
+                                            + k.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                                         k.TBL_AGELGAY_DATA1.TBL_MAEREG1.Maereg_Name + " "
                                         + k.TBL_AGELGAY_DATA1.Agelgay_First_Name + " "
-                                        + k.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " 
-                                        + k.TBL_AGELGAY_DATA1.Agelgay_First_Name,
+                                        + k.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " 
+                                        + k.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
                                         null,
                                         k.Boss_Cofirmation_Status
                                     );
@@ -631,11 +631,11 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                         k.Elet_Kirstna_Description,
                                         k.Registration_Date,
                                         k.TBL_AGELGAY_DATA.Agelgay_First_Name + " "
-                                            + k.TBL_AGELGAY_DATA.Agelgay_First_Name + " "
-                                            + k.TBL_AGELGAY_DATA.Agelgay_First_Name,
+                                            + k.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " "
+                                            + k.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                                         k.TBL_AGELGAY_DATA1.Agelgay_First_Name + " "
-                                            + k.TBL_AGELGAY_DATA1.Agelgay_First_Name + " "
-                                            + k.TBL_AGELGAY_DATA1.Agelgay_First_Name,
+                                            + k.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " "
+                                            + k.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
                                         null,
                                         k.Boss_Cofirmation_Status
                                     );
@@ -687,8 +687,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                     k.Elet_Kirstna_Description,
                                     k.Registration_Date,
                                     k.TBL_AGELGAY_DATA.Agelgay_First_Name + " "
-                                        + k.TBL_AGELGAY_DATA.Agelgay_First_Name + " "
-                                        + k.TBL_AGELGAY_DATA.Agelgay_First_Name,
+                                        + k.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " "
+                                        + k.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                                     null,
                                     null,
                                     k.Boss_Cofirmation_Status
