@@ -138,9 +138,11 @@ namespace BridaRa.Tests
             string u = U(), first = "Basic" + u;
             int hr = Worker("Hr" + u), pt = PhoneType("Home" + u);
             var basic = Abal(first, "", "");
-            basic["UserID"] = hr.ToString();
+            basic["UserID"] = hr.ToString(); basic["Abal_Last_Name"] = "";
             Assert.True(s.SavaSebekaGubaeAbalBasicData(basic));
-            int id = AbalId(first);
+            int id = Convert.ToInt32(Find(s.LoadSebekaGubaeAbalat(), "Full_Name", first + " Mid ")["Id"]);
+            // A member without a last name does not break a full-name search.
+            Assert.Null(Find(s.SebekaGUbaeAbalInformation(first + " Mid Last"), "Id", id));
             Assert.Equal("Hr" + u + " Mid Last", s.LoadSebekaGubaeAbal(id).Rows[0]["HR_Name"]);
 
             var addr = D("Id", id.ToString(), "Abal_Living_Country", "", "Abal_Living_Region", "", "Abal_Living_Zone", "",
@@ -157,17 +159,19 @@ namespace BridaRa.Tests
             Assert.Equal(2, s.LoadAbalnAdressData(id).Rows.Count);
             Assert.Equal("10", s.LoadSebekaGubaeAbal(id).Rows[0]["Abal_Living_Kebele"]);
 
-            basic["Id"] = id.ToString(); basic["Abal_Middle_Name"] = "Mid"; basic["Abal_Kirstina_Sim"] = "Gebre";
+            basic["Id"] = id.ToString(); basic["Abal_Last_Name"] = "Last"; basic["Abal_Kirstina_Sim"] = "Gebre";
             Assert.True(s.UpdateSeguAbalBasicData(basic));
             Assert.Equal("Gebre", s.LoadSebekaGubaeAbal(id).Rows[0]["Abal_Kirstina_Sim"]);
+            Assert.NotNull(Find(s.SebekaGUbaeAbalInformation(first + " Mid Last"), "Id", id));
             basic["Abal_Kirstina_Sim"] = "Wolde";
             Assert.True(s.UpdateSeguAbalAdressInformation(basic));
             Assert.Equal("Wolde", s.LoadSebekaGubaeAbal(id).Rows[0]["Abal_Kirstina_Sim"]);
 
-            Assert.True(s.SaveAbalPhotoWithDescription(id, "", new byte[] { 5, 6 }));
+            Assert.True(s.SaveAbalPhotoWithDescription(id, "pic", new byte[] { 5, 6 }));
+            Assert.True(s.SaveAbalPhotoWithDescription(id, "", null));
             var row = s.LoadSebekaGubaeAbal(id).Rows[0];
             Assert.Equal(new byte[] { 5, 6 }, (byte[])row["Photo"]);
-            Assert.Equal("desc", row["Abal_Description"]);
+            Assert.Equal("pic", row["Abal_Description"]);
             Assert.False(s.UpdateSeguAbalBasicData(D("Id", "-1")));
             Assert.False(s.SaveAbalPhotoWithDescription(-1, "x", null));
         }

@@ -424,6 +424,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                                                abalItem.Segu_Abal_Kebele, 
                                                abalItem.Segu_Abal_House_Number, 
                                                abalItem.Segu_Abal_Description,
+                                               abalItem.TBL_AGELGAY_DATA == null ? null :
                                                abalItem.TBL_AGELGAY_DATA.Agelgay_First_Name+" "+
                                                abalItem.TBL_AGELGAY_DATA.Agelgay_Middle_Name+" "+
                                                abalItem.TBL_AGELGAY_DATA.Agelgay_Last_Name,
@@ -1266,8 +1267,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                             foreach (var abal in sebeka)
                             {
                                 // The non-short-circuit & means all three comparisons run for
-                                // every row. Any null name part throws inside CompareStrings, so
-                                // one incomplete member stops the whole search.
+                                // every row. A null name part (a member saved without a last
+                                // name) compares as empty.
                                 if (CompareStrings(abal.Segu_Abal_lFirst_Name, spitedName[0]) & 
                                     CompareStrings(abal.Segu_Abal_Middle_Name, spitedName[1]) &
                                     CompareStrings(abal.Segu_Abal_Last_Name, spitedName[2]))
@@ -1318,13 +1319,12 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
 
         /// <summary>
         /// Equality ignoring all whitespace and case: "Abe be" matches "ABEBE". A null s1, such as
-        /// a member saved with no middle or last name, makes Regex.Replace throw, and the search
-        /// that called it returns null.
+        /// a member saved with no last name, compares as an empty name.
         /// </summary>
         private bool CompareStrings(string s1, string s2)
         {
             // \s also removes tabs and newlines, so stored names with line breaks still match.
-            if (string.Equals(Regex.Replace(s1, @"\s", ""), Regex.Replace(s2, @"\s", ""), StringComparison.OrdinalIgnoreCase)) return true; else return false;
+            if (string.Equals(Regex.Replace(s1 ?? "", @"\s", ""), Regex.Replace(s2, @"\s", ""), StringComparison.OrdinalIgnoreCase)) return true; else return false;
         }
         #endregion
 
