@@ -480,9 +480,11 @@ namespace BridaRa.Tests
             var t = rep.LoadYizotaBotawochInformationListReport(reg, reg);
             var kept = One(t, "Description", "Y" + keeper + u);
             Assert.Equal(300, kept["Area"]);
-            Assert.Contains("WR" + u, kept["Location"].ToString());
-            Assert.Contains("Sk" + u, kept["Store_Keeper_Name"].ToString());
-            Assert.Equal(DBNull.Value, One(t, "Description", "Y" + u)["Store_Keeper_Name"]);
+            Assert.Equal(Name("Sk" + u), kept["Store_Keeper_Name"]);
+            var free = One(t, "Description", "Y" + u);
+            Assert.Equal("ኢትዮጵያ R" + u + "||ZR" + u + "||WR" + u + "||05", free["Location"]);
+            Assert.Equal(free["Location"], kept["Location"]);
+            Assert.Equal(DBNull.Value, free["Store_Keeper_Name"]);
             Assert.Empty(Rows(rep.LoadYizotaBotawochInformationListReport(reg.AddDays(1), reg.AddDays(30)), "Description", "Y" + u));
         }
     }

@@ -40,10 +40,7 @@ namespace BridaRa.Report
                             // since each navigation property is dereferenced.
                             if (yizota.Yizota_Megegna_Kilel != null && yizota.Yizota_Megegna_Zone != null && yizota.Yizota_Megegna_Woreda != null && yizota.Asset_Keeper != null)
                             {
-                                // This branch joins the woreda and kebele with no separator and
-                                // omits the space after the country name, unlike the keeper-less
-                                // branch.
-                                dt.Rows.Add(yizota.Yizota_Type, yizota.Yizota_Area, "ኢትዮጵያ" + yizota.TBL_REGION.Region_Name + "||" + yizota.TBL_ZONE.Zone_Name + "||" + yizota.TBL_WOREDA.Woreda_Name + yizota.Yizota_Megegna_Kebele, yizota.Yizota_Yehonebet_Gize, yizota.Yizota_Description, yizota.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + yizota.TBL_AGELGAY_DATA.Agelgay_Middle_Name + "||" + yizota.TBL_AGELGAY_DATA.Agelgay_Last_Name, yizota.Registration_Date);
+                                dt.Rows.Add(yizota.Yizota_Type, yizota.Yizota_Area, "ኢትዮጵያ " + yizota.TBL_REGION.Region_Name + "||" + yizota.TBL_ZONE.Zone_Name + "||" + yizota.TBL_WOREDA.Woreda_Name + "||" + yizota.Yizota_Megegna_Kebele, yizota.Yizota_Yehonebet_Gize, yizota.Yizota_Description, yizota.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + yizota.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + yizota.TBL_AGELGAY_DATA.Agelgay_Last_Name, yizota.Registration_Date);
                             }
                             else if (yizota.Yizota_Megegna_Kilel == null && yizota.Asset_Keeper != null)
                             {
