@@ -91,7 +91,7 @@ namespace BridaRa.Tests
             int dep = Zerf("Dep" + u);
             int hr = Worker("H" + u);
             int wa = Worker(a, dep.ToString(), "1500");
-            int wb = Worker(b); // no position (G39)
+            int wb = Worker(b); // no position
             var ag = new AgelgayInformationEntity();
             foreach (int w in new[] { wa, wb })
             {
@@ -117,7 +117,7 @@ namespace BridaRa.Tests
             Assert.Single(Rows(rep.LoadAllEmploryeeListReportWithTme(boss, boss), "Agelgay_Name", Name(b)));
             Assert.Empty(Rows(rep.LoadAllEmploryeeListReportWithTme(boss.AddDays(1), boss.AddDays(30)), "Agelgay_Name", Name(a)));
             Assert.Single(Rows(rep.LoadAllEmploryeeListReportWithTme(dep, boss, boss), "Agelgay_Name", Name(a)));
-            // G11: the department overload honours its dates too.
+            // The department overload honours its dates too.
             Assert.Empty(Rows(rep.LoadAllEmploryeeListReportWithTme(dep, boss.AddDays(1), boss.AddDays(30)), "Agelgay_Name", Name(a)));
         }
 
@@ -136,7 +136,7 @@ namespace BridaRa.Tests
             Assert.True(ez.SendBossEdgetZiwuwuwrConfirmationData(D("Id", ezId.ToString(), "UserID", boss.ToString(), "Boss_Comment", "", "Confirmation_Type", "1", "Confirmation_Date", "ጥቅምት 1, 1984")));
             Assert.True(ez.AssureEdgetZiwuwuwr(D("Id", ezId.ToString(), "HR_Confirmation_Date", "ጥቅምት 10, 1984", "UserID", hr.ToString())));
             DateTime conf = G("ጥቅምት 10, 1984");
-            // G2: the HR date goes to COnfirmation_Date; the request date stays.
+            // The HR date goes to COnfirmation_Date; the request date stays.
             Assert.Equal(G("መስከረም 20, 1984"), Db(db => db.TBL_EDGET_ZEWUWUWR.First(x => x.Id == ezId).Date));
             var row = One(rep.LoadEEdgetZiwuwurListReport(conf, conf), "Agelgay_Name", Name(w));
             Assert.Equal(conf, row["Change_Date"]);
@@ -163,7 +163,7 @@ namespace BridaRa.Tests
                 Assert.Empty(Rows(reports[type - 3](d.AddDays(1), d.AddDays(30)), "Agelgay_Name", Name(w)));
             }
 
-            // G5: the dictionary overloads and the cancel overload write HR_Confirmation_Date.
+            // The dictionary overloads and the cancel overload write HR_Confirmation_Date.
             Assert.True(sm.SaveData(D("Aglegay_Id", wid.ToString(), "Type", "3", "Reason", "x", "Start_Date", "", "End_Date", "", "Note", "", "Date", "")));
             int sId = Db(db => db.TBL_SINBET_TURETA_EGEDA_MOT.Where(x => x.Agelgay_Name == wid).Max(x => x.Id));
             Assert.True(sm.SendBossConfirmationData(D("Id", sId.ToString(), "UserID", boss.ToString(), "Boss_Comment", "", "Confirmation_Type", "1", "Confirmation_Date", "መስከረም 28, 1983")));
@@ -211,7 +211,7 @@ namespace BridaRa.Tests
             Assert.True(sr.SendBossWukilnaConfirmationData(D("Id", wkId.ToString(), "UserID", boss.ToString(), "Confirmation_Type", "1", "Boss_Comment", "", "Confirmation_Date", "ጥቅምት 20, 1982")));
             Assert.True(sr.AssureWukilnaProcess(hr.ToString(), wkId, "ጥቅምት 26, 1982", wid));
             conf = G("ጥቅምት 26, 1982");
-            // G10: the department overload names HR and boss like the range overload.
+            // The department overload names HR and boss like the range overload.
             foreach (var t in new[] { rep.LoadWukilinaReportList(conf, conf), rep.LoadWukilinaReportList(dep, conf, conf) })
             {
                 var r = One(t, "Wekay_Name", Name("K" + u));
@@ -252,7 +252,7 @@ namespace BridaRa.Tests
                     "Reference_Menoria_Zone", place[1], "Reference_Menoria_Woreda", place[2], "Reference_Menoria_Kebele", "01", "Reference_Menoria_House_No", "12", "Reference_Phone", "0911")));
             var refs = rep.LoadReferenceListReport(s, e);
             Assert.Equal("R" + u + " ZR" + u + " WR" + u + " 01 12", One(refs, "Reference_Name", Name("T" + region + u))["Adress"]);
-            Assert.Single(Rows(refs, "Reference_Name", Name("T" + u))); // a reference with no address (G39)
+            Assert.Single(Rows(refs, "Reference_Name", Name("T" + u))); // a reference with no address
             Assert.Empty(Rows(rep.LoadReferenceListReport(os, oe), "Reference_Name", Name("T" + region + u)));
 
             var sg = new SebekaGubaeAbalInformationEntity();
@@ -303,7 +303,7 @@ namespace BridaRa.Tests
             Assert.Equal(new[] { "S1" + u, "S2" + u }, list.Select(r => r["Agelglot_Name"].ToString()).OrderBy(x => x));
             Assert.Empty(Rows(rep.LoadAllocationList(s.AddDays(1), e), "Agelgay_Name", Name(w)));
             Assert.Equal("S2" + u, One(rep.LoadAllocationList(s2, s, e), "Agelgay_Name", Name(w))["Mideb_Name"]);
-            // G30: every service of the allocation.
+            // Every service of the allocation.
             Assert.Equal(2, rep.YetemedebubachewAgelglotoch(alloc).Rows.Count);
 
             Assert.True(new HouseTypeEntity().SaveHouseTypeData(D("House_Type_Name", "HT" + u, "House_Type_Description", "")));
@@ -313,7 +313,7 @@ namespace BridaRa.Tests
             int house = IdIn(new HouseEntity().LoadHousData(), "H" + u);
             Assert.True(new OfficeHomeAllocationsEntity().SaveAlloacatedHouseData(D("Medib_Ayinet", "2", "Agelgay_Sim", wid.ToString(), "House_Code", house.ToString(), "Description", "")));
             DateTime today = DateTime.UtcNow.Date;
-            // G3: the allocation is dated when it is saved.
+            // The allocation is dated when it is saved.
             var h = One(rep.LoadHouseAllocationList(today.AddDays(-1), today.AddDays(2)), "Hous_Code", "H" + u);
             Assert.Equal(Name(w), h["Agelgay_Name"]);
             Assert.Equal("Loc" + u, h["House_Location"]);
