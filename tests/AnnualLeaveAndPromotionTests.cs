@@ -218,9 +218,9 @@ namespace BridaRa.Tests
         {
             string p, q, en, hn, bn;
             int pid = Title(out p), qid = Title(out q);
-            int w = Worker(out en, t(e, pid, 'P'), t(e, qid, 'Q'));
-            int hr = Worker(out hn, t(h, pid, 'P'), t(h, qid, 'Q'));
-            int boss = Worker(out bn, t(b, pid, 'P'), t(b, qid, 'Q'));
+            int w = Worker(out en, Pick(e, pid, 'P'), Pick(e, qid, 'Q'));
+            int hr = Worker(out hn, Pick(h, pid, 'P'), Pick(h, qid, 'Q'));
+            int boss = Worker(out bn, Pick(b, pid, 'P'), Pick(b, qid, 'Q'));
             ag.UpdateAnnualLeaveDays(w, 20, hr, "");
             int id = Leave(w);
             BossAndHrApprove(id, w, boss, hr);
@@ -234,7 +234,7 @@ namespace BridaRa.Tests
             Assert.Equal(15, r["Remaing_Days"]);
         }
 
-        private static int t(string titles, int id, char kind) { return titles.IndexOf(kind) >= 0 ? id : 0; }
+        private static int Pick(string titles, int id, char kind) { return titles.IndexOf(kind) >= 0 ? id : 0; }
 
         [Fact]
         public void J30_PromotionRequestListsRoundTripApprovalsAndLetter()
