@@ -31,6 +31,7 @@ namespace BridaRa.AllocationEntities
             { tblAH.House_Id = Convert.ToInt32(haData["House_Code"]); }
             if (haData["Description"] != "")
             { tblAH.Description = haData["Description"]; }
+            tblAH.Allocation_Date = Convert.ToDateTime(DateTime.UtcNow.ToString("d"));
             
             try
             {
@@ -105,8 +106,6 @@ namespace BridaRa.AllocationEntities
                 dtblAH.Columns.Add("Id");
                 dtblAH.Columns.Add("Medib_Ayinet");
                 dtblAH.Columns.Add("Agelgay_Sim");
-                // Holds the house name, while the update method parses "House_Code" as a numeric
-                // Id, so the value cannot be sent back unchanged.
                 dtblAH.Columns.Add("House_Code");
                 dtblAH.Columns.Add("Description");
                 
@@ -122,7 +121,7 @@ namespace BridaRa.AllocationEntities
                                     ha.Id,
                                     ha.Allocation_Type,
                                     ha.Agelagay_Id,
-                                    ha.TBL_HOUSE.House_Unique_Name,
+                                    ha.House_Id,
                                     ha.Description
                                );
 

@@ -140,13 +140,13 @@ namespace BridaRa.Report
                    foreach (var item in agelgays)
                    {
                        // TBL_AGELGLOT_ZERF is a navigation property, loaded while the context is
-                       // still open. An employee row with no linked department makes this line
-                       // throw, and because there is no catch the exception reaches the caller.
+                       // still open. An employee row with no linked department gets an empty
+                       // Department.
                        sqlDataTable.Rows.Add(
                                          item.Agelgay_First_Name + " " + item.Agelgay_Middle_Name + " " + item.Agelgay_Last_Name,
                                         item.HR_Confirmation_Date,
                                          item.Agelgay_Salary,
-                                         item.TBL_AGELGLOT_ZERF.Agelgilot_Zerf
+                                         item.TBL_AGELGLOT_ZERF == null ? null : item.TBL_AGELGLOT_ZERF.Agelgilot_Zerf
                                          );
                    }
 
@@ -225,8 +225,8 @@ namespace BridaRa.Report
                        foreach (TBL_EDGET_ZEWUWUWR item in edgZiws)
                        {
                            // The three name columns come from three different employee links: the
-                           // subject, TBL_AGELGAY_DATA1 and TBL_AGELGAY_DATA2. Any of these that
-                           // is null throws, and the whole report then returns null.
+                           // subject, TBL_AGELGAY_DATA2 (HR) and TBL_AGELGAY_DATA1 (boss). Any of
+                           // these that is null throws, and the whole report then returns null.
                            sqlDataTable.Rows.Add(new object[]
                            {
                            item.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Last_Name,
@@ -234,8 +234,8 @@ namespace BridaRa.Report
                            item.Current_Sira_Zerf,
                            item.New_Sira_Zerf,
                            item.COnfirmation_Date,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
-                           item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
+                           item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name,
+                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name
                            });
                        }
                    }
@@ -416,11 +416,8 @@ namespace BridaRa.Report
                sqlDataTable.Columns.Add("Start_Date", typeof(System.DateTime));
                sqlDataTable.Columns.Add("End_Date", typeof(System.DateTime));
                sqlDataTable.Columns.Add("Wukilna_Reason");
-               // The columns are declared in the order boss name, then HR name, while the values
-               // below follow the same order as the range overload. Whatever reads this table by
-               // column name gets the values in that declared position.
-               sqlDataTable.Columns.Add("Assured_Boss_Name");
                sqlDataTable.Columns.Add("Assured_HR_Name");
+               sqlDataTable.Columns.Add("Assured_Boss_Name");
                using (DB_ZENNORIAEntities entities = new DB_ZENNORIAEntities())
                {
                    IQueryable<TBL_WUKLINA> erefts = entities.TBL_WUKLINA.Where(ereft => (ereft.HR_Confirmation_Status == 1 & startDate <= ereft.HR_Confirmation_Date & ereft.HR_Confirmation_Date <= endDate
@@ -455,7 +452,8 @@ namespace BridaRa.Report
        /// <summary>
        /// Lists TBL_SINBET_TURETA_EGEDA_MOT rows with Type 3 that HR confirmed inside the inclusive
        /// range. Types 4, 5 and 6 of the same table feed the sibling reports, so a row appears in
-       /// only one of them.
+       /// only one of them. A row confirmed without an HR user (AssureSMEData with a dictionary)
+       /// has an empty Assured_HR_Name in all of them.
        /// </summary>
        public System.Data.DataTable LoadYetageduAgelgayochList(System.DateTime startDate, System.DateTime endDate)
        {
@@ -488,7 +486,7 @@ namespace BridaRa.Report
                            item.Start_Date,
                            item.Returning_Date,
                            item.Reaon,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -536,7 +534,7 @@ namespace BridaRa.Report
                            item.Start_Date,
                            item.Returning_Date,
                            item.Reaon,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -580,7 +578,7 @@ namespace BridaRa.Report
                            item.TBL_AGELGAY_DATA.Agelgay_Yesira_Zerf,
                            item.HR_Confirmation_Date,
                            item.Reaon,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -624,7 +622,7 @@ namespace BridaRa.Report
                            item.TBL_AGELGAY_DATA.Agelgay_Yesira_Zerf,
                            item.HR_Confirmation_Date,
                            item.Reaon,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -666,7 +664,7 @@ namespace BridaRa.Report
                            item.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                            item.TBL_AGELGAY_DATA.Agelgay_Yesira_Zerf,
                            item.HR_Confirmation_Date,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -708,7 +706,7 @@ namespace BridaRa.Report
                            item.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                            item.TBL_AGELGAY_DATA.Agelgay_Yesira_Zerf,
                            item.HR_Confirmation_Date,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -752,7 +750,7 @@ namespace BridaRa.Report
                            item.TBL_AGELGAY_DATA.Agelgay_Yesira_Zerf,
                            item.HR_Confirmation_Date,
                            item.Reaon,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -796,7 +794,7 @@ namespace BridaRa.Report
                            item.TBL_AGELGAY_DATA.Agelgay_Yesira_Zerf,
                            item.HR_Confirmation_Date,
                            item.Reaon,
-                           item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name,
+                           (item.TBL_AGELGAY_DATA1 == null ? null : item.TBL_AGELGAY_DATA1.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA1.Agelgay_Last_Name),
                            item.TBL_AGELGAY_DATA2.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                            });
                        }
@@ -836,17 +834,16 @@ namespace BridaRa.Report
                    {
                        foreach (TBL_AGELGAY_FAMILY item in fams)
                        {
-                           // The relationship and TBL_METEDADERIA names come through links. A
-                           // family row missing either link throws, and the method then returns
-                           // null.
+                           // The relationship and TBL_METEDADERIA names come through links; a
+                           // family row missing either link gets an empty cell.
                            sqlDataTable.Rows.Add(new object[]
                            {
                            item.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + item.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                            item.Family_First_Name + " "+ item.Family_Middle_Name +" "+ item.Family_Last_Name,
                            item.Family_Gender,
                            item.Family_Birth_Date,
-                           item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name,
-                           item.TBL_METEDADERIA.Metdaderia_Name,
+                           (item.TBL_BETESEB_RELATIONSHIP == null ? null : item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name),
+                           (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                            item.Registration_Date
                            });
                        }
@@ -888,16 +885,16 @@ namespace BridaRa.Report
                        foreach (var item in tetKird)
                        {
                            // The address is built as region, zone, woreda, kebele and house
-                           // number, joined by spaces. A row missing the region, zone or woreda
-                           // link throws here, and the whole report then returns null.
+                           // number, joined by spaces. Without a region only the kebele and house
+                           // number are shown.
                            sqlDataTable.Rows.Add(
                                item.TBL_AGELGAY_DATA.Agelgay_First_Name+" "+item.TBL_AGELGAY_DATA.Agelgay_Middle_Name+" "+item.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                                item.Teteri_First_Name + " " + item.Teteri_Middle_Name + " " + item.Teteri_Last_Name,
-                               item.TBL_METEDADERIA.Metdaderia_Name,
+                               (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                                item.Teteri_Birth_Date,
                                item.Registration_Date,
                                item.Teteri_Phone,
-                               item.TBL_REGION.Region_Name+" "+item.TBL_ZONE.Zone_Name+" "+item.TBL_WOREDA.Woreda_Name+" "+item.Teteri_Living_Kebele+" "+item.Teteri_Living_House_No
+                               (item.TBL_REGION == null ? "" : item.TBL_REGION.Region_Name+" "+item.TBL_ZONE.Zone_Name+" "+item.TBL_WOREDA.Woreda_Name+" ")+item.Teteri_Living_Kebele+" "+item.Teteri_Living_House_No
                                );
                        }
                    }
@@ -952,7 +949,7 @@ namespace BridaRa.Report
                                item.Segu_Abal_Kirstna_Sim,
                                item.Segu_Abal_Birth_Date,
                                item.Segu_Abal_Gender,
-                               item.TBL_METEDADERIA.Metdaderia_Name,
+                               (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                                item.TBL_REGION.Region_Name+" "+item.TBL_ZONE.Zone_Name+" "+item.TBL_WOREDA.Woreda_Name+" "+item.Segu_Abal_Kebele+" "+item.Segu_Abal_House_Number,
                                item.Registration_Date,
                                item.Id
@@ -964,7 +961,7 @@ namespace BridaRa.Report
                                item.Segu_Abal_Kirstna_Sim,
                                item.Segu_Abal_Birth_Date,
                                item.Segu_Abal_Gender,
-                               item.TBL_METEDADERIA.Metdaderia_Name,
+                               (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                                item.Segu_Abal_Kebele+" "+item.Segu_Abal_House_Number,
                                item.Registration_Date,
                                item.Id
@@ -977,7 +974,7 @@ namespace BridaRa.Report
                                item.Segu_Abal_Kirstna_Sim,
                                item.Segu_Abal_Birth_Date,
                                item.Segu_Abal_Gender,
-                               item.TBL_METEDADERIA.Metdaderia_Name,
+                               (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                                item.TBL_REGION.Region_Name+" "+item.TBL_ZONE.Zone_Name+" "+item.TBL_WOREDA.Woreda_Name+" "+item.Segu_Abal_Kebele+" "+item.Segu_Abal_House_Number,
                                item.Registration_Date,
                                item.Id
@@ -990,7 +987,7 @@ namespace BridaRa.Report
                                item.Segu_Abal_Kirstna_Sim,
                                item.Segu_Abal_Birth_Date,
                                item.Segu_Abal_Gender,
-                               item.TBL_METEDADERIA.Metdaderia_Name,
+                               (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                                item.TBL_REGION.Region_Name+" "+item.TBL_ZONE.Zone_Name+" "+item.TBL_WOREDA.Woreda_Name+" "+item.Segu_Abal_Kebele+" "+item.Segu_Abal_House_Number,
                                item.Registration_Date,
                                item.Id
@@ -1003,7 +1000,7 @@ namespace BridaRa.Report
                                item.Segu_Abal_Kirstna_Sim,
                                item.Segu_Abal_Birth_Date,
                                item.Segu_Abal_Gender,
-                               item.TBL_METEDADERIA.Metdaderia_Name,
+                               (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                                item.TBL_REGION.Region_Name+" "+item.TBL_ZONE.Zone_Name+" "+item.TBL_WOREDA.Woreda_Name+" "+item.Segu_Abal_Kebele+" "+item.Segu_Abal_House_Number,
                                    item.Registration_Date,
                                item.Id
@@ -1016,7 +1013,7 @@ namespace BridaRa.Report
                                item.Segu_Abal_Kirstna_Sim,
                                item.Segu_Abal_Birth_Date,
                                item.Segu_Abal_Gender,
-                               item.TBL_METEDADERIA.Metdaderia_Name,
+                               (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                                item.Segu_Abal_Kebele +" "+item.Segu_Abal_House_Number,
                                item.Registration_Date,
                                item.Id
@@ -1072,9 +1069,9 @@ namespace BridaRa.Report
                            item.Sebeka_Gubae_Abal_Family__Kirstna_Sim,
                            item.Sebeka_Gubae_Abal_Family__Birth_Date,
                            item.Sebeka_Gubae_Abal_Family__Gender,
-                           item.TBL_METEDADERIA.Metdaderia_Name,
+                           (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                            item.Registration_Date,
-                           item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name
+                           (item.TBL_BETESEB_RELATIONSHIP == null ? null : item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name)
                            });
                            }else if(item.TBL_SEBEKA_GUBAE_ABAL.TBL_MAEREG != null & item.TBL_SEBEKA_GUBAE_ABAL.TBL_MAEREG1 == null)
                            {
@@ -1084,9 +1081,9 @@ namespace BridaRa.Report
                            item.Sebeka_Gubae_Abal_Family__Kirstna_Sim,
                            item.Sebeka_Gubae_Abal_Family__Birth_Date,
                            item.Sebeka_Gubae_Abal_Family__Gender,
-                           item.TBL_METEDADERIA.Metdaderia_Name,
+                           (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                            item.Registration_Date,
-                           item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name
+                           (item.TBL_BETESEB_RELATIONSHIP == null ? null : item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name)
                            });
                            }else if(item.TBL_SEBEKA_GUBAE_ABAL.TBL_MAEREG == null & item.TBL_SEBEKA_GUBAE_ABAL.TBL_MAEREG1 != null)
                            {
@@ -1096,9 +1093,9 @@ namespace BridaRa.Report
                            item.Sebeka_Gubae_Abal_Family__Kirstna_Sim,
                            item.Sebeka_Gubae_Abal_Family__Birth_Date,
                            item.Sebeka_Gubae_Abal_Family__Gender,
-                           item.TBL_METEDADERIA.Metdaderia_Name,
+                           (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                            item.Registration_Date,
-                           item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name
+                           (item.TBL_BETESEB_RELATIONSHIP == null ? null : item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name)
                            });
                            }else
                            {
@@ -1110,9 +1107,9 @@ namespace BridaRa.Report
                            item.Sebeka_Gubae_Abal_Family__Kirstna_Sim,
                            item.Sebeka_Gubae_Abal_Family__Birth_Date,
                            item.Sebeka_Gubae_Abal_Family__Gender,
-                           item.TBL_METEDADERIA.Metdaderia_Name,
+                           (item.TBL_METEDADERIA == null ? null : item.TBL_METEDADERIA.Metdaderia_Name),
                            item.Registration_Date,
-                           item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name
+                           (item.TBL_BETESEB_RELATIONSHIP == null ? null : item.TBL_BETESEB_RELATIONSHIP.Beteseb_Relationship_Name)
                            });
                            }
                        }
@@ -1215,19 +1212,19 @@ namespace BridaRa.Report
                            {
                                if(emp.Agelgay_Menfesawi_Maereg != null)
                                {
-                                   // The first cell comes from TBL_MAEREG, which matches
-                                   // Agelgay_Menfesawi_Maereg. The second comes from TBL_MAEREG1,
+                                   // The first cell comes from TBL_MAEREG1, which matches
+                                   // Agelgay_Menfesawi_Maereg. The second comes from TBL_MAEREG,
                                    // which matches Agelgay_Alemawi_Maereg.
                                    sqlDataTable.Rows.Add(new object[]
                         {
-                           emp.TBL_MAEREG.Maereg_Name,
                            emp.TBL_MAEREG1.Maereg_Name,
+                           emp.TBL_MAEREG.Maereg_Name,
                            emp.Agelgay_First_Name+" "+emp.Agelgay_Middle_Name+" "+emp.Agelgay_Last_Name,
                            emp.HR_Confirmation_Date,
                            emp.Agelgay_Salary,
                            emp.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
-                           emp.Boss_Confirmed_Name,
-                           emp.HR_Confirmed_Name
+                           emp.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Last_Name,
+                           emp.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                         });
                                }else
                                {
@@ -1236,13 +1233,13 @@ namespace BridaRa.Report
                                    sqlDataTable.Rows.Add(new object[]
                         {
                            null,
-                           emp.TBL_MAEREG1.Maereg_Name,
+                           emp.TBL_MAEREG.Maereg_Name,
                            emp.Agelgay_First_Name+" "+emp.Agelgay_Middle_Name+" "+emp.Agelgay_Last_Name,
                            emp.HR_Confirmation_Date,
                            emp.Agelgay_Salary,
                            emp.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
-                           emp.Boss_Confirmed_Name,
-                           emp.HR_Confirmed_Name
+                           emp.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Last_Name,
+                           emp.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                         });
                                }
                            }else
@@ -1251,14 +1248,14 @@ namespace BridaRa.Report
                                {
                                    sqlDataTable.Rows.Add(new object[]
                         {
-                           emp.TBL_MAEREG.Maereg_Name,
+                           emp.TBL_MAEREG1.Maereg_Name,
                            null,
                            emp.Agelgay_First_Name+" "+emp.Agelgay_Middle_Name+" "+emp.Agelgay_Last_Name,
                            emp.HR_Confirmation_Date,
                            emp.Agelgay_Salary,
                            emp.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
-                           emp.Boss_Confirmed_Name,
-                           emp.HR_Confirmed_Name
+                           emp.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Last_Name,
+                           emp.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                         });
 
 
@@ -1272,8 +1269,8 @@ namespace BridaRa.Report
                            emp.HR_Confirmation_Date,
                            emp.Agelgay_Salary,
                            emp.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
-                           emp.Boss_Confirmed_Name,
-                           emp.HR_Confirmed_Name
+                           emp.TBL_AGELGAY_DATA3.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA3.Agelgay_Last_Name,
+                           emp.TBL_AGELGAY_DATA2.Agelgay_First_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Middle_Name+" "+emp.TBL_AGELGAY_DATA2.Agelgay_Last_Name
                         });
                                }
                            }
@@ -1317,7 +1314,7 @@ namespace BridaRa.Report
                                          item.Agelgay_First_Name + " " + item.Agelgay_Middle_Name + " " + item.Agelgay_Last_Name,
                                          item.Agelgay_Application_Date,
                                          item.Agelgay_Salary,
-                                         item.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
+                                         item.TBL_AGELGLOT_ZERF == null ? null : item.TBL_AGELGLOT_ZERF.Agelgilot_Zerf,
                                          item.Activness_Status
                                          );
                    }
@@ -1329,8 +1326,8 @@ namespace BridaRa.Report
        }
 
        /// <summary>
-       /// Lists employees whose Agelgay_Yesira_Zerf equals departementId. The query below filters
-       /// on the department only.
+       /// Same as the range overload, limited to employees whose Agelgay_Yesira_Zerf equals
+       /// departementId.
        /// </summary>
        public DataTable LoadAllEmploryeeListReportWithTme(int departementId, DateTime sDate, DateTime eDate)
        {
@@ -1343,7 +1340,7 @@ namespace BridaRa.Report
            using (var entities = new DB_ZENNORIAEntities())
            {
                var agelgays = entities.TBL_AGELGAY_DATA
-              .Where(agelgay => agelgay.Agelgay_Yesira_Zerf == departementId);
+              .Where(agelgay => agelgay.Agelgay_Yesira_Zerf == departementId && agelgay.Boss_Confirmation_Date <= eDate && agelgay.Boss_Confirmation_Date >= sDate);
 
                if (agelgays.Any())
                {

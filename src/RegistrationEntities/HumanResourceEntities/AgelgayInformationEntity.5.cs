@@ -26,8 +26,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             dtAnnualLeave.Columns.Add("Agelgay_Last_Name");
             dtAnnualLeave.Columns.Add("Agelgay_Kirstna_Sim");
             dtAnnualLeave.Columns.Add("Agelgay_Gender");
-            dtAnnualLeave.Columns.Add("Agelgay_Yetmhrt_Dereja");
             dtAnnualLeave.Columns.Add("Agelgay_Yetwulid_Zemen");
+            dtAnnualLeave.Columns.Add("Agelgay_Yetmhrt_Dereja");
             dtAnnualLeave.Columns.Add("Application_Date");
             dtAnnualLeave.Columns.Add("Agelgay_Yesira_Zerf");
             dtAnnualLeave.Columns.Add("Agelgay_Demoz");
@@ -334,6 +334,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                         // Generated_Boss_Name holds the acting user's id, not a name.
                         generatedAnnualLeave.Generated_Boss_Name = userId;
                         generatedAnnualLeave.No_Days = numberOfDays;
+                        generatedAnnualLeave.Comment = comment;
                         // The UTC date is formatted with the current culture's short date pattern
                         // and parsed back, so the time part is always midnight. For example, a
                         // grant made at 21:45 UTC is stored with time 00:00 on that UTC date.

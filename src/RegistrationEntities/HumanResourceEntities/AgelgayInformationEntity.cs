@@ -398,6 +398,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 {
                     tbl_AGELGAY_FAMILY.Family_Description = familyData["Family_Description"];
                 }
+                tbl_AGELGAY_FAMILY.Registration_Date = Convert.ToDateTime(DateTime.UtcNow.ToString("d"));
                 using (DB_ZENNORIAEntities entity = new DB_ZENNORIAEntities())
                 {
                     entity.TBL_AGELGAY_FAMILY.AddObject(tbl_AGELGAY_FAMILY);
@@ -486,6 +487,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 tbl_TETERI_INFORMATION.Teteri_Living_Kebele = referenceData["Reference_Menoria_Kebele"];
                 tbl_TETERI_INFORMATION.Teteri_Living_House_No = referenceData["Reference_Menoria_House_No"];
                 tbl_TETERI_INFORMATION.Teteri_Phone = referenceData["Reference_Phone"];
+                tbl_TETERI_INFORMATION.Registration_Date = Convert.ToDateTime(DateTime.UtcNow.ToString("d"));
 
                 using (DB_ZENNORIAEntities entity = new DB_ZENNORIAEntities())
                 {
@@ -584,8 +586,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 tbl.Columns.Add("Agelgay_Last_Name");
                 tbl.Columns.Add("Agelgay_Kirstna_Sim");
                 tbl.Columns.Add("Agelgay_Gender");
-                tbl.Columns.Add("Agelgay_Yetmhrt_Dereja");
                 tbl.Columns.Add("Agelgay_Yetwulid_Zemen");
+                tbl.Columns.Add("Agelgay_Yetmhrt_Dereja");
                 tbl.Columns.Add("Application_Date");
                 tbl.Columns.Add("Agelgay_Yesira_Zerf");
                 tbl.Columns.Add("Agelgay_Demoz");
