@@ -6,6 +6,7 @@ using BridaRa.AllocationEntities;
 using BridaRa.RegistrationEntities.HumanResourceEntities;
 using BridaRa.RegistrationEntity;
 using Xunit;
+using static BridaRa.Tests.TestData;
 
 namespace BridaRa.Tests
 {
@@ -18,20 +19,7 @@ namespace BridaRa.Tests
         private readonly AnnualLeaveEntity al = new AnnualLeaveEntity();
         private readonly EdgetZiwuwurEntity ez = new EdgetZiwuwurEntity();
 
-        private static string U() { return Guid.NewGuid().ToString("N").Substring(0, 12); }
 
-        private static Dictionary<string, string> D(params object[] kv)
-        {
-            var d = new Dictionary<string, string>();
-            for (int i = 0; i < kv.Length; i += 2) d[(string)kv[i]] = Convert.ToString(kv[i + 1]);
-            return d;
-        }
-
-        private static DataRow Row(DataTable t, string column, object value)
-        {
-            Assert.NotNull(t);
-            return t.Rows.Cast<DataRow>().Single(r => r[column].ToString() == value.ToString());
-        }
 
         // A worker named "<first> M L" with the given title ids (0 = none); returns its id.
         private int Worker(out string name, int spiritual = 0, int secular = 0)

@@ -7,6 +7,7 @@ using BridaRa.RegistrationEntities;
 using BridaRa.RegistrationEntities.HumanResourceEntities;
 using BridaRa.RegistrationEntity;
 using Xunit;
+using static BridaRa.Tests.TestData;
 
 namespace BridaRa.Tests
 {
@@ -16,14 +17,7 @@ namespace BridaRa.Tests
         private const string Eth1 = "መስከረም 15, 2010"; // 9/25/2017
         private const string Eth2 = "ጥር 1, 2016";      // 1/10/2024
 
-        private static string U() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
 
-        private static Dictionary<string, string> D(params string[] kv)
-        {
-            var d = new Dictionary<string, string>();
-            for (int i = 0; i < kv.Length; i += 2) d[kv[i]] = kv[i + 1];
-            return d;
-        }
 
         private static DataTable Rows(params object[][] rows)
         {

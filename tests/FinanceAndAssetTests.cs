@@ -9,6 +9,7 @@ using BridaRa.RegistrationEntities.HumanResourceEntities;
 using BridaRa.RegistrationEntity;
 using BridaRa.Report;
 using Xunit;
+using static BridaRa.Tests.TestData;
 
 namespace BridaRa.Tests
 {
@@ -19,14 +20,7 @@ namespace BridaRa.Tests
         private const string Day2 = "ጥር 1, 2016";        // 1/10/2024
         private static readonly DateTime Greg1 = new DateTime(2017, 9, 25), Greg2 = new DateTime(2024, 1, 10);
 
-        private static string U() { return Guid.NewGuid().ToString("N").Substring(0, 10); }
 
-        private static Dictionary<string, string> D(params string[] kv)
-        {
-            var d = new Dictionary<string, string>();
-            for (int i = 0; i < kv.Length; i += 2) d[kv[i]] = kv[i + 1];
-            return d;
-        }
 
         private static DataRow Row(DataTable t, object id)
         {

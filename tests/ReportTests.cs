@@ -11,6 +11,7 @@ using BridaRa.RegistrationEntities.HumanResourceEntities;
 using BridaRa.RegistrationEntity;
 using BridaRa.Report;
 using Xunit;
+using static BridaRa.Tests.TestData;
 using ZENNORIA.Supporting_Tools;
 
 namespace BridaRa.Tests
@@ -18,14 +19,7 @@ namespace BridaRa.Tests
     // J51-J58: the reports, over rows made through the jobs that write them.
     public class ReportTests
     {
-        private static string U() { return Guid.NewGuid().ToString("N").Substring(0, 10); }
 
-        private static Dictionary<string, string> D(params string[] kv)
-        {
-            var d = new Dictionary<string, string>();
-            for (int i = 0; i < kv.Length; i += 2) d[kv[i]] = kv[i + 1];
-            return d;
-        }
 
         private static DateTime G(string ethiopian)
         {

@@ -8,6 +8,7 @@ using BridaRa.RegistrationEntity;
 using BridaRa.RegistrationEntities.AssetEntities;
 using BridaRa.RegistrationEntities.HumanResourceEntities;
 using Xunit;
+using static BridaRa.Tests.TestData;
 
 namespace BridaRa.Tests
 {
@@ -21,12 +22,6 @@ namespace BridaRa.Tests
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
         }
 
-        private static Dictionary<string, string> D(params object[] kv)
-        {
-            var d = new Dictionary<string, string>();
-            for (int i = 0; i < kv.Length; i += 2) d[(string)kv[i]] = Convert.ToString(kv[i + 1]);
-            return d;
-        }
 
         private static DataRow Find(DataTable t, string col, object val)
         {

@@ -9,6 +9,7 @@ using BridaRa.RegistrationEntities.AssetEntities;
 using BridaRa.RegistrationEntities.HumanResourceEntities;
 using BridaRa.RegistrationEntity;
 using Xunit;
+using static BridaRa.Tests.TestData;
 
 namespace BridaRa.Tests
 {
@@ -22,20 +23,7 @@ namespace BridaRa.Tests
         private readonly Sinbet_Egeda_Mot_Tureta_Entity sm = new Sinbet_Egeda_Mot_Tureta_Entity();
         private readonly SpecialRepresentationsEntity sr = new SpecialRepresentationsEntity();
 
-        private static string U() { return Guid.NewGuid().ToString("N").Substring(0, 12); }
 
-        private static Dictionary<string, string> D(params object[] kv)
-        {
-            var d = new Dictionary<string, string>();
-            for (int i = 0; i < kv.Length; i += 2) d[(string)kv[i]] = Convert.ToString(kv[i + 1]);
-            return d;
-        }
-
-        private static DataRow Row(DataTable t, string column, object value)
-        {
-            Assert.NotNull(t);
-            return t.Rows.Cast<DataRow>().Single(r => r[column].ToString() == value.ToString());
-        }
 
         private static bool Has(DataTable t, string column, object value)
         {

@@ -6,6 +6,7 @@ using BridaRa.RegistrationEntities.HumanResourceEntities;
 using BridaRa.RegistrationEntity;
 using BridaRa.Report;
 using Xunit;
+using static BridaRa.Tests.TestData;
 
 namespace BridaRa.Tests
 {
@@ -16,7 +17,6 @@ namespace BridaRa.Tests
         private readonly AgelgayInformationEntity hr = new AgelgayInformationEntity();
         private const string Birth = "መስከረም 15, 2010"; // 9/25/2017
 
-        private static string U() { return Guid.NewGuid().ToString("N").Substring(0, 10); }
 
         private static int Maereg(int type, string name)
         {
