@@ -38,21 +38,6 @@ namespace BridaRa.Tests
 
         private int Worker() { string n; return Worker(out n); }
 
-        private static int Title(out string name)
-        {
-            name = "T" + U();
-            Assert.True(new MaeregEntity().SaveMaeregData(D("Maereg_Type", 1, "Maereg_Name", name, "Maereg_Description", "")));
-            return Convert.ToInt32(Row(new MaeregEntity().LoadMaeregData(), "Maereg_Name", name)["Id"]);
-        }
-
-        private static int Zerf(out string name)
-        {
-            name = "Z" + U();
-            var z = new AgelglotZerfEntity();
-            Assert.True(z.SaveAgelgilotzerfData(D("Agelglot_Zerf_Name", name, "Agelglot_Zerf_Description", "")));
-            return z.GetIdByName(name);
-        }
-
         // Recruitment approved by the boss on መስከረም 1, 2010 (9/11/2017), then by HR.
         private void Recruit(int w, int boss, int hr)
         {

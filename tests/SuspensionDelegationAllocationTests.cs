@@ -59,21 +59,6 @@ namespace BridaRa.Tests
 
         private int Worker() { string n; return Worker(out n); }
 
-        private static int Title(out string name)
-        {
-            name = "T" + U();
-            Assert.True(new MaeregEntity().SaveMaeregData(D("Maereg_Type", 1, "Maereg_Name", name, "Maereg_Description", "")));
-            return Convert.ToInt32(Row(new MaeregEntity().LoadMaeregData(), "Maereg_Name", name)["Id"]);
-        }
-
-        private static int Zerf(out string name)
-        {
-            name = "Z" + U();
-            var z = new AgelglotZerfEntity();
-            Assert.True(z.SaveAgelgilotzerfData(D("Agelglot_Zerf_Name", name, "Agelglot_Zerf_Description", "")));
-            return z.GetIdByName(name);
-        }
-
         // A request of the given type from worker w; returns its id.
         private int Smet(int w, int type = 3, string reason = "reason")
         {

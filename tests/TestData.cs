@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using BridaRa.RegistrationEntity;
 using Xunit;
 
 namespace BridaRa.Tests
@@ -25,6 +26,23 @@ namespace BridaRa.Tests
         {
             Assert.NotNull(t);
             return t.Rows.Cast<DataRow>().Single(r => r[column].ToString() == value.ToString());
+        }
+
+        // A title (TBL_MAEREG) saved through its register; returns its id.
+        internal static int Title(out string name)
+        {
+            name = "T" + U();
+            Assert.True(new MaeregEntity().SaveMaeregData(D("Maereg_Type", 1, "Maereg_Name", name, "Maereg_Description", "")));
+            return Convert.ToInt32(Row(new MaeregEntity().LoadMaeregData(), "Maereg_Name", name)["Id"]);
+        }
+
+        // A job position (TBL_AGELGLOT_ZERF) saved through its register; returns its id.
+        internal static int Zerf(out string name)
+        {
+            name = "Z" + U();
+            var z = new AgelglotZerfEntity();
+            Assert.True(z.SaveAgelgilotzerfData(D("Agelglot_Zerf_Name", name, "Agelglot_Zerf_Description", "")));
+            return z.GetIdByName(name);
         }
     }
 }
