@@ -156,6 +156,7 @@ namespace BridaRa.Tests
             Assert.Equal(name, Row(al.LoadDeadLinePassedList(), "Id", id)["Agelgay_Id"].ToString());
             Assert.DoesNotContain(al.LoadDeadLinePassedList().Rows.Cast<DataRow>(), r => r["Id"].ToString() == idLater.ToString());
             Assert.Equal("5", al.LoadOnAnnualLeaveList(id).Rows[0]["Requested_Days"].ToString());
+            Assert.Equal(name, al.LoadOnAnnualLeaveList(id).Rows[0]["Aglegay_Full_Name"].ToString());
             var late = al.LoadDeadLinePassedList(id).Rows[0];
             Assert.Equal(name, late["Aglegay_Full_Name"].ToString());
             Assert.Equal(new[] { "", "0911", "0922" }, late["phone"].ToString().Split('፣').Select(s => s.Trim()).OrderBy(s => s));
@@ -277,6 +278,10 @@ namespace BridaRa.Tests
             Assert.Equal(20, ag.GetAvailableDays(w));
             Assert.Equal(0, al.LoadBossConfirmedAnnualLeave(id).Rows.Count);
             Assert.Equal("0", al.LoadBossConfirmedAnnualLeaveForLetter(id).Rows[0]["HR_Decition"].ToString());
+            // The worker's letter shows a later granted request, not the cancelled one.
+            int granted = Leave(w);
+            BossAndHrApprove(granted, w, boss, hr);
+            Assert.Equal(granted.ToString(), al.LoadEmployeeAnnualLeaveInformationForLetter(w).Rows.Cast<DataRow>().Single()["Id"]);
 
             Assert.True(ez.SaveEdgetZiwuwurData(D("Aglegay_Id", w, "Change_Type", 2, "Current_Sira_Zerf", z1, "Next_Sira_Zerf", z2,
                 "Changing_Reason", "", "Current_Salary", "", "New_Salary", "", "Description", "", "Date", "")));

@@ -215,6 +215,13 @@ namespace BridaRa.Tests
             Assert.Equal(-1, e.GetQuaseCodeIDForGivenCode("none" + u));
             Assert.Null(e.GetQuseIDAndAvailaileblaAmountForGivenCode("none" + u));
 
+            // An item saved without a store keeper loads with that cell empty.
+            var noKeeper = Quse(type, "desk" + u, "k" + u, "2", 0); noKeeper["Store_Keeper"] = "";
+            Assert.True(e.SaveQuseData(noKeeper));
+            int free = e.GetQuaseCodeIDForGivenCode("k" + u);
+            Assert.Equal("", e.LoadQuseInformation(free).Rows[0]["Store_Keeper"].ToString());
+            Assert.Equal("", e.LoadQuseInformationForUpdate(free).Rows[0]["Store_Keeper"].ToString());
+
             e.SetQuseQuantity(id, 4);
             e.SetReturnedQuseQuantity(id, 1);
             Assert.Equal(7, e.GetQuseIDAndAvailaileblaAmountForGivenCode("c" + u)[1]);
@@ -332,7 +339,7 @@ namespace BridaRa.Tests
             Assert.Equal("new", row["txtDescription"]);
         }
 
-        private static int Purchase(string u, int type, int sk)
+        private static int Purchase(string u, object type, int sk)
         {
             Assert.True(new AssetPurchaseRequestEntity().SavePurchaseAssetRequest(D("Asset_Type", type.ToString(), "Asset_Name", "pc" + u,
                 "Quantity", "3", "Reason", "r", "Requested_Date", Day1, "Description", "d", "UserID", sk.ToString())));
@@ -347,6 +354,10 @@ namespace BridaRa.Tests
             int id = Purchase(u, type, sk);
             Assert.Equal("qt" + u + " pc" + u + " 3 r", Row(e.LoadAssetPurchaseRequestInformation(), id)["Purchase_Request_Info"]);
             Assert.NotNull(Row(e.LoadBossUnconfirmedPuchaseRequestList(), id));
+            // A request without an asset type is listed too, with no type name.
+            int typeless = Purchase(u + "t", "", sk);
+            Assert.Equal(" pc" + u + "t 3 r", Row(e.LoadAssetPurchaseRequestInformation(), typeless)["Purchase_Request_Info"]);
+            Assert.NotNull(Row(e.LoadBossUnconfirmedPuchaseRequestList(), typeless));
             var row = e.LoadAssetPurchaseRequestInformation(id).Rows[0];
             Assert.Equal(Greg1, Date(row["Requested_Date"]));
             Assert.Equal("qt" + u + "", row["Asset_Type_Name"]);
@@ -507,6 +518,9 @@ namespace BridaRa.Tests
             Assert.Equal(Greg2, Date(row["Returned_Date"]));
             using (var db = new DB_ZENNORIAEntities())
                 Assert.Equal(2, db.TBL_HOUSE.First(h => h.House_Unique_Name == "hr" + u).Status);
+            // The returned house is offered for rent again.
+            Assert.NotNull(Row(new HouseEntity().LoadUnRentedHouseInformation(), HouseId("hr" + u)));
+            Assert.NotNull(Row(new HouseEntity().LoadFreeRentHouseInformation(), HouseId("hr" + u)));
         }
     }
 }

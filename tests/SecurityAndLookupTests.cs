@@ -77,6 +77,12 @@ namespace BridaRa.Tests
             string login2 = U("second");
             Assert.True(security.CreateUser(D("User Name", login2, "Password", "pw2", "User Id", userId)));
             Assert.Equal(new[] { login, login2 }, security.UploadUser(userId).Rows.Cast<DataRow>().Select(r => (string)r["user_Name"]).OrderBy(n => n == login2));
+            // The user's logins go with it; a role that a user holds stays.
+            Assert.False(security.DeleteRole(role2));
+            Assert.True(security.DeleteUser(userId));
+            Assert.DoesNotContain(security.UploadAllUser().Rows.Cast<DataRow>(), r => Equals(r["User Id"], userId));
+            Assert.False(security.IsUserActive(userId));
+            Assert.False(security.IsUserExsist(login, "pw"));
             Assert.False(security.IsUserActive(-1));
             Assert.False(security.UpdateUser(D("Agelgay_ID", worker, "Type of User", role2), -1));
             Assert.False(security.DeleteUser(-1));

@@ -70,7 +70,7 @@ namespace BridaRa.AllocationEntities
                         foreach (TBL_AMET_EREFT item in res)
                         {
                             // Values must stay in the same order as the columns added above.
-                            data.Rows.Add(item.Id, item.Agelgay_Full_Name, item.No_Requested_Days, item.Note,
+                            data.Rows.Add(item.Id, item.TBL_AGELGAY_DATA.Agelgay_First_Name+" "+item.TBL_AGELGAY_DATA.Agelgay_Middle_Name+" "+item.TBL_AGELGAY_DATA.Agelgay_Last_Name, item.No_Requested_Days, item.Note,
                                 item.Start_Date,
                                 item.EndD_Date,
                                 item.Boss_Confirmataion_Status,

@@ -16,7 +16,7 @@ namespace BridaRa.AllocationEntities
     {
         /// <summary>
         /// Returns one row per TBL_AMET_EREFT record whose Agelgay_Full_Name equals employeeId and
-        /// that HR has decided (a pending request has no boss or HR to name). If
+        /// that HR has granted (a pending request has no boss or HR to name, a cancelled one no HR). If
         /// nothing matches, the table has its nine columns and no rows. If any exception is thrown
         /// while querying or building, it returns null instead of a table, so callers must check
         /// for null before binding.
@@ -63,7 +63,7 @@ namespace BridaRa.AllocationEntities
                     // This query is deferred. Any() sends one query to the database and the
                     // foreach sends another, so the requests are read twice.
                     var result = from f in context.TBL_AMET_EREFT
-                                   where (f.Agelgay_Full_Name == employeeId && f.Confirm_Cancel_Status != null)
+                                   where (f.Agelgay_Full_Name == employeeId && f.Confirm_Cancel_Status == 1)
                                  select f;
                          // Without this check the loop would simply not run and the result would
                          // be the same empty table. It only adds an extra round trip to the

@@ -60,8 +60,7 @@ namespace BridaRa.AllocationEntities
             {
                 dtblAH = new DataTable();
                 dtblAH.Columns.Add("Id");
-                // Shows the house's unique name, not House_Id; each row loads TBL_HOUSE, which
-                // fails when the link is missing and makes the whole call return null.
+                // Shows the house's unique name, not House_Id; a row without a house leaves it empty.
                 dtblAH.Columns.Add("some_House_Code");
                 dtblAH.Columns.Add("Agelgay_Id");
                 using (var _context = new DB_ZENNORIAEntities())
@@ -74,7 +73,7 @@ namespace BridaRa.AllocationEntities
                             dtblAH.Rows.Add
                                (
                                     ha.Id,
-                                    ha.TBL_HOUSE.House_Unique_Name,
+                                    ha.House_Id != null ? ha.TBL_HOUSE.House_Unique_Name : null,
                                     ha.Agelagay_Id
                                );
 

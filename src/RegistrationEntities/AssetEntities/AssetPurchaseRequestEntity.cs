@@ -90,11 +90,10 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                             // "Laptop", name "X1", quantity 3 and reason "Replace" give "Laptop X1
                             // 3 Replace". A null string field adds nothing, but its separator
                             // spaces stay. The type name is loaded through the navigation property
-                            // while the context is still open. If that relation is null, the whole
-                            // call returns null.
+                            // while the context is still open; a request without a type adds none.
                             assetPurchaseRequestData.Rows.Add(
                                 dataRow.Id,
-                                dataRow.TBL_QUSE_TYPE_NAMES.Quse_Type_Name + " " +
+                                (dataRow.Asset_Type_Name != null ? dataRow.TBL_QUSE_TYPE_NAMES.Quse_Type_Name : null) + " " +
                                 dataRow.Asset_Name + " " +
                                 dataRow.Quantity + " " +
                                 dataRow.Reason_For_Request
@@ -147,7 +146,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                                 dataRow.Requested_Date,
                                 dataRow.Description,
                                 dataRow.Asset_Name,
-                                dataRow.TBL_QUSE_TYPE_NAMES.Quse_Type_Name
+                                dataRow.Asset_Type_Name != null ? dataRow.TBL_QUSE_TYPE_NAMES.Quse_Type_Name : null
                             });
 
                             
@@ -225,7 +224,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                         {
                             assetPurchaseRequestData.Rows.Add(
                                 dataRow.Id,
-                                dataRow.TBL_QUSE_TYPE_NAMES.Quse_Type_Name + " " +
+                                (dataRow.Asset_Type_Name != null ? dataRow.TBL_QUSE_TYPE_NAMES.Quse_Type_Name : null) + " " +
                                 dataRow.Asset_Name + " " +
                                 dataRow.Quantity + " " +
                                 dataRow.Reason_For_Request
@@ -332,7 +331,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                         {
                             assetPurchaseRequestData.Rows.Add(
                                 dataRow.Id,
-                                dataRow.TBL_QUSE_TYPE_NAMES.Quse_Type_Name + " " +
+                                (dataRow.Asset_Type_Name != null ? dataRow.TBL_QUSE_TYPE_NAMES.Quse_Type_Name : null) + " " +
                                 dataRow.Asset_Name + " " +
                                 dataRow.Quantity + " " +
                                 dataRow.Reason_For_Request
@@ -412,7 +411,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                                 dataRow.Requested_Date,
                                 dataRow.Description,
                                 dataRow.Asset_Name,
-                                dataRow.TBL_QUSE_TYPE_NAMES.Quse_Type_Name
+                                dataRow.Asset_Type_Name != null ? dataRow.TBL_QUSE_TYPE_NAMES.Quse_Type_Name : null
                             });
 
 
@@ -466,7 +465,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                                 dataRow.Requested_Date,
                                 dataRow.Description,
                                 dataRow.Asset_Name,
-                                dataRow.TBL_QUSE_TYPE_NAMES.Quse_Type_Name,
+                                dataRow.Asset_Type_Name != null ? dataRow.TBL_QUSE_TYPE_NAMES.Quse_Type_Name : null,
                                 dataRow.Conformer_Boss_Status,
                                 dataRow.Conformer_Boss_Comment,
                                 dataRow.Confirmer_Boss_Confirmation_Date

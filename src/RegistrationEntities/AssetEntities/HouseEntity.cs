@@ -270,8 +270,8 @@ namespace BridaRa.RegistrationEntities.AssetEntities
 
 
         /// <summary>
-        /// Lists houses of type 4 whose Status has never been set. Houses marked returned (2) are
-        /// excluded as well as rented ones (1).
+        /// Lists houses of type 4 that are free to rent: Status never set or marked returned (2).
+        /// Rented ones (1) are excluded.
         /// </summary>
         public DataTable LoadUnRentedHouseInformation()
         {
@@ -285,7 +285,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                     // The single & on two bools is a non-short-circuit AND, and LINQ to Entities
                     // translates it the same as && here.
                     var house = from h in context.TBL_HOUSE
-                                where h.House_Type == 4 & h.Status == null
+                                where h.House_Type == 4 & (h.Status == null || h.Status == 2)
                                 select h;
                     if (house.Any())
                     {
@@ -317,7 +317,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 using (DB_ZENNORIAEntities context = new DB_ZENNORIAEntities())
                 {
                     var house = from h in context.TBL_HOUSE
-                                where h.House_Type == 4 & h.Status == null
+                                where h.House_Type == 4 & (h.Status == null || h.Status == 2)
                                 select h;
                     if (house.Any())
                     {

@@ -153,10 +153,9 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                     {
                         foreach (var quse in Quse)
                         {
-                            // Shows the type's display name and the storekeeper's full name. An
-                            // item with no storekeeper makes the navigation null, which throws and
-                            // leads to a null return.
-                            dt.Rows.Add(quse.Id, quse.TBL_QUSE_TYPE_NAMES.Quse_Type_Name, quse.Sourrce_Type, quse.Name, quse.Special_Code, quse.Quantity, quse.Quality, quse.Receipt_Date, quse.Fabrication_Date, quse.Fabrication_Campany, quse.Description, quse.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + quse.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + quse.TBL_AGELGAY_DATA.Agelgay_Last_Name);
+                            // Shows the type's display name and the storekeeper's full name; an
+                            // item with no storekeeper leaves that cell empty.
+                            dt.Rows.Add(quse.Id, quse.TBL_QUSE_TYPE_NAMES.Quse_Type_Name, quse.Sourrce_Type, quse.Name, quse.Special_Code, quse.Quantity, quse.Quality, quse.Receipt_Date, quse.Fabrication_Date, quse.Fabrication_Campany, quse.Description, quse.store_Keeper != null ? quse.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + quse.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + quse.TBL_AGELGAY_DATA.Agelgay_Last_Name : null);
                         }
                     }
                 }
@@ -199,9 +198,8 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                         foreach (var quse in Quse)
                         {
                             // Unlike the view overload, this one puts the raw type key in
-                            // Quse_Type so an edit form can select it. The storekeeper name still
-                            // needs a linked record.
-                            dt.Rows.Add(quse.Id, quse.Quse_Type_Name, quse.Sourrce_Type, quse.Name, quse.Special_Code, quse.Quantity, quse.Quality, quse.Receipt_Date, quse.Fabrication_Date, quse.Fabrication_Campany, quse.Description, quse.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + quse.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + quse.TBL_AGELGAY_DATA.Agelgay_Last_Name);
+                            // Quse_Type so an edit form can select it.
+                            dt.Rows.Add(quse.Id, quse.Quse_Type_Name, quse.Sourrce_Type, quse.Name, quse.Special_Code, quse.Quantity, quse.Quality, quse.Receipt_Date, quse.Fabrication_Date, quse.Fabrication_Campany, quse.Description, quse.store_Keeper != null ? quse.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + quse.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + quse.TBL_AGELGAY_DATA.Agelgay_Last_Name : null);
                         }
                     }
                 }
