@@ -519,8 +519,9 @@ namespace BridaRa.Tests
             using (var db = new DB_ZENNORIAEntities())
                 Assert.Equal(2, db.TBL_HOUSE.First(h => h.House_Unique_Name == "hr" + u).Status);
             // The returned house is offered for rent again.
-            Assert.NotNull(Row(new HouseEntity().LoadUnRentedHouseInformation(), HouseId("hr" + u)));
-            Assert.NotNull(Row(new HouseEntity().LoadFreeRentHouseInformation(), HouseId("hr" + u)));
+            int house = HouseId("hr" + u);
+            Assert.NotNull(Row(new HouseEntity().LoadUnRentedHouseInformation(), house));
+            Assert.NotNull(Row(new HouseEntity().LoadFreeRentHouseInformation(), house));
         }
     }
 }
