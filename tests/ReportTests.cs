@@ -314,6 +314,13 @@ namespace BridaRa.Tests
             Assert.Single(Rows(rep.LoadHouseAllocationList(2, today.AddDays(-1), today.AddDays(2)), "Hous_Code", "H" + u));
             Assert.Empty(Rows(rep.LoadHouseAllocationList(1, today.AddDays(-1), today.AddDays(2)), "Hous_Code", "H" + u));
             Assert.Empty(Rows(rep.LoadHouseAllocationList(today.AddDays(-40), today.AddDays(-2)), "Hous_Code", "H" + u));
+            // An allocation without a house, and one without a worker, are listed with those cells empty.
+            int nohouse = Worker("N" + u);
+            Assert.True(new OfficeHomeAllocationsEntity().SaveAlloacatedHouseData(D("Medib_Ayinet", "2", "Agelgay_Sim", nohouse.ToString(), "House_Code", "", "Description", "")));
+            Assert.True(new OfficeHomeAllocationsEntity().SaveAlloacatedHouseData(D("Medib_Ayinet", "1", "Agelgay_Sim", "", "House_Code", house.ToString(), "Description", "")));
+            var all = rep.LoadHouseAllocationList(today.AddDays(-1), today.AddDays(2));
+            Assert.Equal(new[] { "", Name(w) }, Rows(all, "Hous_Code", "H" + u).Select(r => r["Agelgay_Name"].ToString()).OrderBy(x => x));
+            Assert.Equal("", One(rep.LoadHouseAllocationList(2, today.AddDays(-1), today.AddDays(2)), "Agelgay_Name", Name("N" + u))["House_Location"].ToString());
         }
 
         [Fact]

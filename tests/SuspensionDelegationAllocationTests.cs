@@ -350,12 +350,6 @@ namespace BridaRa.Tests
             int w2 = Worker();
             Assert.True(oh.SaveAlloacatedHouseData(D("Medib_Ayinet", 1, "Agelgay_Sim", w2, "House_Code", "", "Description", "")));
             Assert.Equal("", Row(oh.LoadAllocatedouseInformation(), "Agelgay_Id", w2)["some_House_Code"].ToString());
-            using (var db = new DB_ZENNORIAEntities())
-            {
-                // The house allocation report still reads a house for each allocation of the day.
-                db.TBL_ALLOCATED_HOUSE.DeleteObject(db.TBL_ALLOCATED_HOUSE.Single(a => a.Agelagay_Id == w2));
-                db.SaveChanges();
-            }
             DataRow listed = Row(oh.LoadAllocatedouseInformation(), "some_House_Code", code);
             Assert.Equal(w.ToString(), listed["Agelgay_Id"]);
             int id = Convert.ToInt32(listed["Id"]);

@@ -162,7 +162,7 @@ namespace BridaRa.Report
                                     // Values are added in column order: name, type, house code,
                                     // location and date. Allocation_Type is an untyped column, so
                                     // the value is stored as text.
-                                    medibNameVSividelglot.Rows.Add(row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name, row.Allocation_Type, row.TBL_HOUSE.House_Unique_Name, row.TBL_HOUSE.House_Location, row.Allocation_Date);
+                                    medibNameVSividelglot.Rows.Add(row.Agelagay_Id != null ? row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name : null, row.Allocation_Type, row.House_Id != null ? row.TBL_HOUSE.House_Unique_Name : null, row.House_Id != null ? row.TBL_HOUSE.House_Location : null, row.Allocation_Date);
                             }
                         }
                         return medibNameVSividelglot;
@@ -200,7 +200,7 @@ namespace BridaRa.Report
                     {
                         foreach (TBL_ALLOCATED_HOUSE row in result)
                         {
-                            medibNameVSividelglot.Rows.Add(row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name, row.Allocation_Type, row.TBL_HOUSE.House_Unique_Name, row.TBL_HOUSE.House_Location, row.Allocation_Date);
+                            medibNameVSividelglot.Rows.Add(row.Agelagay_Id != null ? row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name : null, row.Allocation_Type, row.House_Id != null ? row.TBL_HOUSE.House_Unique_Name : null, row.House_Id != null ? row.TBL_HOUSE.House_Location : null, row.Allocation_Date);
                         }
                     }
                     return medibNameVSividelglot;
