@@ -307,6 +307,9 @@ namespace BridaRa.Tests
             // Without the requested days HR's confirmation fails before anything is written.
             Assert.False(al.AssureAnnualLeave(D("Id", id, "HR_Confirmation_Date", "", "Confirmation_Type", 1, "UserID", hr, "Requested_Days", ""), w));
             Assert.Equal(20, ag.GetAvailableDays(w));
+            // A confirmer id with no worker row fails the save, and the balance is not deducted either.
+            Assert.False(al.AssureAnnualLeave(D("Id", id, "HR_Confirmation_Date", "", "Confirmation_Type", 1, "UserID", -1, "Requested_Days", 5), w));
+            Assert.Equal(20, ag.GetAvailableDays(w));
             Assert.Equal(1, al.LoadBossConfirmedAnnualLeave(id).Rows.Count);
 
             Assert.False(ez.SaveEdgetZiwuwurData(D("Aglegay_Id", "x")));

@@ -505,31 +505,25 @@ namespace BridaRa.AllocationEntities
                         tblAnnualLevaTable.HR_Confirm_Full_Name = Convert.ToInt32(alData["UserID"]);
                     }
 
-                    // The employee row is loaded and saved through a second context, so it is
-                    // committed before the request row. If the later save fails, the balance is
-                    // already deducted and the method still returns false.
-                    using (DB_ZENNORIAEntities dZennoriaEntities1 = new DB_ZENNORIAEntities())
-                    {
-                        TBL_AGELGAY_DATA tblAgelgyTable =
-                            (from ag in dZennoriaEntities1.TBL_AGELGAY_DATA
-                             where
-                                 ag.Id == agId
-                             select ag).FirstOrDefault();
+                    // The employee row is loaded through the same context as the request row, so
+                    // both are committed together by the final save or not at all.
+                    TBL_AGELGAY_DATA tblAgelgyTable =
+                        (from ag in dZennoriaEntities.TBL_AGELGAY_DATA
+                         where
+                             ag.Id == agId
+                         select ag).FirstOrDefault();
 
-                        // Sets the employee's Activness_Status to 2 when the leave is confirmed.
-                        tblAgelgyTable.Activness_Status = 2;
-                        // This must come before the next line, because it reads the balance before
-                        // the deduction. For example, a balance of 20 with Requested_Days of 5
-                        // stores 15 here, and the employee is then left with 15.
-                        tblAnnualLevaTable.Number_OF_Remaining_Days = tblAgelgyTable.No_Available_Annual_Days - Convert.ToInt32(alData["Requested_Days"]);
-                        // Requested_Days comes from the caller's dictionary, not from
-                        // No_Requested_Days on the request row. An empty or non-numeric value
-                        // throws, so nothing is saved and the method returns false. A request
-                        // larger than the balance is not checked and leaves a negative balance.
-                        tblAgelgyTable.No_Available_Annual_Days = tblAgelgyTable.No_Available_Annual_Days - Convert.ToInt32(alData["Requested_Days"]);
-
-                        dZennoriaEntities1.SaveChanges();
-                    }
+                    // Sets the employee's Activness_Status to 2 when the leave is confirmed.
+                    tblAgelgyTable.Activness_Status = 2;
+                    // This must come before the next line, because it reads the balance before
+                    // the deduction. For example, a balance of 20 with Requested_Days of 5
+                    // stores 15 here, and the employee is then left with 15.
+                    tblAnnualLevaTable.Number_OF_Remaining_Days = tblAgelgyTable.No_Available_Annual_Days - Convert.ToInt32(alData["Requested_Days"]);
+                    // Requested_Days comes from the caller's dictionary, not from
+                    // No_Requested_Days on the request row. An empty or non-numeric value
+                    // throws, so nothing is saved and the method returns false. A request
+                    // larger than the balance is not checked and leaves a negative balance.
+                    tblAgelgyTable.No_Available_Annual_Days = tblAgelgyTable.No_Available_Annual_Days - Convert.ToInt32(alData["Requested_Days"]);
 
                         dZennoriaEntities.SaveChanges();
                         return true;
