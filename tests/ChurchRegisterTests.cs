@@ -387,6 +387,7 @@ namespace BridaRa.Tests
             var nine = e.LoadEmployee(9);
             Assert.Equal(nine.Rows.Count == 0 ? null : nine.Rows[0]["Image"] as byte[], e.BeamanImage());
             Assert.Equal(0, e.LoadEmployee(-1).Rows.Count);
+            Assert.Null(e.ShowEmpImage(-1));
         }
 
         // ---------- J62 test records ----------

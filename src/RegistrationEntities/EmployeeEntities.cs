@@ -30,7 +30,8 @@ namespace BridaRa.RegistrationEntities
             catch (Exception excep){ excep = null; return false; }
         }
         /// <summary>
-        /// Wraps the stored photo bytes of the given employee in a MemoryStream.
+        /// Wraps the stored photo bytes of the given employee in a MemoryStream, or returns null
+        /// when the employee or the photo is missing.
         /// </summary>
         public Stream ShowEmpImage( int empno)
         {
@@ -48,7 +49,7 @@ namespace BridaRa.RegistrationEntities
                     foreach(var i in img)
                         image = i.empImg;
                 }
-              st = new MemoryStream((byte[])image);
+              st = image == null ? null : new MemoryStream((byte[])image);
             }
             return st;
         }
