@@ -1,6 +1,0 @@
-namespace BridaRa.AllocationEntities
-{
-    public partial class AnnualLeaveEntity
-    {
-    }
-}
