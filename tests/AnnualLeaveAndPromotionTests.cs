@@ -10,7 +10,7 @@ using static BridaRa.Tests.TestData;
 
 namespace BridaRa.Tests
 {
-    // J26-J30: annual-leave entitlement, requests, approvals, on-leave tracking and letters;
+    // Annual-leave entitlement, requests, approvals, on-leave tracking and letters;
     // promotion and transfer requests with their approvals and letter.
     public class AnnualLeaveAndPromotionTests
     {
@@ -62,7 +62,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J26_GenerationListsActiveWorkersAddsDaysAndLogsTheGrant()
+        public void GenerationListsActiveWorkersAddsDaysAndLogsTheGrant()
         {
             int hr = Worker(), w = Worker(), pending = Worker();
             Recruit(w, hr, hr);
@@ -87,7 +87,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J27_RequestEditBossAndHrApprovalDeductsTheBalance()
+        public void RequestEditBossAndHrApprovalDeductsTheBalance()
         {
             int boss = Worker(), hr = Worker(); string name; int w = Worker(out name);
             ag.UpdateAnnualLeaveDays(w, 20, hr, "");
@@ -134,7 +134,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J28_J29_OnLeaveDeadlinePhonesLetterAndReturn()
+        public void OnLeaveDeadlinePhonesLetterAndReturn()
         {
             int boss = Worker(), hr = Worker(), later = Worker(); string name; int w = Worker(out name);
             ag.UpdateAnnualLeaveDays(w, 20, hr, "");
@@ -188,7 +188,7 @@ namespace BridaRa.Tests
         [InlineData("", "PQ", "", "E", "P H(Q)", "B")]
         [InlineData("", "P", "P", "E", "P H", "P B")]
         [InlineData("", "P", "", "E", "P H", "B")]
-        public void J29_EmployeeLeaveLetterNamesEachPersonWithTheirTitles(string e, string h, string b, string eName, string hName, string bName)
+        public void EmployeeLeaveLetterNamesEachPersonWithTheirTitles(string e, string h, string b, string eName, string hName, string bName)
         {
             string p, q, en, hn, bn;
             int pid = Title(out p), qid = Title(out q);
@@ -211,7 +211,7 @@ namespace BridaRa.Tests
         private static int Pick(string titles, int id, char kind) { return titles.IndexOf(kind) >= 0 ? id : 0; }
 
         [Fact]
-        public void J30_PromotionRequestListsRoundTripApprovalsAndLetter()
+        public void PromotionRequestListsRoundTripApprovalsAndLetter()
         {
             string name, z1n, z2n, bossName, hrName;
             int boss = Worker(out bossName), hr = Worker(out hrName);

@@ -11,7 +11,7 @@ using static BridaRa.Tests.TestData;
 
 namespace BridaRa.Tests
 {
-    // J37-J40 (council members and families, baptism and marriage registers), J61 (employee photos), J62 (test records).
+    // Council members and families, baptism and marriage registers, employee photos and test records.
     public class ChurchRegisterTests
     {
         private const string Eth1 = "መስከረም 15, 2010"; // 9/25/2017
@@ -65,7 +65,7 @@ namespace BridaRa.Tests
             }
         }
 
-        // ---------- J37 council members ----------
+        // ---------- council members ----------
 
         private static Dictionary<string, string> Abal(string first, string menf, string alem)
         {
@@ -170,7 +170,7 @@ namespace BridaRa.Tests
             Assert.False(s.SaveAbalPhotoWithDescription(-1, "x", null));
         }
 
-        // ---------- J38 council-member families ----------
+        // ---------- council-member families ----------
 
         [Fact]
         public void CouncilMemberFamily_SaveListLoadUpdate()
@@ -207,7 +207,7 @@ namespace BridaRa.Tests
             Assert.False(s.UpdateSeguFamily(D("Id", "-1")));
         }
 
-        // ---------- J39 baptism register ----------
+        // ---------- baptism register ----------
 
         private static Dictionary<string, string> Kirstina(string father, string baby, string hr)
         {
@@ -290,7 +290,7 @@ namespace BridaRa.Tests
             }
         }
 
-        // ---------- J40 marriage register ----------
+        // ---------- marriage register ----------
 
         private static Dictionary<string, string> Gabcha(string groom, string bride, string menf, string alem, string alemF, string hr)
         {
@@ -370,7 +370,7 @@ namespace BridaRa.Tests
             Assert.False(g.SaveGabchaMiskirochData(Witnesses("-1", "c")));
         }
 
-        // ---------- J61 employee photos ----------
+        // ---------- employee photos ----------
 
         [Fact]
         public void EmployeePhotos_SaveShowLatestAndListed()
@@ -390,7 +390,7 @@ namespace BridaRa.Tests
             Assert.Null(e.ShowEmpImage(-1));
         }
 
-        // ---------- J62 test records ----------
+        // ---------- test records ----------
 
         [Fact]
         public void TestRecords_SavePhonesQualificationsUpdateRemove()

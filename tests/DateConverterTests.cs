@@ -3,7 +3,7 @@ using ZENNORIA.Supporting_Tools;
 
 namespace BridaRa.Tests
 {
-    // J59: Ethiopian and Gregorian dates, as the business classes convert them.
+    // Ethiopian and Gregorian dates, as the business classes convert them.
     public class DateConverterTests
     {
         private readonly DateConverter converter = new DateConverter();

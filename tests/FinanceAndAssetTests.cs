@@ -13,7 +13,7 @@ using static BridaRa.Tests.TestData;
 
 namespace BridaRa.Tests
 {
-    // J41-J50: income, withdrawals, offerings, stock, houses, land, prices, purchases and asset transactions.
+    // Income, withdrawals, offerings, stock, houses, land, prices, purchases and asset transactions.
     public class FinanceAndAssetTests
     {
         private const string Day1 = "መስከረም 15, 2010";   // 9/25/2017
@@ -80,7 +80,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J41_IncomeReceipt_SaveListLoadUpdate()
+        public void IncomeReceipt_SaveListLoadUpdate()
         {
             string u = U(); int fin = Worker("fin" + u);
             Assert.True(new KifyaNamesEntities().SaveKifyaNamesData(D("Kifya_Type__Name", "kt" + u, "Name_Description", "")));
@@ -112,7 +112,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J42_Withdrawal_RequestBossFinanceLetter()
+        public void Withdrawal_RequestBossFinanceLetter()
         {
             string u = U(); int req = Worker("req" + u), boss = Worker("boss" + u), fin = Worker("fin" + u);
             var e = new LiyuliyuWochiwochEntity();
@@ -150,7 +150,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J42_Withdrawal_FinanceCancelAndUndecidedBoss()
+        public void Withdrawal_FinanceCancelAndUndecidedBoss()
         {
             string u = U(); int req = Worker("req" + u), fin = Worker("fin" + u);
             var e = new LiyuliyuWochiwochEntity();
@@ -168,7 +168,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J43_InKindOffering_SaveListLoadUpdate()
+        public void InKindOffering_SaveListLoadUpdate()
         {
             string u = U(); var e = new NiwayeMebeaEntity();
             Assert.True(e.SavaMebea(D("Date", Day1, "Gebi_Type", "g", "Mebea_Name", "mb" + u, "Kirstina_Sim", "ks", "Amount", "3 sacks", "Description", "d")));
@@ -191,7 +191,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J44_StockItem_RegisterLookUpAndQuantities()
+        public void StockItem_RegisterLookUpAndQuantities()
         {
             string u = U(); int sk = Worker("sk" + u), type = QuseType(u), other = QuseType("o" + u);
             var e = new QusaquseInformationEntity();
@@ -235,7 +235,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J45_House_RegisterUpdateAndRentStatus()
+        public void House_RegisterUpdateAndRentStatus()
         {
             string u = U(), code = "h" + u; int sk = Worker("sk" + u); HouseType4();
             var e = new HouseEntity();
@@ -269,7 +269,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J46_LandHolding_SaveListLoadUpdate()
+        public void LandHolding_SaveListLoadUpdate()
         {
             string u = U(); var e = new YizotaInformationEntity();
             var d = D("Yizota_Type", "2", "Yizota_Areae", "350", "Yizota_Country", "", "Yizota_Region", "", "Yizota_Zone", "",
@@ -300,7 +300,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J47_AssetPrice_SaveUpdateAndLookUps()
+        public void AssetPrice_SaveUpdateAndLookUps()
         {
             string u = U(); int boss = Worker("boss" + u), sk = Worker("sk" + u), type = QuseType(u); HouseType4();
             Assert.True(new QusaquseInformationEntity().SaveQuseData(Quse(type, "tent" + u, "t" + u, "2", sk)));
@@ -347,7 +347,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J48_PurchaseRequest_BossThenStoreKeeper()
+        public void PurchaseRequest_BossThenStoreKeeper()
         {
             string u = U(); int sk = Worker("sk" + u), boss = Worker("boss" + u), sk2 = Worker("sk2" + u), type = QuseType(u);
             var e = new AssetPurchaseRequestEntity();
@@ -409,7 +409,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J49_RentTransaction_BossFinanceStoreKeeperAndLetter()
+        public void RentTransaction_BossFinanceStoreKeeperAndLetter()
         {
             string u = U(); int sk = Worker("sk" + u), boss = Worker("boss" + u), fin = Worker("fin" + u), type = QuseType(u);
             var e = new Asset_Wuset_Kiray_Sitota_Shiyach_Entity();
@@ -461,7 +461,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J49_LendGoesToStoreKeeper_CancelReturnsToBoss()
+        public void LendGoesToStoreKeeper_CancelReturnsToBoss()
         {
             string u = U(); int sk = Worker("sk" + u), boss = Worker("boss" + u), type = QuseType(u);
             var e = new Asset_Wuset_Kiray_Sitota_Shiyach_Entity();
@@ -478,7 +478,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J50_PartialReturnsCloseTheLoan_OverdueAndReturnLetter()
+        public void PartialReturnsCloseTheLoan_OverdueAndReturnLetter()
         {
             string u = U(); int sk = Worker("sk" + u), boss = Worker("boss" + u), type = QuseType(u);
             var e = new Asset_Wuset_Kiray_Sitota_Shiyach_Entity();
@@ -505,7 +505,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J50_HouseReturnClosesAndMarksHouse()
+        public void HouseReturnClosesAndMarksHouse()
         {
             string u = U(); int sk = Worker("sk" + u), boss = Worker("boss" + u), type = QuseType(u); HouseType4();
             Assert.True(new HouseEntity().SaveHouseData(House("hr" + u, "70")));

@@ -16,7 +16,7 @@ using ZENNORIA.Supporting_Tools;
 
 namespace BridaRa.Tests
 {
-    // J51-J58: the reports, over rows made through the jobs that write them.
+    // The reports, over rows made through the jobs that write them.
     public class ReportTests
     {
 

@@ -12,7 +12,7 @@ using static BridaRa.Tests.TestData;
 
 namespace BridaRa.Tests
 {
-    // J1-J4: users, login, activity stamp and roles; J5-J18: the lookup registers.
+    // Users, login, activity stamp and roles; the lookup registers.
     public class SecurityAndLookupTests
     {
         private readonly SecurityEntity security = new SecurityEntity();
@@ -56,7 +56,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J1_UserAccounts()
+        public void UserAccounts()
         {
             string first = U("Usr");
             int worker = NewWorker(first), role = NewRole(U("Role"), ""), role2 = NewRole(U("Role"), "");
@@ -89,7 +89,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J2_LoginAndPassword()
+        public void LoginAndPassword()
         {
             string login = U("login");
             int[] ids = NewUser(login, "Secret1");
@@ -111,7 +111,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J3_ActivityStampFromLoginSession()
+        public void ActivityStampFromLoginSession()
         {
             string login = U("login");
             int userId = NewUser(login, "pw")[1];
@@ -131,7 +131,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J4_Roles()
+        public void Roles()
         {
             string first = U("Creator");
             int creator = NewWorker(first);
@@ -182,7 +182,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J5_Regions()
+        public void Regions()
         {
             var e = new RegionEntity();
             string name = U("Region "), code = U("R");
@@ -209,7 +209,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J6_Zones()
+        public void Zones()
         {
             var e = new ZoneEntity();
             int region = NewRegion(), region2 = NewRegion();
@@ -229,7 +229,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J7_Woredas()
+        public void Woredas()
         {
             var e = new WoredaEntity();
             int region = NewRegion();
@@ -256,7 +256,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J8_JobPositions()
+        public void JobPositions()
         {
             var e = new AgelglotZerfEntity();
             int id = Register("Agelglot_Zerf_Name", "Agelglot_Zerf_Description", e.SaveAgelgilotzerfData,
@@ -273,7 +273,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J9_EducationAndQualificationLevels()
+        public void EducationAndQualificationLevels()
         {
             var a = new AskualaTemhrtDerejawochEntity();
             Register("Askuala_Temhrt_Dereja_Name", "Askuala_Temhrt_Dereja_Description", a.SaveAskualTemhirtDerejawochData,
@@ -286,7 +286,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J10_FamilyRelationshipTypes()
+        public void FamilyRelationshipTypes()
         {
             var e = new FamilyRelationshipEntity();
             Register("Family_Relation_Ship_Name", "Family_Relation_Ship_Description", e.SaveRelationship, e.LoadFamilyRelationshipData,
@@ -295,7 +295,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J11_HouseTypes()
+        public void HouseTypes()
         {
             var e = new HouseTypeEntity();
             Register("House_Type_Name", "House_Type_Description", e.SaveHouseTypeData, e.LoadHouseTypeData, "House_Type_Name",
@@ -303,7 +303,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J12_Titles()
+        public void Titles()
         {
             var e = new MaeregEntity();
             int id = Register("Maereg_Name", "Maereg_Description", e.SaveMaeregData, e.LoadMaeregData, "Maereg_Name",
@@ -313,7 +313,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J13_Religions()
+        public void Religions()
         {
             var e = new MetedaderiaEntity();
             Register("Metedaderia_Name", "Metedaderia_Description", e.SaveMetedaderiaData, e.LoadMetedaderiaData, "Metedaderia_Name",
@@ -321,7 +321,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J14_GradeLevels()
+        public void GradeLevels()
         {
             var e = new YekhnetDerejawochEntity();
             Register("Yekhinet_Derejawoch_Name", "Yekhinet_Derejawoch_Description", e.SaveYekhinetDerejawochData,
@@ -330,7 +330,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J15_ServiceNames()
+        public void ServiceNames()
         {
             var e = new AgelelglotMedibEntity();
             Register("Agelglot_Medib_Name", "Agelglot_Medib_Description", e.SaveAgelgilotMedibData, e.LoadAgelglotMedibData, "Medib_Name",
@@ -338,7 +338,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J16_ResponsibilityNames()
+        public void ResponsibilityNames()
         {
             var e = new AgelglotShumetEntity();
             Register("Agelglot_Shumet_Name", "Agelglot_shumet_Description", e.SaveAgelgilotShumetData, e.LoadAgelglotShumetData,
@@ -347,7 +347,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J17_IncomeTypeNames()
+        public void IncomeTypeNames()
         {
             var e = new KifyaNamesEntities();
             Register("Kifya_Type__Name", "Name_Description", e.SaveKifyaNamesData, e.LoadKifyaNames, "Kifya_Name",
@@ -355,7 +355,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J18_AssetTypeNames()
+        public void AssetTypeNames()
         {
             var e = new QuseTypeNameEntity();
             int type = Register("Quse_Type_Name", "Quse_Type_Description", e.SaveQuseTypeNameData, e.LoadQuseTypeNameData, "Quse_Type_Name",

@@ -13,7 +13,7 @@ using static BridaRa.Tests.TestData;
 
 namespace BridaRa.Tests
 {
-    // J31-J36: suspension, leave, death and dismissal requests with approval, their follow-up and
+    // Suspension, leave, death and dismissal requests with approval, their follow-up and
     // letters; delegation with approval; service, responsibility and office/home allocation.
     public class SuspensionDelegationAllocationTests
     {
@@ -74,7 +74,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J31_RequestEditBossAndHrApproval()
+        public void RequestEditBossAndHrApproval()
         {
             int boss = Worker(), hr = Worker(); string name; int w = Worker(out name);
             int id = Smet(w);
@@ -115,7 +115,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J31_HrCancelOrDictionaryConfirmEndsTheHrWaitAndBadIdsFail()
+        public void HrCancelOrDictionaryConfirmEndsTheHrWaitAndBadIdsFail()
         {
             int boss = Worker();
             int a = Smet(Worker(), 1), b = Smet(Worker(), 2), c = Smet(Worker(), 4);
@@ -137,7 +137,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J32_SuspensionDeadlineReturnAndLetter()
+        public void SuspensionDeadlineReturnAndLetter()
         {
             string zerfName, bossName, name; int zerf = Zerf(out zerfName);
             int boss = Worker(out bossName), w = Worker(out name, zerf: zerf);
@@ -172,7 +172,7 @@ namespace BridaRa.Tests
         [InlineData(true, false, false, false, false, true)]
         [InlineData(true, true, false, true, true, false)]
         [InlineData(false, false, true, false, false, false)]
-        public void J32_EmployeeLetterNamesEachPersonByTheTitlesTheyHave(bool wS, bool wC, bool hS, bool hC, bool bS, bool bC)
+        public void EmployeeLetterNamesEachPersonByTheTitlesTheyHave(bool wS, bool wC, bool hS, bool hC, bool bS, bool bC)
         {
             string sName, cName; int s = Title(out sName), c = Title(out cName);
             string wn, hn, bn;
@@ -208,7 +208,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J33_DelegationRoundTripsQualificationsAndApproval()
+        public void DelegationRoundTripsQualificationsAndApproval()
         {
             string pz, rz, pName, first; int principalZerf = Zerf(out pz), repZerf = Zerf(out rz);
             int principal = Worker(out pName, zerf: principalZerf), boss = Worker(), hr = Worker();
@@ -245,7 +245,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J33_CancelledDelegationKeepsThePrincipalAndBadInputFails()
+        public void CancelledDelegationKeepsThePrincipalAndBadInputFails()
         {
             string z, first; int zerf = Zerf(out z), principal = Worker(), boss = Worker();
             int wid = Delegation(principal, zerf, out first);
@@ -270,7 +270,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J34_ServiceAssignmentWithServicesUpdateAndRemoval()
+        public void ServiceAssignmentWithServicesUpdateAndRemoval()
         {
             var mz = new MedebegnaZewotirAllocationEntity();
             string name, duty = "duty" + U(); int w = Worker(out name), s1 = Service(), s2 = Service();
@@ -302,7 +302,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J35_ResponsibilityAssignmentLetterAndReports()
+        public void ResponsibilityAssignmentLetterAndReports()
         {
             // A date window of its own: the reports read every appointment that starts in it.
             const string from = "ሰኔ 3, 2001", to = "ሰኔ 13, 2001", later = "ሰኔ 20, 2001";
@@ -332,7 +332,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J36_OfficeHomeAllocationRoundTripsTheLoadedRow()
+        public void OfficeHomeAllocationRoundTripsTheLoadedRow()
         {
             var oh = new OfficeHomeAllocationsEntity();
             string typeName = "K" + U(), code = "C" + U(), name;

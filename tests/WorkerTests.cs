@@ -10,7 +10,7 @@ using static BridaRa.Tests.TestData;
 
 namespace BridaRa.Tests
 {
-    // J19-J25: workers (agelgay) with qualifications, phones, family, references, recruitment
+    // Workers (agelgay) with qualifications, phones, family, references, recruitment
     // approval, search and helpers, and the employment letters.
     public class WorkerTests
     {
@@ -111,7 +111,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J19_RegisterWorkerWithQualificationsAndPhotoThenEdit()
+        public void RegisterWorkerWithQualificationsAndPhotoThenEdit()
         {
             string f = "W" + U();
             int edu = Education("E" + U()), q1 = Qualification("Q" + U()), q2 = Qualification("Q" + U());
@@ -136,7 +136,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J19_FullSaveAndUpdateWithPhones()
+        public void FullSaveAndUpdateWithPhones()
         {
             string f = "W" + U();
             int type = PhoneType("T" + U()), q = Qualification("Q" + U());
@@ -160,7 +160,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J20_AddressAndPhones()
+        public void AddressAndPhones()
         {
             int id = Worker(Basic("W" + U()));
             int type = PhoneType("T" + U());
@@ -182,7 +182,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J21_Family()
+        public void Family()
         {
             int id = Worker(Basic("W" + U()));
             string f = "F" + U();
@@ -204,7 +204,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J22_ReferencesAndTheirPhones()
+        public void ReferencesAndTheirPhones()
         {
             int id = Worker(Basic("W" + U()));
             string f = "R" + U();
@@ -239,7 +239,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J23_RecruitmentApprovalBossThenHR()
+        public void RecruitmentApprovalBossThenHR()
         {
             int boss = Worker(Basic("B" + U())), hrUser = Worker(Basic("H" + U()));
             int a = Worker(Basic("W" + U())), b = Worker(Basic("W" + U()));
@@ -272,7 +272,7 @@ namespace BridaRa.Tests
         }
 
         [Fact]
-        public void J24_SearchPickListsAndHelpers()
+        public void SearchPickListsAndHelpers()
         {
             string z = "Z" + U(), f = "W" + U();
             int zerf = Zerf(z), zerf2 = Zerf("Z" + U());
@@ -336,7 +336,7 @@ namespace BridaRa.Tests
         [InlineData("SA", "", "A")]
         [InlineData("S", "S", "")]
         [InlineData("A", "A", "A")]
-        public void J25_EmploymentAndRecruitmentLetters(string emp, string hrTitles, string bossTitles)
+        public void EmploymentAndRecruitmentLetters(string emp, string hrTitles, string bossTitles)
         {
             string spName = "Sp" + U(), secName = "Se" + U(), zName = "Z" + U(), ef, hf, bf;
             string sp = Maereg(1, spName).ToString(), sec = Maereg(2, secName).ToString();
