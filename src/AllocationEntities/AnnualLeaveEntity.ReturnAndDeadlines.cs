@@ -65,7 +65,7 @@ namespace BridaRa.AllocationEntities
                 {
                     // Only leaves that are confirmed (Confirm_Cancel_Status 1) and not yet
                     // returned qualify, so an already returned leave yields an empty table.
-                    var res = entity.TBL_AMET_EREFT.Where(al => (al.Returning_Status == null && al.Confirm_Cancel_Status == (int?)1) && al.Id == alId);
+                    var res = entity.TBL_AMET_EREFT.Where(al => (al.Returning_Status == null && al.Confirm_Cancel_Status == 1) && al.Id == alId);
                     if (res.Any())
                         foreach (TBL_AMET_EREFT item in res)
                         {
@@ -105,7 +105,7 @@ namespace BridaRa.AllocationEntities
             {
                 using (DB_ZENNORIAEntities entity = new DB_ZENNORIAEntities())
                 {
-                    var res = entity.TBL_AMET_EREFT.Where(al => (al.Returning_Status == null && al.Confirm_Cancel_Status==(int?)1) && al.Id == alId);
+                    var res = entity.TBL_AMET_EREFT.Where(al => (al.Returning_Status == null && al.Confirm_Cancel_Status==1) && al.Id == alId);
                     if (res.Any())
                         foreach (TBL_AMET_EREFT item in res)
                         {
@@ -161,7 +161,7 @@ namespace BridaRa.AllocationEntities
                     if (res.Any())
                         foreach (TBL_AMET_EREFT item in res)
                         {
-                            AgeID = (int)item.Agelgay_Full_Name;
+                            AgeID = item.Agelgay_Full_Name;
                         }
                     return AgeID;
                 }

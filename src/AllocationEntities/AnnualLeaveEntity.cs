@@ -26,8 +26,7 @@ namespace BridaRa.AllocationEntities
                 // throws and the method returns false.
                 if (alData["Aglegay_Id"] != "")
                 {
-                    Int32 usId = Convert.ToInt32(alData["Aglegay_Id"]);
-                    tblAnnualLevaTable.Agelgay_Full_Name = usId;
+                    tblAnnualLevaTable.Agelgay_Full_Name = Convert.ToInt32(alData["Aglegay_Id"]);
 
                 }
 

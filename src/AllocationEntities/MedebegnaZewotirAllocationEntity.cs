@@ -110,8 +110,7 @@ namespace BridaRa.AllocationEntities
                     // Reformats as MM/dd/yyyy because the converter takes that order; for example
                     // 3 Jan 2014 becomes "01/03/2014".
                     var fd = string.Format("{0:MM/dd/yyyy}", Convert.ToDateTime(date));
-                    var ethDate = converter.ConvertToEthiopian2(fd).ToString();
-                    return ethDate;
+                    return converter.ConvertToEthiopian2(fd);
                 }
             }
             catch (Exception e)
