@@ -86,13 +86,13 @@ namespace BridaRa.AllocationEntities
 
 
                 // column names 
-                DataTable dtLocation = new DataTable();
+                DataTable dtAnnualLeaves = new DataTable();
 
-                dtLocation.Columns.Add("Id");
+                dtAnnualLeaves.Columns.Add("Id");
                 // The three column names are read by the caller, so renaming them breaks the
                 // bindings.
-                dtLocation.Columns.Add("Agelgay_Info");
-                dtLocation.Columns.Add("Som_Info");
+                dtAnnualLeaves.Columns.Add("Agelgay_Info");
+                dtAnnualLeaves.Columns.Add("Som_Info");
 
 
                 // Results come newest first by Id. The full name is read through the
@@ -112,7 +112,7 @@ namespace BridaRa.AllocationEntities
                         {
 
 
-                            dtLocation.Rows.Add(
+                            dtAnnualLeaves.Rows.Add(
                                 annualLeave.Id,
                                 annualLeave.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + annualLeave.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + annualLeave.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                                 (" ከ " + ChangeToEthiopian(annualLeave.Start_Date.ToString()) + " እስከ " + ChangeToEthiopian(annualLeave.EndD_Date.ToString())));
@@ -120,7 +120,7 @@ namespace BridaRa.AllocationEntities
 
                         }
                     }
-                    return dtLocation;
+                    return dtAnnualLeaves;
                 }
             }
             catch (Exception ex)
@@ -714,11 +714,11 @@ namespace BridaRa.AllocationEntities
             {
 
                 // column names 
-                DataTable dtUnconfirmedAnnualLeaves = new DataTable();
+                DataTable dtOnLeave = new DataTable();
 
-                dtUnconfirmedAnnualLeaves.Columns.Add("Id");
-                dtUnconfirmedAnnualLeaves.Columns.Add("Agelgay_Id");
-                dtUnconfirmedAnnualLeaves.Columns.Add("Som_Info");
+                dtOnLeave.Columns.Add("Id");
+                dtOnLeave.Columns.Add("Agelgay_Id");
+                dtOnLeave.Columns.Add("Som_Info");
 
                 using (DB_ZENNORIAEntities dZennoriaEntities = new DB_ZENNORIAEntities())
                 {
@@ -736,7 +736,7 @@ namespace BridaRa.AllocationEntities
                         foreach (TBL_AMET_EREFT annualLeave in loadAnnualLeaveInfo)
                         {
 
-                            dtUnconfirmedAnnualLeaves.Rows.Add(
+                            dtOnLeave.Rows.Add(
                                 annualLeave.Id,
                                 annualLeave.Agelgay_Full_Name,
                                 " ከ " + ChangeToEthiopian(annualLeave.Start_Date.ToString()) + " እስከ " + ChangeToEthiopian(annualLeave.EndD_Date.ToString())
@@ -745,7 +745,7 @@ namespace BridaRa.AllocationEntities
                         }
                     }
 
-                    return dtUnconfirmedAnnualLeaves;
+                    return dtOnLeave;
                 }
             }
             catch (Exception eX)
@@ -776,11 +776,11 @@ namespace BridaRa.AllocationEntities
                 IFormatProvider theCultureInfo = new System.Globalization.CultureInfo("en-US", true);
 
                 // column names 
-                DataTable dtUnconfirmedAnnualLeaves = new DataTable();
+                DataTable dtOverdueAnnualLeaves = new DataTable();
 
-                dtUnconfirmedAnnualLeaves.Columns.Add("Id");
-                dtUnconfirmedAnnualLeaves.Columns.Add("Agelgay_Id");
-                dtUnconfirmedAnnualLeaves.Columns.Add("Som_Info");
+                dtOverdueAnnualLeaves.Columns.Add("Id");
+                dtOverdueAnnualLeaves.Columns.Add("Agelgay_Id");
+                dtOverdueAnnualLeaves.Columns.Add("Som_Info");
 
                 using (DB_ZENNORIAEntities dZennoriaEntities = new DB_ZENNORIAEntities())
                 {
@@ -807,7 +807,7 @@ namespace BridaRa.AllocationEntities
                                 Convert.ToDateTime(
                                 DateTime.UtcNow.ToString("d")))
                             {
-                                dtUnconfirmedAnnualLeaves.Rows.Add(
+                                dtOverdueAnnualLeaves.Rows.Add(
                                     annualLeave.Id,
                                     annualLeave.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + annualLeave.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + annualLeave.TBL_AGELGAY_DATA.Agelgay_Last_Name,
                                     " ከ " + ChangeToEthiopian(annualLeave.Start_Date.ToString()) + " እስከ " + ChangeToEthiopian(annualLeave.EndD_Date.ToString())
@@ -816,7 +816,7 @@ namespace BridaRa.AllocationEntities
                         }
                     }
 
-                    return dtUnconfirmedAnnualLeaves;
+                    return dtOverdueAnnualLeaves;
                 }
             }
             catch (Exception eX)

@@ -200,17 +200,17 @@ namespace BridaRa.AllocationEntities
                 var dtMediba = new DataTable();
                 dtMediba.Columns.Add("Id");
                 dtMediba.Columns.Add("Mideb_Name");
-                using (var dbAbnet = new DB_ZENNORIAEntities())
+                using (var dbMidib = new DB_ZENNORIAEntities())
                 {
                     // Matches link rows on Agelglot_Medib_Id, so agelglotId must be an allocation
                     // Id for the right rows to come back.
-                    IQueryable<TBL_MEDIB_NAME_VS_AGELGLOT_NAME> acbnetData = from abnet in dbAbnet.TBL_MEDIB_NAME_VS_AGELGLOT_NAME
-                                                                             where abnet.Agelglot_Medib_Id == agelglotId
-                                                                             select abnet;
-                    if (acbnetData.Any())
-                        foreach (var abnet in acbnetData)
+                    IQueryable<TBL_MEDIB_NAME_VS_AGELGLOT_NAME> midibLinks = from link in dbMidib.TBL_MEDIB_NAME_VS_AGELGLOT_NAME
+                                                                             where link.Agelglot_Medib_Id == agelglotId
+                                                                             select link;
+                    if (midibLinks.Any())
+                        foreach (var link in midibLinks)
                         {
-                            dtMediba.Rows.Add(abnet.Id, abnet.Agelglot_Name);
+                            dtMediba.Rows.Add(link.Id, link.Agelglot_Name);
                         }
                 }
 

@@ -16,7 +16,7 @@ namespace BridaRa.FinancialEntities
     {
         public bool SavaKifyaData(Dictionary<string, string> kData)
         {
-            DateConverter db = new DateConverter();
+            DateConverter dateConverter = new DateConverter();
             var provider = new System.Globalization.CultureInfo("en-US", true);
             try
             {
@@ -52,7 +52,7 @@ namespace BridaRa.FinancialEntities
                     // The incoming date is converted to a Gregorian string and then parsed with
                     // en-US rules, so the converter's output must be in a format that en-US
                     // parsing accepts.
-                    DateTime dt = DateTime.Parse(db.ConvertToGregorian(kData["Payement_Date"]), provider);
+                    DateTime dt = DateTime.Parse(dateConverter.ConvertToGregorian(kData["Payement_Date"]), provider);
                     // The parsed value is written out and read back with the current culture. If
                     // that culture orders day and month differently from en-US, this round trip
                     // can shift or reject the date.
@@ -167,7 +167,7 @@ namespace BridaRa.FinancialEntities
 
         public bool UpdateKifyaData(Dictionary<string, string> kData)
         {
-            DateConverter db = new DateConverter();
+            DateConverter dateConverter = new DateConverter();
             var provider = new System.Globalization.CultureInfo("en-US", true);
             using (DB_ZENNORIAEntities gMsEntities = new DB_ZENNORIAEntities())
             {
@@ -202,7 +202,7 @@ namespace BridaRa.FinancialEntities
 
                 if (kData["Payement_Date"] != "")
                 {
-                    DateTime dt = DateTime.Parse(db.ConvertToGregorian(kData["Payement_Date"]), provider);
+                    DateTime dt = DateTime.Parse(dateConverter.ConvertToGregorian(kData["Payement_Date"]), provider);
                     kifyawoch.Payement_Date = Convert.ToDateTime(dt.ToString());
                 }
 
@@ -225,7 +225,7 @@ namespace BridaRa.FinancialEntities
 
         public bool AssureWochiProcess(int wochiId, int userId, string fConfirmationDate)
         {
-            DateConverter db = new DateConverter();
+            DateConverter dateConverter = new DateConverter();
             var provider = new System.Globalization.CultureInfo("en-US", true);
             using (DB_ZENNORIAEntities gMsEntities = new DB_ZENNORIAEntities())
             {
@@ -242,7 +242,7 @@ namespace BridaRa.FinancialEntities
                 // so it still goes through conversion.
                 if (fConfirmationDate != null)
                 {
-                    ftKfyawoch.Finance_Confirmation_Date = Convert.ToDateTime(DateTime.Parse(db.ConvertToGregorian(fConfirmationDate), provider).ToString());
+                    ftKfyawoch.Finance_Confirmation_Date = Convert.ToDateTime(DateTime.Parse(dateConverter.ConvertToGregorian(fConfirmationDate), provider).ToString());
                 }
                 gMsEntities.SaveChanges();
 
@@ -253,7 +253,7 @@ namespace BridaRa.FinancialEntities
 
         public bool CancelWochiProcess(int wochiId, int userId, string fConfirmationDate)
         {
-            DateConverter db = new DateConverter();
+            DateConverter dateConverter = new DateConverter();
             var provider = new System.Globalization.CultureInfo("en-US", true);
             using (DB_ZENNORIAEntities gMsEntities = new DB_ZENNORIAEntities())
             {
@@ -267,7 +267,7 @@ namespace BridaRa.FinancialEntities
                 ftKfyawoch.Finance_Confirmation_Status = 0;
                 if (fConfirmationDate != null)
                 {
-                    ftKfyawoch.Finance_Confirmation_Date = Convert.ToDateTime(DateTime.Parse(db.ConvertToGregorian(fConfirmationDate), provider).ToString());
+                    ftKfyawoch.Finance_Confirmation_Date = Convert.ToDateTime(DateTime.Parse(dateConverter.ConvertToGregorian(fConfirmationDate), provider).ToString());
                 }
                 gMsEntities.SaveChanges();
 

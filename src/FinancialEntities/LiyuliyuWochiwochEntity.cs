@@ -276,10 +276,10 @@ namespace BridaRa.FinancialEntities
                 
                 // Everything, including the Id parse, is inside the try, so any failure is
                 // reported as false.
-                int alId = Convert.ToInt32(bossData["Id"]);
+                int wochiId = Convert.ToInt32(bossData["Id"]);
             using (DB_ZENNORIAEntities _db = new DB_ZENNORIAEntities())
             {
-                var result = _db.TBL_GENZEB_WOCHI.Where(x => x.Id == alId).FirstOrDefault();
+                var result = _db.TBL_GENZEB_WOCHI.Where(x => x.Id == wochiId).FirstOrDefault();
                 if(bossData["UserID"] != "")
                 result.Boss_Name = Convert.ToInt32(bossData["UserID"]);
                 if (bossData["Confirmation_Type"] != "")

@@ -22,14 +22,14 @@ namespace BridaRa.Report
                 // The Rows.Add call below fills these columns by position. Adding, removing or
                 // reordering a column here means changing that call to match. Medb_Type is typed
                 // int, so the value placed there must convert to int.
-                DataTable medibNameVSividelglot = new DataTable();
-                medibNameVSividelglot.Columns.Add("Agelgay_Name");
-                medibNameVSividelglot.Columns.Add("Medb_Type",typeof(int));
-                medibNameVSividelglot.Columns.Add("Agelglot_Dirsha");
-                medibNameVSividelglot.Columns.Add("start_Date", typeof(DateTime));
-                medibNameVSividelglot.Columns.Add("End_Date", typeof(DateTime));
-                medibNameVSividelglot.Columns.Add("Registration_Date", typeof(DateTime));
-                medibNameVSividelglot.Columns.Add("Agelglot_Name");
+                DataTable dt = new DataTable();
+                dt.Columns.Add("Agelgay_Name");
+                dt.Columns.Add("Medb_Type",typeof(int));
+                dt.Columns.Add("Agelglot_Dirsha");
+                dt.Columns.Add("start_Date", typeof(DateTime));
+                dt.Columns.Add("End_Date", typeof(DateTime));
+                dt.Columns.Add("Registration_Date", typeof(DateTime));
+                dt.Columns.Add("Agelglot_Name");
 
                 using (DB_ZENNORIAEntities dbContext = new DB_ZENNORIAEntities())
                 {
@@ -45,10 +45,10 @@ namespace BridaRa.Report
                             // middle name is null or empty, because concatenating null adds
                             // nothing.
                             if (startDate <= row.TBL_AGELGLOT_MIDBOCH.Starting_Date & endDate >= row.TBL_AGELGLOT_MIDBOCH.Ending_Date)
-                                medibNameVSividelglot.Rows.Add(row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name, row.TBL_AGELGLOT_MIDBOCH.Medib_Ayinet, row.TBL_AGELGLOT_MIDBOCH.Agelglote_Dersha, row.TBL_AGELGLOT_MIDBOCH.Starting_Date, row.TBL_AGELGLOT_MIDBOCH.Ending_Date, row.TBL_AGELGLOT_MIDBOCH.Registration_Date, row.TBL_AGELGLOTOCH.Medib_Name);
+                                dt.Rows.Add(row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name, row.TBL_AGELGLOT_MIDBOCH.Medib_Ayinet, row.TBL_AGELGLOT_MIDBOCH.Agelglote_Dersha, row.TBL_AGELGLOT_MIDBOCH.Starting_Date, row.TBL_AGELGLOT_MIDBOCH.Ending_Date, row.TBL_AGELGLOT_MIDBOCH.Registration_Date, row.TBL_AGELGLOTOCH.Medib_Name);
                         }
                     }
-                    return medibNameVSividelglot;
+                    return dt;
                 }
             }
             catch (Exception ex)
@@ -66,8 +66,8 @@ namespace BridaRa.Report
         { 
             try
             { 
-                DataTable medibNameVSividelglot = new DataTable();
-                medibNameVSividelglot.Columns.Add("Agelglot_Medib");
+                DataTable dt = new DataTable();
+                dt.Columns.Add("Agelglot_Medib");
  
                 using (DB_ZENNORIAEntities dbContext = new DB_ZENNORIAEntities())
                 {
@@ -78,10 +78,10 @@ namespace BridaRa.Report
                     {
                         foreach (TBL_MEDIB_NAME_VS_AGELGLOT_NAME row in result)
                         { 
-                            medibNameVSividelglot.Rows.Add(row.TBL_AGELGLOTOCH.Medib_Name);
+                            dt.Rows.Add(row.TBL_AGELGLOTOCH.Medib_Name);
                         }
                     }
-                    return medibNameVSividelglot;
+                    return dt;
                 }
             }
             catch (Exception ex)
@@ -98,16 +98,16 @@ namespace BridaRa.Report
         /// </summary>
         public DataTable LoadAllocationList(int medibName, DateTime startDate, DateTime endDate)
         { 
-             DataTable medibNameVSividelglot = new DataTable();
-                medibNameVSividelglot.Columns.Add("Agelgay_Name");
-                medibNameVSividelglot.Columns.Add("Medb_Type",typeof(int));
-                medibNameVSividelglot.Columns.Add("Agelglot_Dirsha");
-                medibNameVSividelglot.Columns.Add("start_Date", typeof(DateTime));
-                medibNameVSividelglot.Columns.Add("End_Date", typeof(DateTime));
-                medibNameVSividelglot.Columns.Add("Registration_Date", typeof(DateTime));
+             DataTable dt = new DataTable();
+                dt.Columns.Add("Agelgay_Name");
+                dt.Columns.Add("Medb_Type",typeof(int));
+                dt.Columns.Add("Agelglot_Dirsha");
+                dt.Columns.Add("start_Date", typeof(DateTime));
+                dt.Columns.Add("End_Date", typeof(DateTime));
+                dt.Columns.Add("Registration_Date", typeof(DateTime));
                 // This column is named Mideb_Name, unlike Agelglot_Name in the other overload.
                 // Report bindings must use the name that belongs to the overload they call.
-                medibNameVSividelglot.Columns.Add("Mideb_Name");
+                dt.Columns.Add("Mideb_Name");
 
                 try
                 {
@@ -121,10 +121,10 @@ namespace BridaRa.Report
                             foreach (TBL_MEDIB_NAME_VS_AGELGLOT_NAME row in result)
                             {
                                 if (startDate <= row.TBL_AGELGLOT_MIDBOCH.Starting_Date & endDate >= row.TBL_AGELGLOT_MIDBOCH.Ending_Date)
-                                    medibNameVSividelglot.Rows.Add(row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name, row.TBL_AGELGLOT_MIDBOCH.Medib_Ayinet, row.TBL_AGELGLOT_MIDBOCH.Agelglote_Dersha, row.TBL_AGELGLOT_MIDBOCH.Starting_Date, row.TBL_AGELGLOT_MIDBOCH.Ending_Date, row.TBL_AGELGLOT_MIDBOCH.Registration_Date, row.TBL_AGELGLOTOCH.Medib_Name);
+                                    dt.Rows.Add(row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name, row.TBL_AGELGLOT_MIDBOCH.Medib_Ayinet, row.TBL_AGELGLOT_MIDBOCH.Agelglote_Dersha, row.TBL_AGELGLOT_MIDBOCH.Starting_Date, row.TBL_AGELGLOT_MIDBOCH.Ending_Date, row.TBL_AGELGLOT_MIDBOCH.Registration_Date, row.TBL_AGELGLOTOCH.Medib_Name);
                             }
                         }
-                        return medibNameVSividelglot;
+                        return dt;
                     }
                 }
                 catch (Exception ex)
@@ -140,21 +140,21 @@ namespace BridaRa.Report
         /// </summary>
         public DataTable LoadHouseAllocationList(DateTime startDate, DateTime endDate)
         {
-            DataTable medibNameVSividelglot = new DataTable();
-            medibNameVSividelglot.Columns.Add("Agelgay_Name");
-            medibNameVSividelglot.Columns.Add("Allocation_Type");
-            medibNameVSividelglot.Columns.Add("Hous_Code");
-            medibNameVSividelglot.Columns.Add("House_Location");
-            medibNameVSividelglot.Columns.Add("Allocation_Date", typeof(DateTime));    
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Agelgay_Name");
+            dt.Columns.Add("Allocation_Type");
+            dt.Columns.Add("Hous_Code");
+            dt.Columns.Add("House_Location");
+            dt.Columns.Add("Allocation_Date", typeof(DateTime));    
 
 
                 try
                 {
                     using (DB_ZENNORIAEntities dbContext = new DB_ZENNORIAEntities())
                     {
-                        var result = from medib in dbContext.TBL_ALLOCATED_HOUSE
-                                     where (startDate <= medib.Allocation_Date & endDate >= medib.Allocation_Date)
-                                     select medib;
+                        var result = from allocation in dbContext.TBL_ALLOCATED_HOUSE
+                                     where (startDate <= allocation.Allocation_Date & endDate >= allocation.Allocation_Date)
+                                     select allocation;
                         if (result.Any())
                         {
                             foreach (TBL_ALLOCATED_HOUSE row in result)
@@ -162,10 +162,10 @@ namespace BridaRa.Report
                                     // Values are added in column order: name, type, house code,
                                     // location and date. Allocation_Type is an untyped column, so
                                     // the value is stored as text.
-                                    medibNameVSividelglot.Rows.Add(row.Agelagay_Id != null ? row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name : null, row.Allocation_Type, row.House_Id != null ? row.TBL_HOUSE.House_Unique_Name : null, row.House_Id != null ? row.TBL_HOUSE.House_Location : null, row.Allocation_Date);
+                                    dt.Rows.Add(row.Agelagay_Id != null ? row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name : null, row.Allocation_Type, row.House_Id != null ? row.TBL_HOUSE.House_Unique_Name : null, row.House_Id != null ? row.TBL_HOUSE.House_Location : null, row.Allocation_Date);
                             }
                         }
-                        return medibNameVSividelglot;
+                        return dt;
                     }
                 }
                 catch (Exception ex)
@@ -181,29 +181,29 @@ namespace BridaRa.Report
         /// </summary>
         public DataTable LoadHouseAllocationList(int type, DateTime startDate, DateTime endDate)
         {
-            DataTable medibNameVSividelglot = new DataTable();
-            medibNameVSividelglot.Columns.Add("Agelgay_Name");
-            medibNameVSividelglot.Columns.Add("Allocation_Type");
-            medibNameVSividelglot.Columns.Add("Hous_Code");
-            medibNameVSividelglot.Columns.Add("House_Location");
-            medibNameVSividelglot.Columns.Add("Allocation_Date", typeof(DateTime));
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Agelgay_Name");
+            dt.Columns.Add("Allocation_Type");
+            dt.Columns.Add("Hous_Code");
+            dt.Columns.Add("House_Location");
+            dt.Columns.Add("Allocation_Date", typeof(DateTime));
 
 
             try
             {
                 using (DB_ZENNORIAEntities dbContext = new DB_ZENNORIAEntities())
                 {
-                    var result = from medib in dbContext.TBL_ALLOCATED_HOUSE
-                                 where (startDate <= medib.Allocation_Date & endDate >= medib.Allocation_Date & medib.Allocation_Type == type)
-                                 select medib;
+                    var result = from allocation in dbContext.TBL_ALLOCATED_HOUSE
+                                 where (startDate <= allocation.Allocation_Date & endDate >= allocation.Allocation_Date & allocation.Allocation_Type == type)
+                                 select allocation;
                     if (result.Any())
                     {
                         foreach (TBL_ALLOCATED_HOUSE row in result)
                         {
-                            medibNameVSividelglot.Rows.Add(row.Agelagay_Id != null ? row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name : null, row.Allocation_Type, row.House_Id != null ? row.TBL_HOUSE.House_Unique_Name : null, row.House_Id != null ? row.TBL_HOUSE.House_Location : null, row.Allocation_Date);
+                            dt.Rows.Add(row.Agelagay_Id != null ? row.TBL_AGELGAY_DATA.Agelgay_First_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Middle_Name + " " + row.TBL_AGELGAY_DATA.Agelgay_Last_Name : null, row.Allocation_Type, row.House_Id != null ? row.TBL_HOUSE.House_Unique_Name : null, row.House_Id != null ? row.TBL_HOUSE.House_Location : null, row.Allocation_Date);
                         }
                     }
-                    return medibNameVSividelglot;
+                    return dt;
                 }
             }
             catch (Exception ex)

@@ -373,10 +373,10 @@ namespace BridaRa.Report
                    // The range is applied to HR_Confirmation_Date, not to the record's own start
                    // or end dates. A record that runs during the range but was confirmed outside
                    // it is left out.
-                   IQueryable<TBL_WUKLINA> erefts = entities.TBL_WUKLINA.Where(ereft => (ereft.HR_Confirmation_Status == 1 & startDate <= ereft.HR_Confirmation_Date & ereft.HR_Confirmation_Date <= endDate));
-                   if (erefts.Any<TBL_WUKLINA>())
+                   IQueryable<TBL_WUKLINA> wuklinas = entities.TBL_WUKLINA.Where(wuklina => (wuklina.HR_Confirmation_Status == 1 & startDate <= wuklina.HR_Confirmation_Date & wuklina.HR_Confirmation_Date <= endDate));
+                   if (wuklinas.Any<TBL_WUKLINA>())
                    {
-                       foreach (TBL_WUKLINA item in erefts)
+                       foreach (TBL_WUKLINA item in wuklinas)
                        {
                            sqlDataTable.Rows.Add(new object[]
                            {
@@ -420,11 +420,11 @@ namespace BridaRa.Report
                sqlDataTable.Columns.Add("Assured_Boss_Name");
                using (DB_ZENNORIAEntities entities = new DB_ZENNORIAEntities())
                {
-                   IQueryable<TBL_WUKLINA> erefts = entities.TBL_WUKLINA.Where(ereft => (ereft.HR_Confirmation_Status == 1 & startDate <= ereft.HR_Confirmation_Date & ereft.HR_Confirmation_Date <= endDate
-                   & ereft.TBL_AGELGAY_DATA.Agelgay_Yesira_Zerf == departmentId));
-                   if (erefts.Any<TBL_WUKLINA>())
+                   IQueryable<TBL_WUKLINA> wuklinas = entities.TBL_WUKLINA.Where(wuklina => (wuklina.HR_Confirmation_Status == 1 & startDate <= wuklina.HR_Confirmation_Date & wuklina.HR_Confirmation_Date <= endDate
+                   & wuklina.TBL_AGELGAY_DATA.Agelgay_Yesira_Zerf == departmentId));
+                   if (wuklinas.Any<TBL_WUKLINA>())
                    {
-                       foreach (TBL_WUKLINA item in erefts)
+                       foreach (TBL_WUKLINA item in wuklinas)
                        {
                            sqlDataTable.Rows.Add(new object[]
                            {

@@ -46,28 +46,28 @@ namespace BridaRa.RegistrationEntities.AllocationEntities
         {
             DateConverter dateConvert = new DateConverter();
             IFormatProvider mFormat = new CultureInfo("en-US", true);
-            TBL_SHUMETOCH ldtbl = new TBL_SHUMETOCH();
+            TBL_SHUMETOCH shumet = new TBL_SHUMETOCH();
             // Every key is read with the indexer, so the dictionary must hold all of
             // Shumet_Ayinet, Agelgay_Sim, Start_Date, End_Date, Description and UserID, or a
             // KeyNotFoundException is thrown.
             if (ssData["Shumet_Ayinet"] != "")
-                ldtbl.Agelglot_Shumet_Name_Id = Convert.ToInt32(ssData["Shumet_Ayinet"]);
+                shumet.Agelglot_Shumet_Name_Id = Convert.ToInt32(ssData["Shumet_Ayinet"]);
             if (ssData["Agelgay_Sim"] != "")
-                ldtbl.Agelgay_Id = Convert.ToInt32(ssData["Agelgay_Sim"]);
+                shumet.Agelgay_Id = Convert.ToInt32(ssData["Agelgay_Sim"]);
             if (ssData["Start_Date"] != "")
-                ldtbl.Start_Date = Convert.ToDateTime(DateTime.Parse(dateConvert.ConvertToGregorian(ssData["Start_Date"]), mFormat).ToString());
+                shumet.Start_Date = Convert.ToDateTime(DateTime.Parse(dateConvert.ConvertToGregorian(ssData["Start_Date"]), mFormat).ToString());
             if (ssData["End_Date"] != "")
-                ldtbl.End_Date = Convert.ToDateTime(DateTime.Parse(dateConvert.ConvertToGregorian(ssData["End_Date"]), mFormat).ToString());
+                shumet.End_Date = Convert.ToDateTime(DateTime.Parse(dateConvert.ConvertToGregorian(ssData["End_Date"]), mFormat).ToString());
             if (ssData["Description"] != "")
-                ldtbl.Description = ssData["Description"];
+                shumet.Description = ssData["Description"];
             // The supervisor is taken from UserID, not from a separate field.
             if (ssData["UserID"] != "")
-                ldtbl.Boss_Id = Convert.ToInt32(ssData["UserID"]);
+                shumet.Boss_Id = Convert.ToInt32(ssData["UserID"]);
             using (DB_ZENNORIAEntities RgtEnt = new DB_ZENNORIAEntities())
             {
                 // The row is added and saved in one context; a failure throws to the caller
                 // instead of returning false, so true is the only value returned.
-                RgtEnt.TBL_SHUMETOCH.AddObject(ldtbl);
+                RgtEnt.TBL_SHUMETOCH.AddObject(shumet);
                 RgtEnt.SaveChanges();
                 return true;
             }
@@ -83,21 +83,21 @@ namespace BridaRa.RegistrationEntities.AllocationEntities
             {
                 // FirstOrDefault gives null for an unknown Id, and the first assignment then
                 // throws; this method has no catch, so the caller gets the exception.
-                var ldtbl = RgtEnt.TBL_SHUMETOCH.Where(x => x.Id == shumetId).FirstOrDefault();
+                var shumet = RgtEnt.TBL_SHUMETOCH.Where(x => x.Id == shumetId).FirstOrDefault();
                 // Each field is written only when its text is non-empty, so an update can never
                 // clear a value back to empty.
                 if (ssData["Shumet_Ayinet"] != "")
-                    ldtbl.Agelglot_Shumet_Name_Id = Convert.ToInt32(ssData["Shumet_Ayinet"]);
+                    shumet.Agelglot_Shumet_Name_Id = Convert.ToInt32(ssData["Shumet_Ayinet"]);
                 if (ssData["Agelgay_Sim"] != "")
-                    ldtbl.Agelgay_Id = Convert.ToInt32(ssData["Agelgay_Sim"]);
+                    shumet.Agelgay_Id = Convert.ToInt32(ssData["Agelgay_Sim"]);
                 if (ssData["Start_Date"] != "")
-                    ldtbl.Start_Date = Convert.ToDateTime(DateTime.Parse(dateConvert.ConvertToGregorian(ssData["Start_Date"]), mFormat).ToString());
+                    shumet.Start_Date = Convert.ToDateTime(DateTime.Parse(dateConvert.ConvertToGregorian(ssData["Start_Date"]), mFormat).ToString());
                 if (ssData["End_Date"] != "")
-                    ldtbl.End_Date = Convert.ToDateTime(DateTime.Parse(dateConvert.ConvertToGregorian(ssData["End_Date"]), mFormat).ToString());
+                    shumet.End_Date = Convert.ToDateTime(DateTime.Parse(dateConvert.ConvertToGregorian(ssData["End_Date"]), mFormat).ToString());
                 if (ssData["Description"] != "")
-                    ldtbl.Description = ssData["Description"];
+                    shumet.Description = ssData["Description"];
                 if (ssData["UserID"] != "")
-                    ldtbl.Boss_Id = Convert.ToInt32(ssData["UserID"]);
+                    shumet.Boss_Id = Convert.ToInt32(ssData["UserID"]);
                 RgtEnt.SaveChanges();
                 return true;
             }
