@@ -67,24 +67,21 @@ namespace ZENNORIA.Supporting_Tools
                 // short thirteenth month, is last, and names must match exactly, character for
                 // character.
                 string[] ethiopiaArray = new string[13] { "መስከረም", "ጥቅምት", "ሕዳር", "ታህሳስ", "ጥር", "የካቲት", "መጋቢት", "ሚያዝያ", "ግንቦት", "ሰኔ", "ሐምሌ", "ነሐሴ", "ጳጉሜ" };
-                // The local named year receives index 1, which is the day in the example above.
-                // The local named day receives index 3, the year. ConvertToGregorianMain takes
-                // (day, month, year) by position, so each value lands in the matching parameter.
-                int year = Int32.Parse(firstData[1]);
-                int month, day = Int32.Parse(firstData[3]);
+                int day = Int32.Parse(firstData[1]);
+                int month, year = Int32.Parse(firstData[3]);
                 // Stays 0 when no name matches. ConvertToGregorianMain then sees month index -1,
                 // matches no branch and returns "".
                 month = 0;
-                string stringEtliD = firstData[0];
+                string monthName = firstData[0];
                 for (int i = 0; i <= 12; i++)
                 {
-                    if (ethiopiaArray[i] == stringEtliD)
+                    if (ethiopiaArray[i] == monthName)
                     {
                         month = i + 1;
                         break;
                     }
                 }
-                return ConvertToGregorianMain(year, month, day);
+                return ConvertToGregorianMain(day, month, year);
             }
             catch (Exception ex)
             {
@@ -102,13 +99,11 @@ namespace ZENNORIA.Supporting_Tools
             try
             {
                 string[] gregorianDate = gcDate.Split(new char[] { '/', ' ', ':' }); 
-                 // Index 1 holds the day in MM/dd/yyyy, despite the local's name. It is passed
-                 // first, into ConvertToEthiopianMain's day parameter.
-                 int yearMonth = Int32.Parse(gregorianDate[1]);
-                 Console.Write(yearMonth);
-                int month = Int32.Parse(gregorianDate[0]), day = Int32.Parse(gregorianDate[2]);
-                string g = ConvertToEthiopianMain(yearMonth, month, day);
-                return ConvertToEthiopianMain(yearMonth, month, day);
+                 // Index 1 holds the day in MM/dd/yyyy.
+                 int day = Int32.Parse(gregorianDate[1]);
+                 Console.Write(day);
+                int month = Int32.Parse(gregorianDate[0]), year = Int32.Parse(gregorianDate[2]);
+                return ConvertToEthiopianMain(day, month, year);
             }
             catch (Exception ex)
             {
@@ -129,7 +124,6 @@ namespace ZENNORIA.Supporting_Tools
                 int year = Int32.Parse(gregorianDate[2]);
                 Console.Write(year);
                 int month = Int32.Parse(gregorianDate[1]), day = Int32.Parse(gregorianDate[0]);
-                string g = ConvertToEthiopianMain(day, month, year);
                 return ConvertToEthiopianMain(day, month, year);
             }
             catch (Exception ex)
@@ -175,12 +169,10 @@ namespace ZENNORIA.Supporting_Tools
                         else
                             day = day - 20;
                     }
-                    // tday holds the month and tmonth holds the day, so the concatenation below
-                    // comes out as month/day/year.
-                    string tday = temp.ToString(); 
-                    string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); 
+                    string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = tday + "/" + tmonth + "/" + tyear;
+                    string result = tmonth + "/" + tday + "/" + tyear;
                     return result;
                 }
                 if (month == 1)
@@ -200,9 +192,9 @@ namespace ZENNORIA.Supporting_Tools
                         else
                             day = day - 21;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = tday + "/" + tmonth + "/" + tyear;
+                    string result = tmonth + "/" + tday + "/" + tyear;
                     return result;
                 }
                 if (month == 2)
@@ -221,9 +213,9 @@ namespace ZENNORIA.Supporting_Tools
                         else
                             day = day - 21;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = tday + "/" + tmonth + "/" + tyear;
+                    string result = tmonth + "/" + tday + "/" + tyear;
                     return result;
                 }
                 if (month == 3)
@@ -247,10 +239,10 @@ namespace ZENNORIA.Supporting_Tools
                         else
                             day = day - 22;
                     }
-                    string tday = temp.ToString();
-                    string tmonth = day.ToString();
+                    string tmonth = temp.ToString();
+                    string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = tday + "/" + tmonth + "/" + tyear;
+                    string result = tmonth + "/" + tday + "/" + tyear;
                     return result;
                 }
                 if (month == 4)
@@ -269,8 +261,8 @@ namespace ZENNORIA.Supporting_Tools
                         else
                             day = day - 23;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
-                    string tyear = currYear.ToString(); string result = tday + "/" + tmonth + "/" + tyear;
+                    string tmonth = temp.ToString(); string tday = day.ToString();
+                    string tyear = currYear.ToString(); string result = tmonth + "/" + tday + "/" + tyear;
                     return result;
                 }
                 // የካቲት spans February and March, so the cut-off also depends on whether the
@@ -292,8 +284,8 @@ namespace ZENNORIA.Supporting_Tools
                         else
                             day = day - (21 + isLeapyr);
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
-                    string tyear = currYear.ToString(); string result = tday + "/" + tmonth + "/" + tyear;
+                    string tmonth = temp.ToString(); string tday = day.ToString();
+                    string tyear = currYear.ToString(); string result = tmonth + "/" + tday + "/" + tyear;
                     return result;
                 }
                 // From መጋቢት onward no leap correction applies, because both calendars have already
@@ -310,9 +302,9 @@ namespace ZENNORIA.Supporting_Tools
                         temp = month - 2;
                         day = day - 22;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = tday + "/" + tmonth + "/" + tyear;
+                    string result = tmonth + "/" + tday + "/" + tyear;
                     return result;
                 }
                 if (month == 7)
@@ -327,9 +319,9 @@ namespace ZENNORIA.Supporting_Tools
                     {
                         temp = month - 2; day = day - 22;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = tday + "/" + tmonth + "/" + tyear;
+                    string result = tmonth + "/" + tday + "/" + tyear;
                     return result;
                 }
                 if (month == 8)
@@ -346,9 +338,9 @@ namespace ZENNORIA.Supporting_Tools
                         day = day - 23;
 
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = tday + "/" + tmonth + "/" + tyear;
+                    string result = tmonth + "/" + tday + "/" + tyear;
                     return result;
                 }
                 if (month == 9)
@@ -364,9 +356,9 @@ namespace ZENNORIA.Supporting_Tools
                         temp = month - 2;
                         day = day - 23;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = tday + "/" + tmonth + "/" + tyear;
+                    string result = tmonth + "/" + tday + "/" + tyear;
                     return result;
                 }
                 if (month == 10)
@@ -383,9 +375,9 @@ namespace ZENNORIA.Supporting_Tools
                         day = day - 24;
                     }
 
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = tday + "/" + tmonth + "/" + tyear;
+                    string result = tmonth + "/" + tday + "/" + tyear;
                     return result;
                 }
                 if (month == 11)
@@ -401,9 +393,9 @@ namespace ZENNORIA.Supporting_Tools
                         temp = month - 2;
                         day = day - 25;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = tday + "/" + tmonth + "/" + tyear;
+                    string result = tmonth + "/" + tday + "/" + tyear;
                     return result;
                 }
                 // ጳጉሜ has only 5 or 6 days, all in September, so no cut-off test is needed. Day 1
@@ -412,9 +404,9 @@ namespace ZENNORIA.Supporting_Tools
                 {
                     int temp; int currYear = year + 8;
                     temp = month - 3; day = day + 5;
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = tday + "/" + tmonth + "/" + tyear;
+                    string result = tmonth + "/" + tday + "/" + tyear;
                     return result;
                 }
                 return "";
@@ -461,9 +453,9 @@ namespace ZENNORIA.Supporting_Tools
                         else
                             day = day - 8;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = ethiopiaMonth + " " + tmonth + ", " + tyear;
+                    string result = ethiopiaMonth + " " + tday + ", " + tyear;
                     return result;
                 }
                 if (month == 1)
@@ -486,9 +478,9 @@ namespace ZENNORIA.Supporting_Tools
                         else
                             day = day - 7;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = ethiopiaMonth + " " + tmonth + ", " + tyear;
+                    string result = ethiopiaMonth + " " + tday + ", " + tyear;
                     return result;
                 }
                 if (month == 2)
@@ -506,9 +498,9 @@ namespace ZENNORIA.Supporting_Tools
                         temp = month + 5;
                         day = day - 9;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = ethiopiaMonth + " " + tmonth + ", " + tyear;
+                    string result = ethiopiaMonth + " " + tday + ", " + tyear;
                     return result;
                 }
                 if (month == 3)
@@ -527,9 +519,9 @@ namespace ZENNORIA.Supporting_Tools
                         temp = month + 5;
                         day = day - 8;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = ethiopiaMonth + " " + tmonth + ", " + tyear;
+                    string result = ethiopiaMonth + " " + tday + ", " + tyear;
                     return result;
                 }
                 if (month == 4)
@@ -548,9 +540,9 @@ namespace ZENNORIA.Supporting_Tools
                         temp = month + 5;
                         day = day - 8;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = ethiopiaMonth + " " + tmonth + ", " + tyear;
+                    string result = ethiopiaMonth + " " + tday + ", " + tyear;
                     return result;
                 }
                 if (month == 5)
@@ -568,9 +560,9 @@ namespace ZENNORIA.Supporting_Tools
                         temp = month + 5;
                         day = day - 7;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = ethiopiaMonth + " " + tmonth + ", " + tyear;
+                    string result = ethiopiaMonth + " " + tday + ", " + tyear;
                     return result;
                 }
                 if (month == 6)
@@ -588,10 +580,10 @@ namespace ZENNORIA.Supporting_Tools
                         temp = month + 5;
                         day = day - 7;
                     }
-                    string tday = temp.ToString();
-                    string tmonth = day.ToString();
+                    string tmonth = temp.ToString();
+                    string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = ethiopiaMonth + " " + tmonth + ", " + tyear;
+                    string result = ethiopiaMonth + " " + tday + ", " + tyear;
                     return result;
                 }
                 if (month == 7)
@@ -609,9 +601,9 @@ namespace ZENNORIA.Supporting_Tools
                         temp = month + 5;
                         day = day - 6;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = ethiopiaMonth + " " + tmonth + ", " + tyear;
+                    string result = ethiopiaMonth + " " + tday + ", " + tyear;
                     return result;
                 }
                 if (month == 8)
@@ -647,9 +639,9 @@ namespace ZENNORIA.Supporting_Tools
                         else
                             day = day - 10;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = ethiopiaMonth + " " + tmonth + ", " + tyear;
+                    string result = ethiopiaMonth + " " + tday + ", " + tyear;
                     return result;
                 }
                 if (month == 9)
@@ -677,9 +669,9 @@ namespace ZENNORIA.Supporting_Tools
                         else
                             day = day - 10;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = ethiopiaMonth + " " + tmonth + ", " + tyear;
+                    string result = ethiopiaMonth + " " + tday + ", " + tyear;
                     return result;
                 }
                 if (month == 10)
@@ -704,9 +696,9 @@ namespace ZENNORIA.Supporting_Tools
                         else
                             day = day - 9;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = ethiopiaMonth + " " + tmonth + ", " + tyear;
+                    string result = ethiopiaMonth + " " + tday + ", " + tyear;
                     return result;
                 }
                 if (month == 11)
@@ -731,9 +723,9 @@ namespace ZENNORIA.Supporting_Tools
                         else
                             day = day - 9;
                     }
-                    string tday = temp.ToString(); string tmonth = day.ToString();
+                    string tmonth = temp.ToString(); string tday = day.ToString();
                     string tyear = currYear.ToString();
-                    string result = ethiopiaMonth + " " + tmonth + ", " + tyear;
+                    string result = ethiopiaMonth + " " + tday + ", " + tyear;
                     return result;
                 }
                 return "";
