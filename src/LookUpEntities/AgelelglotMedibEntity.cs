@@ -109,7 +109,7 @@ namespace BridaRa.LookUpEntities
                 {
                     // An unknown Id leaves this null, and the next line's exception is caught and
                     // reported as false.
-                    TBL_AGELGLOTOCH medib = db.TBL_AGELGLOTOCH.Where(zerfId => zerfId.Id == id).FirstOrDefault();
+                    TBL_AGELGLOTOCH medib = db.TBL_AGELGLOTOCH.Where(m => m.Id == id).FirstOrDefault();
                     medib.Medib_Name = medibData["Agelglot_Medib_Name"];
                     medib.Description = medibData["Agelglot_Medib_Description"];
                     db.SaveChanges();

@@ -24,11 +24,11 @@ namespace BridaRa.LookUpEntities
                 tableToReturn.Columns.Add("Id");
                 tableToReturn.Columns.Add("Agelglot_Shumet_Name");
 
-                using (DB_ZENNORIAEntities bgDb = new DB_ZENNORIAEntities())
+                using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
                     // Newest first, assuming a larger Id means a later row.
                     var agelgilotShumetListData = from shumet
-                                                            in bgDb.TBL_AGEELGLOT_HALAFI_NAMES
+                                                            in db.TBL_AGEELGLOT_HALAFI_NAMES
                                                   orderby shumet.Id descending
                                                   select shumet;
                     //If data returned is of count greater than 0 then add data to data tabl
@@ -58,10 +58,10 @@ namespace BridaRa.LookUpEntities
 
         public bool IsGivenDataUnique(string name)
         {
-            using (DB_ZENNORIAEntities bgmsDb = new DB_ZENNORIAEntities())
+            using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
             {
                 var unickData = from shumet
-                                        in bgmsDb.TBL_AGEELGLOT_HALAFI_NAMES
+                                        in db.TBL_AGEELGLOT_HALAFI_NAMES
                                         .Select(zerf => zerf)
                                 select shumet;
 
@@ -93,12 +93,12 @@ namespace BridaRa.LookUpEntities
 
             try
             {
-                using (DB_ZENNORIAEntities bgmsDb = new DB_ZENNORIAEntities())
+                using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    bgmsDb.TBL_AGEELGLOT_HALAFI_NAMES.AddObject(shumetToSave);
+                    db.TBL_AGEELGLOT_HALAFI_NAMES.AddObject(shumetToSave);
                     // True is returned only after SaveChanges completes; any failure while saving
                     // gives false.
-                    bgmsDb.SaveChanges();
+                    db.SaveChanges();
                     return true;
                 }
             }
@@ -120,15 +120,15 @@ namespace BridaRa.LookUpEntities
 
             try
             {
-                using(DB_ZENNORIAEntities bgmsDb = new DB_ZENNORIAEntities())
+                using(DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
                     // FirstOrDefault gives null when no row has this id; the property set below
                     // then throws and the catch turns it into false.
                     TBL_AGEELGLOT_HALAFI_NAMES agelgilotShmetToUpdate =
-                            bgmsDb.TBL_AGEELGLOT_HALAFI_NAMES.Where(zerfId => zerfId.Id == id).FirstOrDefault();
+                            db.TBL_AGEELGLOT_HALAFI_NAMES.Where(s => s.Id == id).FirstOrDefault();
                     agelgilotShmetToUpdate.Shumet_Name = shumetData["Agelglot_Shumet_Name"];
                     agelgilotShmetToUpdate.Description = shumetData["Agelglot_shumet_Description"];
-                    bgmsDb.SaveChanges();
+                    db.SaveChanges();
 
                     return true;
                 }
@@ -156,10 +156,10 @@ namespace BridaRa.LookUpEntities
             tableToReturn.Columns.Add("Agelglot_Shumet_Name");
             tableToReturn.Columns.Add("Agelglot_Shumet_Description");
 
-            using (DB_ZENNORIAEntities bgDb = new DB_ZENNORIAEntities())
+            using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
             {
                 var agelgilotShumetListData = from shumet
-                                                        in bgDb.TBL_AGEELGLOT_HALAFI_NAMES
+                                                        in db.TBL_AGEELGLOT_HALAFI_NAMES
                                               where shumet.Id == shumetId
                                               select shumet;
                 //If data returned is of count greater than 0 then add data to data tabl

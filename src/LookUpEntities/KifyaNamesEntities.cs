@@ -80,7 +80,7 @@ namespace BridaRa.LookUpEntities
             using (DB_ZENNORIAEntities entities = new DB_ZENNORIAEntities())
             {
                 // Returns all rows in store order without sorting, unlike the Maereg list.
-                var kNames = entities.TBL_KIFYA_TYPE_NAMES.Select(met => met);
+                var kNames = entities.TBL_KIFYA_TYPE_NAMES.Select(k => k);
                 if (kNames.Any())
                 {
                     foreach (var a in kNames)
@@ -101,7 +101,7 @@ namespace BridaRa.LookUpEntities
                 {
                     // No row for this Id gives null, and the assignment below throws, so the
                     // method returns false.
-                    TBL_KIFYA_TYPE_NAMES tbt = entities.TBL_KIFYA_TYPE_NAMES.Where(met => met.Id == id).FirstOrDefault();
+                    TBL_KIFYA_TYPE_NAMES tbt = entities.TBL_KIFYA_TYPE_NAMES.Where(k => k.Id == id).FirstOrDefault();
 
                     tbt.Kifya_Name = kfyaNames["Kifya_Type__Name"];
                     tbt.Description = kfyaNames["Name_Description"];
@@ -127,7 +127,7 @@ namespace BridaRa.LookUpEntities
             using (DB_ZENNORIAEntities entities = new DB_ZENNORIAEntities())
             {
                 IQueryable<TBL_KIFYA_TYPE_NAMES> tbNames;
-                tbNames = entities.TBL_KIFYA_TYPE_NAMES.Where(met => met.Id == kifyaId);
+                tbNames = entities.TBL_KIFYA_TYPE_NAMES.Where(k => k.Id == kifyaId);
                 if (tbNames.Any())
                 {
                     foreach (var a in tbNames)

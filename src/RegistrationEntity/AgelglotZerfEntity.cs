@@ -115,8 +115,7 @@ namespace BridaRa.RegistrationEntity
             return dtblAgelglotZerf;
         }
         /// <summary>
-        /// Returns true when no stored name matches; the variable name is the inverse of its
-        /// meaning.
+        /// Returns true when no stored name matches.
         /// </summary>
         public bool IsGivenDataUnique(string name)
         {
@@ -125,16 +124,16 @@ namespace BridaRa.RegistrationEntity
                 // Every row is loaded and compared in memory because the whitespace-stripping
                 // comparison cannot run as a database query.
                 var existingZerfs = _context.TBL_AGELGLOT_ZERF.Select(zerf => zerf);
-                bool notUnique = true;
+                bool isUnique = true;
                 if (existingZerfs.Any())
                 {
                     foreach (var zerf in existingZerfs)
                     {
                         if (CompareStrings(zerf.Agelgilot_Zerf, name))
-                            notUnique = false;
+                            isUnique = false;
                     }
                 }
-                return notUnique;
+                return isUnique;
             }
         }
 

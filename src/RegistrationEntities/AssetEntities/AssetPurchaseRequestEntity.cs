@@ -48,12 +48,12 @@ namespace BridaRa.RegistrationEntities.AssetEntities
             // and the exception is discarded.
             try
             {
-                using (DB_ZENNORIAEntities myETdsProjectEntities = new DB_ZENNORIAEntities())
+                using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
 
-                    myETdsProjectEntities.TBL_ASSET_PURCHASE_REQUEST.AddObject(purchaseRequestEntity);
+                    db.TBL_ASSET_PURCHASE_REQUEST.AddObject(purchaseRequestEntity);
 
-                    myETdsProjectEntities.SaveChanges();
+                    db.SaveChanges();
 
                     return true;
                 }
@@ -76,10 +76,10 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 assetPurchaseRequestData.Columns.Add("Id");
                 assetPurchaseRequestData.Columns.Add("Purchase_Request_Info");
 
-                using (DB_ZENNORIAEntities myETdsProjectEntities = new DB_ZENNORIAEntities())
+                using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
                     // Each Any or foreach runs this query against the database separately.
-                    IQueryable<TBL_ASSET_PURCHASE_REQUEST> loadPurchaseRequestData = from request in myETdsProjectEntities.TBL_ASSET_PURCHASE_REQUEST
+                    IQueryable<TBL_ASSET_PURCHASE_REQUEST> loadPurchaseRequestData = from request in db.TBL_ASSET_PURCHASE_REQUEST
                                                                                      select request;
 
                     if (loadPurchaseRequestData.Any())
@@ -126,11 +126,11 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 assetPurchaseRequestData.Columns.Add("Asset_Name");
                 assetPurchaseRequestData.Columns.Add("Asset_Type_Name");
 
-                using (DB_ZENNORIAEntities myETdsProjectEntities = new DB_ZENNORIAEntities())
+                using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
                     // Id matches at most one row here, so the descending order does not change the
                     // result.
-                    IOrderedQueryable<TBL_ASSET_PURCHASE_REQUEST> loadPurchaseRequestData = (from request in myETdsProjectEntities.TBL_ASSET_PURCHASE_REQUEST
+                    IOrderedQueryable<TBL_ASSET_PURCHASE_REQUEST> loadPurchaseRequestData = (from request in db.TBL_ASSET_PURCHASE_REQUEST
                                                                                      where request.Id == requestId
                                                                                      select request).OrderByDescending(request => request.Id);
 
@@ -171,11 +171,11 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 DateConverter dateConverter = new DateConverter();
                 IFormatProvider culture = new CultureInfo("en-US", true);
 
-                using (DB_ZENNORIAEntities myETdsProjectEntities = new DB_ZENNORIAEntities())
+                using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
                     Int32 id = Convert.ToInt32(purchaseRequestData["Id"]);
 
-                    TBL_ASSET_PURCHASE_REQUEST purchaseRequestEntity = (from request in myETdsProjectEntities.TBL_ASSET_PURCHASE_REQUEST
+                    TBL_ASSET_PURCHASE_REQUEST purchaseRequestEntity = (from request in db.TBL_ASSET_PURCHASE_REQUEST
                                                                         .Where(request => request.Id == id) select request).FirstOrDefault();
 
                     // An empty Asset_Type or Requested_Date keeps the stored value. All other
@@ -192,7 +192,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                     purchaseRequestEntity.Description = purchaseRequestData["Description"];
                     purchaseRequestEntity.Requestor_Store_Keeper = Convert.ToInt32(purchaseRequestData["UserID"]);
 
-                    myETdsProjectEntities.SaveChanges();
+                    db.SaveChanges();
 
                     return true;
                 }
@@ -212,9 +212,9 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 assetPurchaseRequestData.Columns.Add("Id");
                 assetPurchaseRequestData.Columns.Add("Purchase_Request_Info");
 
-                using (DB_ZENNORIAEntities myETdsProjectEntities = new DB_ZENNORIAEntities())
+                using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    IQueryable<TBL_ASSET_PURCHASE_REQUEST> loadPurchaseRequestData = from request in myETdsProjectEntities.TBL_ASSET_PURCHASE_REQUEST
+                    IQueryable<TBL_ASSET_PURCHASE_REQUEST> loadPurchaseRequestData = from request in db.TBL_ASSET_PURCHASE_REQUEST
                                                                                      where request.Conformer_Boss_Status == null
                                                                                      select request;
 
@@ -247,27 +247,27 @@ namespace BridaRa.RegistrationEntities.AssetEntities
         {
             try
             {
-                Int32 alId=Convert.ToInt32(bossData["Id"]);
+                Int32 requestId=Convert.ToInt32(bossData["Id"]);
                 DateConverter dateConverter = new DateConverter();
                 IFormatProvider culture = new CultureInfo("en-US", true);
 
-                using (DB_ZENNORIAEntities myETdsProjectEntities = new DB_ZENNORIAEntities())
+                using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    TBL_ASSET_PURCHASE_REQUEST alUpdate = (from request in myETdsProjectEntities.TBL_ASSET_PURCHASE_REQUEST
-                                                           .Where(x => x.Id == alId) select request).FirstOrDefault();
+                    TBL_ASSET_PURCHASE_REQUEST requestUpdate = (from request in db.TBL_ASSET_PURCHASE_REQUEST
+                                                           .Where(x => x.Id == requestId) select request).FirstOrDefault();
 
                     if (bossData["UserID"] != "")
-                        alUpdate.Conformer_Boss_Name = Convert.ToInt32(bossData["UserID"]);
+                        requestUpdate.Conformer_Boss_Name = Convert.ToInt32(bossData["UserID"]);
                     // Setting any boss status moves the request out of the manager's list and into
                     // the store keeper's list.
                     if (bossData["Confirmation_Type"] != "")
-                        alUpdate.Conformer_Boss_Status = Convert.ToInt32(bossData["Confirmation_Type"]);
+                        requestUpdate.Conformer_Boss_Status = Convert.ToInt32(bossData["Confirmation_Type"]);
                     if (bossData["Boss_Comment"] != "")
-                        alUpdate.Conformer_Boss_Comment = bossData["Boss_Comment"];
+                        requestUpdate.Conformer_Boss_Comment = bossData["Boss_Comment"];
                     if (bossData["Confirmation_Date"] != "")
-                        alUpdate.Confirmer_Boss_Confirmation_Date = Convert.ToDateTime(DateTime.Parse(dateConverter.ConvertToGregorian(bossData["Confirmation_Date"]), culture).ToString());
+                        requestUpdate.Confirmer_Boss_Confirmation_Date = Convert.ToDateTime(DateTime.Parse(dateConverter.ConvertToGregorian(bossData["Confirmation_Date"]), culture).ToString());
 
-                    myETdsProjectEntities.SaveChanges();
+                    db.SaveChanges();
 
                     return true;
                 }
@@ -287,9 +287,9 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 DateConverter dateConverter = new DateConverter();
                 IFormatProvider culture = new CultureInfo("en-US", true);
 
-                using (DB_ZENNORIAEntities myETdsProjectEntities = new DB_ZENNORIAEntities())
+                using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    TBL_ASSET_PURCHASE_REQUEST requestUpdate = (from request in myETdsProjectEntities.TBL_ASSET_PURCHASE_REQUEST
+                    TBL_ASSET_PURCHASE_REQUEST requestUpdate = (from request in db.TBL_ASSET_PURCHASE_REQUEST
                                                                 .Where(request => request.Id == requestId) select request).FirstOrDefault();
 
                     // A non-null store keeper status removes the request from the store keeper's
@@ -298,7 +298,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                     requestUpdate.Store_Keeper_Confiemation_Date = Convert.ToDateTime(DateTime.Parse(dateConverter.ConvertToGregorian(date), culture).ToString());
                     requestUpdate.Store_Keeper_Confirmation_Name = Convert.ToInt32(SKName);
 
-                    myETdsProjectEntities.SaveChanges();
+                    db.SaveChanges();
 
                     return true;
                 }
@@ -319,9 +319,9 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 assetPurchaseRequestData.Columns.Add("Id");
                 assetPurchaseRequestData.Columns.Add("Purchase_Request_Info");
 
-                using (DB_ZENNORIAEntities myETdsProjectEntities = new DB_ZENNORIAEntities())
+                using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    IQueryable<TBL_ASSET_PURCHASE_REQUEST> loadPurchaseRequestData = from request in myETdsProjectEntities.TBL_ASSET_PURCHASE_REQUEST
+                    IQueryable<TBL_ASSET_PURCHASE_REQUEST> loadPurchaseRequestData = from request in db.TBL_ASSET_PURCHASE_REQUEST
                                                                                      where request.Conformer_Boss_Status != null & request.Store_Keeper_Confirmation_Status == null
                                                                                      select request;
 
@@ -357,16 +357,16 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 DateConverter dateConverter = new DateConverter();
                 IFormatProvider culture = new CultureInfo("en-US", true);
 
-                using (DB_ZENNORIAEntities myETdsProjectEntities = new DB_ZENNORIAEntities())
+                using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    TBL_ASSET_PURCHASE_REQUEST requestUpdate = (from request in myETdsProjectEntities.TBL_ASSET_PURCHASE_REQUEST
+                    TBL_ASSET_PURCHASE_REQUEST requestUpdate = (from request in db.TBL_ASSET_PURCHASE_REQUEST
                                                                 .Where(request => request.Id == requestId) select request).FirstOrDefault();
 
                     requestUpdate.Store_Keeper_Confirmation_Status = 0;
                     requestUpdate.Store_Keeper_Confiemation_Date = Convert.ToDateTime(DateTime.Parse(dateConverter.ConvertToGregorian(date), culture).ToString());
                     requestUpdate.Store_Keeper_Confirmation_Name = Convert.ToInt32(skName);
 
-                    myETdsProjectEntities.SaveChanges();
+                    db.SaveChanges();
 
                     return true;
                 }
@@ -393,9 +393,9 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 assetPurchaseRequestData.Columns.Add("Asset_Name");
                 assetPurchaseRequestData.Columns.Add("Asset_Type_Name");
 
-                using (DB_ZENNORIAEntities myETdsProjectEntities = new DB_ZENNORIAEntities())
+                using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    IOrderedQueryable<TBL_ASSET_PURCHASE_REQUEST> loadPurchaseRequestData = (from request in myETdsProjectEntities.TBL_ASSET_PURCHASE_REQUEST
+                    IOrderedQueryable<TBL_ASSET_PURCHASE_REQUEST> loadPurchaseRequestData = (from request in db.TBL_ASSET_PURCHASE_REQUEST
                                                                                              where request.Id == requestId
                                                                                              select request).OrderByDescending(request => request.Id);
 
@@ -445,9 +445,9 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 assetPurchaseRequestData.Columns.Add("Boss_Confirmation_Comment");
                 assetPurchaseRequestData.Columns.Add("Boss_Confirmation_Date");
 
-                using (DB_ZENNORIAEntities myETdsProjectEntities = new DB_ZENNORIAEntities())
+                using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    IOrderedQueryable<TBL_ASSET_PURCHASE_REQUEST> loadPurchaseRequestData = (from request in myETdsProjectEntities.TBL_ASSET_PURCHASE_REQUEST
+                    IOrderedQueryable<TBL_ASSET_PURCHASE_REQUEST> loadPurchaseRequestData = (from request in db.TBL_ASSET_PURCHASE_REQUEST
                                                                                              where request.Id == requestId
                                                                                              select request).OrderByDescending(request => request.Id);
 

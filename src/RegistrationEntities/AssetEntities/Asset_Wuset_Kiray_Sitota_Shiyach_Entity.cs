@@ -58,8 +58,8 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                     // The parsed value goes through ToString and back through Convert.ToDateTime,
                     // both using the current thread culture. The round trip depends on that
                     // culture being able to parse its own output.
-                    string endLineDateCorrect = start.ToString();
-                    kwsEntity.Starting_Date = Convert.ToDateTime(endLineDateCorrect);
+                    string startText = start.ToString();
+                    kwsEntity.Starting_Date = Convert.ToDateTime(startText);
 
                 }
                 if (!string.IsNullOrEmpty(tData["Returning_Date"]))
@@ -388,8 +388,8 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                         if (!string.IsNullOrEmpty(tData["Start_Date"]))
                         {
                             DateTime start = DateTime.Parse(dc.ConvertToGregorian(tData["Start_Date"]), culture);
-                            string endLineDateCorrect = start.ToString();
-                            kwsEntity.Starting_Date = Convert.ToDateTime(endLineDateCorrect);
+                            string startText = start.ToString();
+                            kwsEntity.Starting_Date = Convert.ToDateTime(startText);
                         }
                         if (!string.IsNullOrEmpty(tData["Returning_Date"]))
                         {
@@ -464,9 +464,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                     // the form ConvertToEthiopian2 receives. A string the culture cannot parse
                     // gives null, not an exception.
                     string intendedEthiopian2Convert = string.Format("{0:MM/dd/yyyy}", Convert.ToDateTime(date));
-                    string converted;
-                    converted = dc.ConvertToEthiopian2(intendedEthiopian2Convert);
-                    return converted;
+                    return dc.ConvertToEthiopian2(intendedEthiopian2Convert);
                 }
                 catch (Exception ex)
                 {
@@ -551,8 +549,8 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                         if (!string.IsNullOrEmpty(tData["Confirmation_Date"]))
                         {
                             DateTime confirmationDate = DateTime.Parse(dc.ConvertToGregorian(tData["Confirmation_Date"]), culture);
-                            string requestDateCorrect = confirmationDate.ToString();
-                            kwsEntity.Boss_Confirmaion_Date = Convert.ToDateTime(requestDateCorrect);
+                            string confirmationText = confirmationDate.ToString();
+                            kwsEntity.Boss_Confirmaion_Date = Convert.ToDateTime(confirmationText);
                             
                         }
                         
@@ -604,8 +602,8 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                         if (!string.IsNullOrEmpty(fData["Confirmation_Date"]))
                         {
                             DateTime confirmationDate = DateTime.Parse(dc.ConvertToGregorian(fData["Confirmation_Date"]), culture);
-                            string requestDateCorrect = confirmationDate.ToString();
-                            kwsEntity.Finance_Payement_Date = Convert.ToDateTime(requestDateCorrect);
+                            string confirmationText = confirmationDate.ToString();
+                            kwsEntity.Finance_Payement_Date = Convert.ToDateTime(confirmationText);
 
                         }
                         
@@ -710,7 +708,6 @@ namespace BridaRa.RegistrationEntities.AssetEntities
             {
                 DateConverter dc = new DateConverter();
                 IFormatProvider culture = new System.Globalization.CultureInfo("en-US", true);
-                AgelgayInformationEntity agEntity = new AgelgayInformationEntity();
 
                 try
                 {
@@ -722,7 +719,6 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                         // mark and date below are written either way.
                         if (!string.IsNullOrEmpty(name))
                         {
-                            agEntity = new AgelgayInformationEntity();
                             kwsEntity.Confirmation_Store_Keeper_Name = Convert.ToInt32(name);
                         }
                         // Confirm_Cancel = 1 is the hand-over mark. It takes the row out of the
@@ -890,7 +886,6 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                     // Comment is read with the indexer, so the key must exist. An empty comment is
                     // stored as an empty string, not null.
                     kwsEntity.Returning_Comment = tData["Comment"];
-                    AgelgayInformationEntity agEntity = new AgelgayInformationEntity();
 
                     // The storekeeper id and the return date are skipped when their values are
                     // empty strings. A missing key still throws KeyNotFoundException, which ends
@@ -943,7 +938,6 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 {
 
                     TBL_KIRAY_WUSET_ASSET kwsEntity = model.TBL_KIRAY_WUSET_ASSET.Where(x => x.Id == zwId).FirstOrDefault();
-                    AgelgayInformationEntity agEntity = new AgelgayInformationEntity();
 
                     kwsEntity.Store_Keeper_Returner_Name = skId;
                     kwsEntity.Returning_Comment = comment;

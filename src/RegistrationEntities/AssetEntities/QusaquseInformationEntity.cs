@@ -459,7 +459,6 @@ namespace BridaRa.RegistrationEntities.AssetEntities
         {
             try
             {
-                int codeId = -1;
                 DataTable dt = new DataTable();
                 dt.Columns.Add("Id");
                 dt.Columns.Add("Quantity");
@@ -478,9 +477,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 // With no match, Rows[0] throws and the catch returns -1, so -1 means "code not
                 // found" as well as "lookup failed". With duplicates only the first row's Id is
                 // used.
-                codeId = Convert.ToInt32(dt.Rows[0].ItemArray[0].ToString());
-
-                return codeId;
+                return Convert.ToInt32(dt.Rows[0].ItemArray[0].ToString());
                 
             }
             catch (Exception)

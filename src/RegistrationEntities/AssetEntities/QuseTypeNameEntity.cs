@@ -94,7 +94,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 var id = Convert.ToInt32(nameData["Id"]);
                 using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    var quseName = db.TBL_QUSE_TYPE_NAMES.Where(zerfId => zerfId.Id == id).FirstOrDefault();
+                    var quseName = db.TBL_QUSE_TYPE_NAMES.Where(t => t.Id == id).FirstOrDefault();
                     quseName.Quse_Type_Name = nameData["Quse_Type_Name"];
                     quseName.Description = nameData["Quse_Type_Description"];
                     db.SaveChanges();

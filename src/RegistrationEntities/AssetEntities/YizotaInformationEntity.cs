@@ -98,10 +98,10 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 temporaryData.Columns.Add("Some_Data");
                 using (var dbEntity = new DB_ZENNORIAEntities())
                 {
-                    var test = dbEntity.TBL_YIZOTA_BOTAWOCH.OrderByDescending(yizota => yizota.Id);
-                    if (test.Any())
+                    var yizotas = dbEntity.TBL_YIZOTA_BOTAWOCH.OrderByDescending(yizota => yizota.Id);
+                    if (yizotas.Any())
                     {
-                        foreach (var izota in test)
+                        foreach (var izota in yizotas)
                         {
                             if (izota.Yizota_Type == 1)
                                 temporaryData.Rows.Add(izota.Id, "ቤተ ክርስትያኑ ያረፈበት፣ ስፋት፡  " + izota.Yizota_Area + " ካሬ ሜትር");
@@ -144,10 +144,10 @@ namespace BridaRa.RegistrationEntities.AssetEntities
                 temporaryData.Columns.Add("Yizota_Description");          
                 using (var dbEntity = new DB_ZENNORIAEntities())
                 {
-                    var test = dbEntity.TBL_YIZOTA_BOTAWOCH.Where(yizota => yizota.Id == yizotaId);
-                    if (test.Any())
+                    var yizotas = dbEntity.TBL_YIZOTA_BOTAWOCH.Where(yizota => yizota.Id == yizotaId);
+                    if (yizotas.Any())
                     {
-                        foreach (var izota in test)
+                        foreach (var izota in yizotas)
                             temporaryData.Rows.Add(izota.Id, izota.Yizota_Type, izota.Yizota_Area, izota.Yizota_Megegna_Hager, izota.Yizota_Megegna_Kilel, izota.Yizota_Megegna_Zone, izota.Yizota_Megegna_Woreda, izota.Yizota_Megegna_Kebele, izota.Yizota_Yehonebet_Gize, izota.Yizota_Description);
                     }
                 }
