@@ -225,95 +225,95 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 int personId = Convert.ToInt32(agegayBasicData["Id"]);
                 using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    var pId = db.TBL_AGELGAY_DATA.Where(x => x.Id == personId).FirstOrDefault();
+                    var agelgay = db.TBL_AGELGAY_DATA.Where(x => x.Id == personId).FirstOrDefault();
                     DateConverter dc = new DateConverter();
                     IFormatProvider format = new CultureInfo("en-US", true);
                     // A blank value leaves the stored number untouched, while any non-numeric
                     // value throws and the method returns false.
                     if (agegayBasicData["Agelgay_Menfesawi_Maereg"] != "")
                     {
-                        pId.Agelgay_Menfesawi_Maereg = Convert.ToInt32(agegayBasicData["Agelgay_Menfesawi_Maereg"]);
+                        agelgay.Agelgay_Menfesawi_Maereg = Convert.ToInt32(agegayBasicData["Agelgay_Menfesawi_Maereg"]);
                     }
                      if (agegayBasicData["Agelgay_Alemawi_Maereg"] != "")
                      {
-                        pId.Agelgay_Alemawi_Maereg = Convert.ToInt32(agegayBasicData["Agelgay_Alemawi_Maereg"]);
+                        agelgay.Agelgay_Alemawi_Maereg = Convert.ToInt32(agegayBasicData["Agelgay_Alemawi_Maereg"]);
                      }
                      // Names and the Christian name are assigned without a blank check, so a blank
                      // entry overwrites the stored value with an empty string.
-                     pId.Agelgay_First_Name = agegayBasicData["Agelgay_First_Name"];
-                     pId.Agelgay_Middle_Name = agegayBasicData["Agelgay_Middle_Name"];
-                     pId.Agelgay_Last_Name = agegayBasicData["Agelgay_Last_Name"];
-                     pId.Agelgay_Kirstna_Sim = agegayBasicData["Agelgay_Kirstna_Sim"];
+                     agelgay.Agelgay_First_Name = agegayBasicData["Agelgay_First_Name"];
+                     agelgay.Agelgay_Middle_Name = agegayBasicData["Agelgay_Middle_Name"];
+                     agelgay.Agelgay_Last_Name = agegayBasicData["Agelgay_Last_Name"];
+                     agelgay.Agelgay_Kirstna_Sim = agegayBasicData["Agelgay_Kirstna_Sim"];
                      // Gender has no blank check, so an empty value throws and the update fails.
-                     pId.Agelgay_Gender= Convert.ToInt32(agegayBasicData["Agelgay_Gender"]);
+                     agelgay.Agelgay_Gender= Convert.ToInt32(agegayBasicData["Agelgay_Gender"]);
                       if (agegayBasicData["Agelgay_Yetwulid_Zemen"] != "")
                       {
                         // The input date is converted to a Gregorian string and then parsed with
                         // en-US rules, for example month/day/year.
                         DateTime birth_day = DateTime.Parse(dc.ConvertToGregorian(agegayBasicData["Agelgay_Yetwulid_Zemen"]), format);
-                        pId.Agelgay_Birth_Date = Convert.ToDateTime(birth_day.ToString());
+                        agelgay.Agelgay_Birth_Date = Convert.ToDateTime(birth_day.ToString());
                       }
                     
                     if (agegayBasicData["Agelgay_Yetmhrt_Dereja"] != "")
                     {
-                        pId.Agelgay_Askuala_Timhrt_Dereja = Convert.ToInt32(agegayBasicData["Agelgay_Yetmhrt_Dereja"]);
+                        agelgay.Agelgay_Askuala_Timhrt_Dereja = Convert.ToInt32(agegayBasicData["Agelgay_Yetmhrt_Dereja"]);
                     }
 
                     if (agegayBasicData["Agelgay_Yekitir_Ken"] != "")
                     {
                         DateTime kitir = DateTime.Parse(dc.ConvertToGregorian(agegayBasicData["Agelgay_Yekitir_Ken"]), format);
-                        pId.Agelgay_Application_Date = Convert.ToDateTime(kitir.ToString());
+                        agelgay.Agelgay_Application_Date = Convert.ToDateTime(kitir.ToString());
                     }
                      if(agegayBasicData["Agelgay_Yesira_Zerf"] !="")
                      {
-                         pId.Agelgay_Yesira_Zerf = Convert.ToInt32(agegayBasicData["Agelgay_Yesira_Zerf"]);
+                         agelgay.Agelgay_Yesira_Zerf = Convert.ToInt32(agegayBasicData["Agelgay_Yesira_Zerf"]);
                      }
                     if(agegayBasicData["Agelgay_Demoz"] !="")
                     {
-                        pId.Agelgay_Salary = Convert.ToDecimal(agegayBasicData["Agelgay_Demoz"]);
+                        agelgay.Agelgay_Salary = Convert.ToDecimal(agegayBasicData["Agelgay_Demoz"]);
                     }
                     if(agegayBasicData["Agelgay_Yetwuld_Hager"] !="")
                     {
-                     pId.Agelgay_Birth_Country = Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Hager"]);
+                     agelgay.Agelgay_Birth_Country = Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Hager"]);
                     }
                     if(agegayBasicData["Agelgay_Yetwuld_Kelil"] !="")
                     {
-                        pId.Agelgay_Birth_Region =Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Kelil"]);
+                        agelgay.Agelgay_Birth_Region =Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Kelil"]);
                     }
                     if(agegayBasicData["Agelgay_Yetwuld_Zone"]!="")
                     {
-                        pId.Agelgay_Birth_Zone = Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Zone"]);
+                        agelgay.Agelgay_Birth_Zone = Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Zone"]);
                     }
                     if(agegayBasicData["Agelgay_Yetwuld_Woreda"]!="")
                     {
-                        pId.Agelgay_Birth_Woreda=Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Woreda"]);
+                        agelgay.Agelgay_Birth_Woreda=Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Woreda"]);
                     }
                     // Kebele, house number and description are free text and are copied as given,
                     // blank included.
-                    pId.Agelgay_Birth_Kebele = agegayBasicData["Agelgay_Yetwuld_Kebele"];
+                    agelgay.Agelgay_Birth_Kebele = agegayBasicData["Agelgay_Yetwuld_Kebele"];
                     if(agegayBasicData["Agelgay_Menoria_Hager"]!="")
                     {
-                       pId.Agelgay_Living_Country = Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Hager"]);
+                       agelgay.Agelgay_Living_Country = Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Hager"]);
                     }
                     if(agegayBasicData["Agelgay_Menoria_Kelil"]!="")
                     {
-                       pId.Agelgay_Living_Region=Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Kelil"]);
+                       agelgay.Agelgay_Living_Region=Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Kelil"]);
                     }
                     if(agegayBasicData["Agelgay_Menoria_Zone"]!="")
                     {
-                        pId.Agelgay_Living_Zone = Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Zone"]);
+                        agelgay.Agelgay_Living_Zone = Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Zone"]);
                     }
                     if(agegayBasicData["Agelgay_Menoria_Woreda"]!="")
                     {
-                        pId.Agelgay_Living_Woreda = Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Woreda"]);
+                        agelgay.Agelgay_Living_Woreda = Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Woreda"]);
                     }
-                    pId.Agelgay_Living_Kebele = agegayBasicData["Agelgay_Menoria_Kebele"];
-                     pId.Agelgay_Living_House_Number= agegayBasicData["Agelgay_Menoria_House_No"];
-                     pId.Agelgay_Description= agegayBasicData["Agelgay_Description"];
+                    agelgay.Agelgay_Living_Kebele = agegayBasicData["Agelgay_Menoria_Kebele"];
+                     agelgay.Agelgay_Living_House_Number= agegayBasicData["Agelgay_Menoria_House_No"];
+                     agelgay.Agelgay_Description= agegayBasicData["Agelgay_Description"];
                      // A null photo keeps the stored image, so callers pass null when the picture
                      // was not changed.
                      if (photo != null)
-                         pId.Photo = photo;
+                         agelgay.Photo = photo;
                     if (abnet.Rows.Count > 0)
                     {
                         // Group rows go through a second context and are saved one by one, so they
@@ -377,81 +377,81 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
                     int personId = Convert.ToInt32(agegayBasicData["Id"]);
-                    var pId = db.TBL_AGELGAY_DATA.Where(x => x.Id == personId).FirstOrDefault();
+                    var agelgay = db.TBL_AGELGAY_DATA.Where(x => x.Id == personId).FirstOrDefault();
                     DateConverter dc = new DateConverter();
                     IFormatProvider format = new CultureInfo("en-US", true);
                     if (agegayBasicData["Agelgay_Menfesawi_Maereg"] != "")
                     {
-                        pId.Agelgay_Menfesawi_Maereg = Convert.ToInt32(agegayBasicData["Agelgay_Menfesawi_Maereg"]);
+                        agelgay.Agelgay_Menfesawi_Maereg = Convert.ToInt32(agegayBasicData["Agelgay_Menfesawi_Maereg"]);
                     }
                     if (agegayBasicData["Agelgay_Alemawi_Maereg"] != "")
                     {
-                        pId.Agelgay_Alemawi_Maereg = Convert.ToInt32(agegayBasicData["Agelgay_Alemawi_Maereg"]);
+                        agelgay.Agelgay_Alemawi_Maereg = Convert.ToInt32(agegayBasicData["Agelgay_Alemawi_Maereg"]);
                     }
-                    pId.Agelgay_First_Name = agegayBasicData["Agelgay_First_Name"];
-                    pId.Agelgay_Middle_Name = agegayBasicData["Agelgay_Middle_Name"];
-                    pId.Agelgay_Last_Name = agegayBasicData["Agelgay_Last_Name"];
-                    pId.Agelgay_Kirstna_Sim = agegayBasicData["Agelgay_Kirstna_Sim"];
-                    pId.Agelgay_Gender = Convert.ToInt32(agegayBasicData["Agelgay_Gender"]);
+                    agelgay.Agelgay_First_Name = agegayBasicData["Agelgay_First_Name"];
+                    agelgay.Agelgay_Middle_Name = agegayBasicData["Agelgay_Middle_Name"];
+                    agelgay.Agelgay_Last_Name = agegayBasicData["Agelgay_Last_Name"];
+                    agelgay.Agelgay_Kirstna_Sim = agegayBasicData["Agelgay_Kirstna_Sim"];
+                    agelgay.Agelgay_Gender = Convert.ToInt32(agegayBasicData["Agelgay_Gender"]);
                     if (agegayBasicData["Agelgay_Yetwulid_Zemen"] != "")
                     {
                         DateTime birth_day = DateTime.Parse(dc.ConvertToGregorian(agegayBasicData["Agelgay_Yetwulid_Zemen"]), format);
-                        pId.Agelgay_Birth_Date = Convert.ToDateTime(birth_day.ToString());
+                        agelgay.Agelgay_Birth_Date = Convert.ToDateTime(birth_day.ToString());
                     }
                     if (agegayBasicData["Agelgay_Yekitir_Ken"] != "")
                     {
                         DateTime kitir = DateTime.Parse(dc.ConvertToGregorian(agegayBasicData["Agelgay_Yekitir_Ken"]), format);
-                        pId.Agelgay_Application_Date = Convert.ToDateTime(kitir.ToString());
+                        agelgay.Agelgay_Application_Date = Convert.ToDateTime(kitir.ToString());
                     }                    
                     if (agegayBasicData["Agelgay_Yetmhrt_Dereja"] != "")
-                        pId.Agelgay_Askuala_Timhrt_Dereja = Convert.ToInt32(agegayBasicData["Agelgay_Yetmhrt_Dereja"]);
+                        agelgay.Agelgay_Askuala_Timhrt_Dereja = Convert.ToInt32(agegayBasicData["Agelgay_Yetmhrt_Dereja"]);
                    
                     if (agegayBasicData["Agelgay_Yesira_Zerf"] != "")
                     {
-                        pId.Agelgay_Yesira_Zerf = Convert.ToInt32(agegayBasicData["Agelgay_Yesira_Zerf"]);
+                        agelgay.Agelgay_Yesira_Zerf = Convert.ToInt32(agegayBasicData["Agelgay_Yesira_Zerf"]);
                     }
                     if (agegayBasicData["Agelgay_Demoz"] != "")
                     {
-                        pId.Agelgay_Salary = Convert.ToDecimal(agegayBasicData["Agelgay_Demoz"]);
+                        agelgay.Agelgay_Salary = Convert.ToDecimal(agegayBasicData["Agelgay_Demoz"]);
                     }
                     if (agegayBasicData["Agelgay_Yetwuld_Hager"] != "")
                     {
-                        pId.Agelgay_Birth_Country = Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Hager"]);
+                        agelgay.Agelgay_Birth_Country = Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Hager"]);
                     }
                     if (agegayBasicData["Agelgay_Yetwuld_Kelil"] != "")
                     {
-                        pId.Agelgay_Birth_Region = Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Kelil"]);
+                        agelgay.Agelgay_Birth_Region = Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Kelil"]);
                     }
                     if (agegayBasicData["Agelgay_Yetwuld_Zone"] != "")
                     {
-                        pId.Agelgay_Birth_Zone = Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Zone"]);
+                        agelgay.Agelgay_Birth_Zone = Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Zone"]);
                     }
                     if (agegayBasicData["Agelgay_Yetwuld_Woreda"] != "")
                     {
-                        pId.Agelgay_Birth_Woreda = Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Woreda"]);
+                        agelgay.Agelgay_Birth_Woreda = Convert.ToInt32(agegayBasicData["Agelgay_Yetwuld_Woreda"]);
                     }
-                    pId.Agelgay_Birth_Kebele = agegayBasicData["Agelgay_Yetwuld_Kebele"];
+                    agelgay.Agelgay_Birth_Kebele = agegayBasicData["Agelgay_Yetwuld_Kebele"];
                     if (agegayBasicData["Agelgay_Menoria_Hager"] != "")
                     {
-                        pId.Agelgay_Living_Country = Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Hager"]);
+                        agelgay.Agelgay_Living_Country = Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Hager"]);
                     }
                     if (agegayBasicData["Agelgay_Menoria_Kelil"] != "")
                     {
-                        pId.Agelgay_Living_Region = Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Kelil"]);
+                        agelgay.Agelgay_Living_Region = Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Kelil"]);
                     }
                     if (agegayBasicData["Agelgay_Menoria_Zone"] != "")
                     {
-                        pId.Agelgay_Living_Zone = Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Zone"]);
+                        agelgay.Agelgay_Living_Zone = Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Zone"]);
                     }
                     if (agegayBasicData["Agelgay_Menoria_Woreda"] != "")
                     {
-                        pId.Agelgay_Living_Woreda = Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Woreda"]);
+                        agelgay.Agelgay_Living_Woreda = Convert.ToInt32(agegayBasicData["Agelgay_Menoria_Woreda"]);
                     }
-                    pId.Agelgay_Living_Kebele = agegayBasicData["Agelgay_Menoria_Kebele"];
-                    pId.Agelgay_Living_House_Number = agegayBasicData["Agelgay_Menoria_House_No"];
-                    pId.Agelgay_Description = agegayBasicData["Agelgay_Description"];
+                    agelgay.Agelgay_Living_Kebele = agegayBasicData["Agelgay_Menoria_Kebele"];
+                    agelgay.Agelgay_Living_House_Number = agegayBasicData["Agelgay_Menoria_House_No"];
+                    agelgay.Agelgay_Description = agegayBasicData["Agelgay_Description"];
                     if(photo != null)
-                    pId.Photo = photo;
+                    agelgay.Photo = photo;
                     if (phone.Rows.Count > 0)
                     {
                         using (DB_ZENNORIAEntities dbc = new DB_ZENNORIAEntities())
@@ -499,7 +499,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
         /// <summary>
         /// Edits one family member by Id. Here every field, text ones included, is skipped when
         /// blank, so the stored value is kept. Returns false on any exception, such as a missing
-        /// key or an unknown Id, in which case fId is null.
+        /// key or an unknown Id, in which case family is null.
         /// </summary>
         public bool UpdateFamilyData(Dictionary<string, string> familyData)
         {
@@ -510,55 +510,55 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 {
                     DateConverter dc = new DateConverter();
                     IFormatProvider format = new CultureInfo("en-US", true);
-                    var fId = db.TBL_AGELGAY_FAMILY.Where(x => x.Id == Id).FirstOrDefault();
+                    var family = db.TBL_AGELGAY_FAMILY.Where(x => x.Id == Id).FirstOrDefault();
                     if (familyData["Agelgay_Name"] != "")
                     {
-                        fId.Agelgay_Full_Name = Convert.ToInt32(familyData["Agelgay_Name"]);
+                        family.Agelgay_Full_Name = Convert.ToInt32(familyData["Agelgay_Name"]);
                     }
                     if (familyData["Relation_Ship"] != "")
                     {
-                        fId.Relation_Ship = Convert.ToInt32(familyData["Relation_Ship"]);
+                        family.Relation_Ship = Convert.ToInt32(familyData["Relation_Ship"]);
                     }
                     if (familyData["Family_First_Name"] != "")
                     {
-                        fId.Family_First_Name = familyData["Family_First_Name"];
+                        family.Family_First_Name = familyData["Family_First_Name"];
                     }
                     if (familyData["Family_Middle_Name"] != "")
                     {
-                        fId.Family_Middle_Name = familyData["Family_Middle_Name"];
+                        family.Family_Middle_Name = familyData["Family_Middle_Name"];
                     }
                     // The key is spelled "Famly_Last_Name", so callers must build the dictionary
                     // with that exact spelling.
                     if (familyData["Famly_Last_Name"] != "")
                     {
-                        fId.Family_Last_Name = familyData["Famly_Last_Name"];
+                        family.Family_Last_Name = familyData["Famly_Last_Name"];
                     }
                     if (familyData["Family_Kirstina_Sim"] != "")
                     {
-                        fId.Family_Kirstna_Sim = familyData["Family_Kirstina_Sim"];
+                        family.Family_Kirstna_Sim = familyData["Family_Kirstina_Sim"];
                     }
                     if (familyData["Family_Gender"] != "")
                     {
-                        fId.Family_Gender = Convert.ToInt32(familyData["Family_Gender"]);
+                        family.Family_Gender = Convert.ToInt32(familyData["Family_Gender"]);
                     }
                     // The date passes through DateConverter.ConvertToGregorian, and its result is
                     // parsed with en-US rules, so month comes before day.
                     if (familyData["Family_Birth_Date"] != "")
                     {
                         DateTime birth_day = DateTime.Parse(dc.ConvertToGregorian(familyData["Family_Birth_Date"]), format);
-                        fId.Family_Birth_Date = Convert.ToDateTime(birth_day.ToString());
+                        family.Family_Birth_Date = Convert.ToDateTime(birth_day.ToString());
                     }
                     if (familyData["Family_Temehrt_Dereja"] != "")
                     {
-                        fId.Family_Askuala_Tmehrt_Dereja = Convert.ToInt32(familyData["Family_Temehrt_Dereja"]);
+                        family.Family_Askuala_Tmehrt_Dereja = Convert.ToInt32(familyData["Family_Temehrt_Dereja"]);
                     }
                     if (familyData["Family_Metedaderia"] != "")
                     {
-                        fId.Family_Metedaderia = Convert.ToInt32(familyData["Family_Metedaderia"]);
+                        family.Family_Metedaderia = Convert.ToInt32(familyData["Family_Metedaderia"]);
                     }
                     if (familyData["Family_Description"] != "")
                     {
-                        fId.Family_Description = familyData["Family_Description"];
+                        family.Family_Description = familyData["Family_Description"];
                     }
                     
                     // Only the changed properties of the tracked entity are written.

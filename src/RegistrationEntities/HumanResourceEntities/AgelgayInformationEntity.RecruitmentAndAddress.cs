@@ -21,7 +21,6 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             DB_ZENNORIAEntities db = null;
             TBL_AGELGAY_DATA agel = null;
             DateTime dtimehr;
-            int ageno = ageId;
             bool status;
             try
             {
@@ -31,7 +30,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 {
                     // No row for this Id gives null here. The next assignment then throws, and the
                     // method returns false without writing anything.
-                    agel = db.TBL_AGELGAY_DATA.Where(x => x.Id == ageno).FirstOrDefault();
+                    agel = db.TBL_AGELGAY_DATA.Where(x => x.Id == ageId).FirstOrDefault();
                     // Zero here is read by LoaHRUnconfirmedAgelgayInformation as handled, because
                     // that list keeps only rows whose Activness_Status is null. Once this runs,
                     // the record leaves the HR queue.
@@ -115,7 +114,6 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             DataTable agelgayData = null;
             DB_ZENNORIAEntities db = null;
             IQueryable<TBL_AGELGAY_DATA> ls = null;
-            int ageno = ageId;
             try
             {
                 agelgayData = new DataTable();
@@ -159,7 +157,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                     // Matches at most the one record with this Id, and only while the supervisor
                     // has not recorded a decision. Once a decision is saved, the record no longer
                     // appears here and the table comes back with columns but no rows.
-                    ls = db.TBL_AGELGAY_DATA.Where(ag => ag.Boss_Confirmation_Status == null & ag.Id == ageno);
+                    ls = db.TBL_AGELGAY_DATA.Where(ag => ag.Boss_Confirmation_Status == null & ag.Id == ageId);
                     if (ls.Any())
                     {
                         foreach (TBL_AGELGAY_DATA row in ls)
@@ -317,7 +315,6 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             DB_ZENNORIAEntities db = null;
             string sira_zerf = "";
             IQueryable<TBL_AGELGAY_DATA> aglgay = null;
-            int other_Income_ID = agelgayId;
             try
             {
                 agelgayData = new DataTable();
@@ -326,7 +323,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 using (db = new DB_ZENNORIAEntities())
                 {
                     sira_zerf = "";
-                    aglgay = db.TBL_AGELGAY_DATA.Where(ht => ht.Id == other_Income_ID);
+                    aglgay = db.TBL_AGELGAY_DATA.Where(ht => ht.Id == agelgayId);
                     if (aglgay.Any())
                     {
                         foreach (TBL_AGELGAY_DATA row in aglgay)

@@ -41,20 +41,20 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
           // every name is read through navigation properties of c (TBL_MAEREG1, TBL_AGELGAY_DATA2,
           // TBL_AGELGAY_DATA3 and their own TBL_MAEREG rows), so moving that work after the block
           // separates it from the context it reads through.
-          using (DB_ZENNORIAEntities aus = new DB_ZENNORIAEntities())
+          using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
           {
               // The query is deferred and nothing is fetched here. Any() and the foreach each send
               // their own query to the database.
-              var iqusery = from age in aus.TBL_AGELGAY_DATA
+              var employees = from age in db.TBL_AGELGAY_DATA
                             where age.Id == employeeId
                             select age;
               // When no record has this Id, nothing is added and the caller gets the table with
               // its seven columns and zero rows, never null.
-              if (iqusery.Any())
+              if (employees.Any())
               {
                   // The filter is on Id alone. If more than one record came back, each would add
                   // its own row in the same shape, in the order the query returns them.
-                  foreach (var c in iqusery)
+                  foreach (var c in employees)
                   {
                       // First level, on the employee record itself. In this branch Employee_Name
                       // always ends with c.TBL_MAEREG.Maereg_Name in brackets, with no space

@@ -21,13 +21,13 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             {
                 DateConverter dcDate = new DateConverter();
                 IFormatProvider ifpDateFormat = new System.Globalization.CultureInfo("en-US", true);
-                Int32 intAilgolgayId = Convert.ToInt32(alData["Id"]);
+                Int32 ezId = Convert.ToInt32(alData["Id"]);
 
                 using (DB_ZENNORIAEntities dbEdgetZiwuwuwr = new DB_ZENNORIAEntities())
                 {
                     // FirstOrDefault yields null for an unknown Id, so the next line throws and
                     // the method returns false without saving.
-                    TBL_EDGET_ZEWUWUWR edgetZiwuwur = dbEdgetZiwuwuwr.TBL_EDGET_ZEWUWUWR.Where(x => x.Id == intAilgolgayId).FirstOrDefault();
+                    TBL_EDGET_ZEWUWUWR edgetZiwuwur = dbEdgetZiwuwuwr.TBL_EDGET_ZEWUWUWR.Where(x => x.Id == ezId).FirstOrDefault();
                     // Setting Confirm_Cancel to 1 is what removes the request from
                     // LoadHRUnconfirmedEdgetZiwuwur, which only returns rows where it is null.
                     edgetZiwuwur.Confirm_Cancel = 1;

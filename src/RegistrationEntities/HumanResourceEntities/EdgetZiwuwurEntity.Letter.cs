@@ -23,7 +23,6 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             // Callers must test for null before binding.
             try
             {
-                DateConverter et = new DateConverter();
                 DataTable dt = new DataTable();
                 // Rows.Add below fills columns by position, not by name. The order of these nine
                 // Add calls therefore fixes the order of the values in every one of the 36

@@ -436,30 +436,30 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 {
                     // An unknown Id leaves this null, and the first assignment below throws. The
                     // catch returns false.
-                    TBL_GABCHA tglUpdateBasicInfo = dataModel.TBL_GABCHA.Where(x => x.Id == idNo).FirstOrDefault();
+                    TBL_GABCHA gabcha = dataModel.TBL_GABCHA.Where(x => x.Id == idNo).FirstOrDefault();
 
                     // An empty string means "leave unchanged," so a field can never be cleared
                     // through this method. Every key must exist in the dictionary; a missing key
                     // throws and the method returns false with nothing saved.
-                    if (basicData["Mushiraw_Nationality"] != "") tglUpdateBasicInfo.Mushiraw_Nationality = Convert.ToInt32(basicData["Mushiraw_Nationality"]);
-                    if (basicData["Mushirit_Nationality"] != "") tglUpdateBasicInfo.Mushirit_Nationlity = Convert.ToInt32(basicData["Mushirit_Nationality"]);
-                    if (basicData["Mushiraw_Menfesawi_Mareg"] != "") tglUpdateBasicInfo.Mushiraw_Menfesawi_Meareg = Convert.ToInt32(basicData["Mushiraw_Menfesawi_Mareg"]);
-                    if (basicData["Mushiraw_Alemawi_Mareg"] != "") tglUpdateBasicInfo.Mushiraw_Alemawi_Maereg = Convert.ToInt32(basicData["Mushiraw_Alemawi_Mareg"]);
-                    if (basicData["Mushiraw_Full_Name"] != "") tglUpdateBasicInfo.Mushiraw_Full_Name = basicData["Mushiraw_Full_Name"];
-                    if (basicData["Mushiraw_Phone"] != "") tglUpdateBasicInfo.Mushiraw_Phone = basicData["Mushiraw_Phone"];
-                    if (basicData["Mushirit_Alemawi_Mareg"] != "") tglUpdateBasicInfo.Mushirit_Alemawi_maereg = Convert.ToInt32(basicData["Mushirit_Alemawi_Mareg"]);
-                    if (basicData["Mushirit_Full_Name"] != "") tglUpdateBasicInfo.Mushirit_Full_Name = basicData["Mushirit_Full_Name"];
-                    if (basicData["Mushirit_Phone"] != "") tglUpdateBasicInfo.Mushirit_Phone = basicData["Mushirit_Phone"];
+                    if (basicData["Mushiraw_Nationality"] != "") gabcha.Mushiraw_Nationality = Convert.ToInt32(basicData["Mushiraw_Nationality"]);
+                    if (basicData["Mushirit_Nationality"] != "") gabcha.Mushirit_Nationlity = Convert.ToInt32(basicData["Mushirit_Nationality"]);
+                    if (basicData["Mushiraw_Menfesawi_Mareg"] != "") gabcha.Mushiraw_Menfesawi_Meareg = Convert.ToInt32(basicData["Mushiraw_Menfesawi_Mareg"]);
+                    if (basicData["Mushiraw_Alemawi_Mareg"] != "") gabcha.Mushiraw_Alemawi_Maereg = Convert.ToInt32(basicData["Mushiraw_Alemawi_Mareg"]);
+                    if (basicData["Mushiraw_Full_Name"] != "") gabcha.Mushiraw_Full_Name = basicData["Mushiraw_Full_Name"];
+                    if (basicData["Mushiraw_Phone"] != "") gabcha.Mushiraw_Phone = basicData["Mushiraw_Phone"];
+                    if (basicData["Mushirit_Alemawi_Mareg"] != "") gabcha.Mushirit_Alemawi_maereg = Convert.ToInt32(basicData["Mushirit_Alemawi_Mareg"]);
+                    if (basicData["Mushirit_Full_Name"] != "") gabcha.Mushirit_Full_Name = basicData["Mushirit_Full_Name"];
+                    if (basicData["Mushirit_Phone"] != "") gabcha.Mushirit_Phone = basicData["Mushirit_Phone"];
                     // The input date goes through converter.ConvertToGregorian, is parsed with
                     // en-US rules, and is turned back into a string. Convert.ToDateTime then reads
                     // that string with the current thread culture, so the two parses must agree on
                     // date format.
-                    if (basicData["Gabcha_Date"] != "") tglUpdateBasicInfo.Gabcha_Date = Convert.ToDateTime(DateTime.Parse(converter.ConvertToGregorian(basicData["Gabcha_Date"]), culture).ToString());
-                    if (basicData["Gabchaw_Yetekenawenebet_Betechrstian"] != "") tglUpdateBasicInfo.Gabhcaw_Yetekenawenebet_Netechrsian = basicData["Gabchaw_Yetekenawenebet_Betechrstian"];
-                    if (basicData["Gabchawun_Yakenawenut_Kahin"] != "") tglUpdateBasicInfo.Gabchawun_Yakenawenut_Kahin = basicData["Gabchawun_Yakenawenut_Kahin"];
+                    if (basicData["Gabcha_Date"] != "") gabcha.Gabcha_Date = Convert.ToDateTime(DateTime.Parse(converter.ConvertToGregorian(basicData["Gabcha_Date"]), culture).ToString());
+                    if (basicData["Gabchaw_Yetekenawenebet_Betechrstian"] != "") gabcha.Gabhcaw_Yetekenawenebet_Netechrsian = basicData["Gabchaw_Yetekenawenebet_Betechrstian"];
+                    if (basicData["Gabchawun_Yakenawenut_Kahin"] != "") gabcha.Gabchawun_Yakenawenut_Kahin = basicData["Gabchawun_Yakenawenut_Kahin"];
                     // HR_Name records which user made the latest change. It also feeds the staff
                     // name shown by LoadGabchaInformationForUpdate.
-                    if (basicData["UserID"] != "") tglUpdateBasicInfo.HR_Name = Convert.ToInt32(basicData["UserID"]);
+                    if (basicData["UserID"] != "") gabcha.HR_Name = Convert.ToInt32(basicData["UserID"]);
 
                     // The changes are saved together in one SaveChanges call. If any conversion
                     // above fails first, none of them reach the database.
@@ -475,19 +475,14 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
 
         }
 
-        /// <summary>
-        /// gabchaId is copied to a local, which the query lambda below captures.
-        /// </summary>
         public bool UpdateGabchaPhotoInformation(int gabchaId, byte[] imgFileMushiraw, byte[] imgFileMushirit, string description)
         {
-            int idNum = gabchaId;
-
             try
             {
 
                 using (DB_ZENNORIAEntities dataModel = new DB_ZENNORIAEntities())
                 {
-                    TBL_GABCHA photoUpdate = dataModel.TBL_GABCHA.Where(x => x.Id == idNum).FirstOrDefault();
+                    TBL_GABCHA photoUpdate = dataModel.TBL_GABCHA.Where(x => x.Id == gabchaId).FirstOrDefault();
                     // A null array keeps the stored photo, so each photo can be replaced on its
                     // own.
                     if (imgFileMushiraw != null) photoUpdate.Yemushiraw_Photo = imgFileMushiraw;

@@ -446,7 +446,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             {
                 var param = new
                 {
-                    ezId = Convert.ToInt32(alData["Id"])
+                    smId = Convert.ToInt32(alData["Id"])
                 };
 
                 DateConverter dateConverter = new DateConverter();
@@ -455,17 +455,17 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
 
                 using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    var alertData = (from a in db.TBL_SINBET_TURETA_EGEDA_MOT
-                                     where a.Id == param.ezId
+                    var sm = (from a in db.TBL_SINBET_TURETA_EGEDA_MOT
+                                     where a.Id == param.smId
                                      select a).FirstOrDefault();
 
-                    alertData.HR_Confirmation_Status = 0;
+                    sm.HR_Confirmation_Status = 0;
 
                     if (alData["HR_Confirmation_Date"] != "")
                     {
                         var Date = DateTime.Parse(dateConverter.ConvertToGregorian(alData["HR_Confirmation_Date"]), provider
                                 );
-                        alertData.HR_Confirmation_Date = Convert.ToDateTime(Date.ToString());
+                        sm.HR_Confirmation_Date = Convert.ToDateTime(Date.ToString());
                     }
 
                     db.SaveChanges();
@@ -620,7 +620,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             {
                 var param = new
                 {
-                    ezId = Convert.ToInt32(hrData["Id"])
+                    smId = Convert.ToInt32(hrData["Id"])
                 };
 
                 DateConverter dateConverter = new DateConverter();
@@ -629,17 +629,17 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
 
                 using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    var alertData = (from a in db.TBL_SINBET_TURETA_EGEDA_MOT
-                                     where a.Id == param.ezId
+                    var sm = (from a in db.TBL_SINBET_TURETA_EGEDA_MOT
+                                     where a.Id == param.smId
                                      select a).FirstOrDefault();
 
-                    alertData.HR_Confirmation_Status = 1;
+                    sm.HR_Confirmation_Status = 1;
 
                     if (hrData["HR_Confirmation_Date"] != "")
                     {
                         var Date = DateTime.Parse(dateConverter.ConvertToGregorian(hrData["HR_Confirmation_Date"]), provider
                                 );
-                        alertData.HR_Confirmation_Date = Convert.ToDateTime(Date.ToString());
+                        sm.HR_Confirmation_Date = Convert.ToDateTime(Date.ToString());
                     }
 
                     db.SaveChanges();
@@ -715,21 +715,21 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             {
                 using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    var alertData = (from d in db.TBL_SINBET_TURETA_EGEDA_MOT
+                    var sm = (from d in db.TBL_SINBET_TURETA_EGEDA_MOT
                                      where d.Id == param.id
                                      select d).FirstOrDefault();
 
-                    alertData.HR_Confirmation_Status = 1;
+                    sm.HR_Confirmation_Status = 1;
 
                     if (date != "")
                     {
                         var Date = DateTime.Parse(dateConverter.ConvertToGregorian(date), provider
                                 );
-                        alertData.HR_Confirmation_Date = Convert.ToDateTime(Date.ToString());
+                        sm.HR_Confirmation_Date = Convert.ToDateTime(Date.ToString());
                     }
 
                     if (HRName != "")
-                        alertData.HR_Confirm_Full_Name = Convert.ToInt32(HRName);
+                        sm.HR_Confirm_Full_Name = Convert.ToInt32(HRName);
 
                     db.SaveChanges();
                     return true;
@@ -762,17 +762,17 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
             {
                 using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    var alertData = (from d in db.TBL_SINBET_TURETA_EGEDA_MOT
+                    var sm = (from d in db.TBL_SINBET_TURETA_EGEDA_MOT
                                      where d.Id == param.id
                                      select d).FirstOrDefault();
 
-                    alertData.HR_Confirmation_Status = 0;
+                    sm.HR_Confirmation_Status = 0;
 
                     if (date != "")
                     {
                         var Date = DateTime.Parse(dateConverter.ConvertToGregorian(date), provider
                                 );
-                        alertData.HR_Confirmation_Date = Convert.ToDateTime(Date.ToString());
+                        sm.HR_Confirmation_Date = Convert.ToDateTime(Date.ToString());
                     }
                    
                     db.SaveChanges();

@@ -419,8 +419,8 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                     wuklna.Boss_Confirmation_Status = Convert.ToInt32(bossData["Confirmation_Type"]);
                     wuklna.Boss_Confirmation_Comment = bossData["Boss_Comment"];
 
-                    var dt1 = DateTime.Parse(wDate.ConvertToGregorian(bossData["Confirmation_Date"]), ifp);
-                    wuklna.Boss_Confirmation_Date = Convert.ToDateTime(dt1.ToString());
+                    var confirmationDate = DateTime.Parse(wDate.ConvertToGregorian(bossData["Confirmation_Date"]), ifp);
+                    wuklna.Boss_Confirmation_Date = Convert.ToDateTime(confirmationDate.ToString());
 
                     bg.SaveChanges();
 

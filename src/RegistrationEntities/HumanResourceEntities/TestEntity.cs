@@ -161,7 +161,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 if (data["Birth_Date"] != "")
                 {
                     System.DateTime t = System.DateTime.Parse(converter.ConvertToGregorian(data["Birth_Date"]), format);
-                    test.Birth_Date = Convert.ToDateTime(t);
+                    test.Birth_Date = t;
                 }
                 if (data["Education_Level"] != "") {
                     test.Education_Level = Convert.ToInt32(data["Education_Level"]);
@@ -242,7 +242,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 if (data["Birth_Date"] != "")
                 {
                     System.DateTime t = System.DateTime.Parse(converter.ConvertToGregorian(data["Birth_Date"]), format);
-                    test.Birth_Date = Convert.ToDateTime(t);
+                    test.Birth_Date = t;
                 }
                 if (data["Education_Level"] != "")
                 {
