@@ -36,7 +36,7 @@ namespace BridaRa.Tests
             return id;
         }
 
-        private int Worker() { string n; return Worker(out n); }
+        private int Worker() { return Worker(out _); }
 
         // Recruitment approved by the boss on መስከረም 1, 2010 (9/11/2017), then by HR.
         private void Recruit(int w, int boss, int hr)
@@ -268,8 +268,8 @@ namespace BridaRa.Tests
         [Fact]
         public void HrCancelKeepsTheBalanceAndTakesRequestsOutOfTheHrQueues()
         {
-            int boss = Worker(), hr = Worker(), w = Worker(), z1, z2; string n;
-            z1 = Zerf(out n); z2 = Zerf(out n);
+            int boss = Worker(), hr = Worker(), w = Worker(), z1, z2;
+            z1 = Zerf(out _); z2 = Zerf(out _);
             ag.UpdateAnnualLeaveDays(w, 20, hr, "");
             int id = Leave(w);
             Assert.True(al.SendBossAnnuaLeaveConfirmationData(D("Id", id, "UserID", boss, "Confirmation_Type", 2,

@@ -42,7 +42,7 @@ namespace BridaRa.Tests
                 "Agelgay_Menfesawi_Maereg", menfesawi, "Agelgay_Alemawi_Maereg", alemawi, "Agelgay_First_Name", first,
                 "Agelgay_Middle_Name", "Mid", "Agelgay_Last_Name", "Last", "Agelgay_Kirstna_Sim", "", "Agelgay_Gender", "",
                 "Agelgay_Yetwulid_Zemen", "", "Agelgay_Yekitir_Ken", "", "Agelgay_Yetmhrt_Dereja", "", "Agelgay_Yesira_Zerf", "",
-                "Agelgay_Demoz", "", "UserID", ""), new DataTable()), "SaveAgelgayBasicData (h6) failed");
+                "Agelgay_Demoz", "", "UserID", ""), new DataTable()), "SaveAgelgayBasicData failed");
             using (var db = new DB_ZENNORIAEntities())
                 return db.TBL_AGELGAY_DATA.Where(a => a.Agelgay_First_Name == first).Select(a => a.Id).First();
         }

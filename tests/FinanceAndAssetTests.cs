@@ -37,7 +37,7 @@ namespace BridaRa.Tests
                 "Agelgay_Middle_Name", "M", "Agelgay_Last_Name", "L", "Agelgay_Kirstna_Sim", "", "Agelgay_Gender", "1",
                 "Agelgay_Yetwulid_Zemen", "", "Agelgay_Yekitir_Ken", "", "Agelgay_Yetmhrt_Dereja", "",
                 "Agelgay_Yesira_Zerf", "", "Agelgay_Demoz", "", "UserID", "");
-            Assert.True(new AgelgayInformationEntity().SaveAgelgayBasicData(d, new DataTable()), "SaveAgelgayBasicData (h6)");
+            Assert.True(new AgelgayInformationEntity().SaveAgelgayBasicData(d, new DataTable()), "SaveAgelgayBasicData");
             using (var db = new DB_ZENNORIAEntities())
                 return db.TBL_AGELGAY_DATA.Where(a => a.Agelgay_First_Name == first).Select(a => a.Id).First();
         }
@@ -200,7 +200,7 @@ namespace BridaRa.Tests
             Assert.Equal(new[] { id, 10 }, e.GetQuseIDAndAvailaileblaAmountForGivenCode("c" + u));
             Assert.Equal("qt" + u + " c" + u + " chair" + u, Row(e.LoadQuseInformation(), id)["Quse_Information"]);
             var row = e.LoadQuseInformation(id).Rows[0];
-            Assert.Equal("qt" + u + "", row["Quse_Type"]);
+            Assert.Equal("qt" + u, row["Quse_Type"]);
             Assert.Equal("sk" + u + " M L", row["Store_Keeper"]);
             Assert.Equal(Greg1, Date(row["Reciept_Date"]));
             Assert.Equal(type.ToString(), e.LoadQuseInformationForUpdate(id).Rows[0]["Quse_Type"]);
@@ -360,7 +360,7 @@ namespace BridaRa.Tests
             Assert.NotNull(Row(e.LoadBossUnconfirmedPuchaseRequestList(), typeless));
             var row = e.LoadAssetPurchaseRequestInformation(id).Rows[0];
             Assert.Equal(Greg1, Date(row["Requested_Date"]));
-            Assert.Equal("qt" + u + "", row["Asset_Type_Name"]);
+            Assert.Equal("qt" + u, row["Asset_Type_Name"]);
 
             var upd = D("Id", id.ToString(), "Asset_Type", "", "Asset_Name", "pc" + u, "Quantity", "5", "Reason", "r2",
                 "Requested_Date", "", "Description", "d", "UserID", sk.ToString());
@@ -429,7 +429,7 @@ namespace BridaRa.Tests
             Assert.Equal(Greg1, Date(row["Start_Date"]));
             Assert.Equal(Greg2, Date(row["Boss_Confirmation_Date"]));
             Assert.Equal("3", row["Quantity"]);
-            Assert.Equal("qt" + u + "", row["Quse_Type"]);
+            Assert.Equal("qt" + u, row["Quse_Type"]);
             Assert.Null(Row(e.LoadBossUnconfirmedTransactions(), id));
             Assert.NotNull(Row(e.LoadFinanceUnconfirmedTransactions(), id));
             Assert.Null(Row(e.LoadStoreKeeperUnconfirmedTransactions(), id));
@@ -457,7 +457,7 @@ namespace BridaRa.Tests
             row = e.LoadTransactionInformationForPermissionLetter(id).Rows[0];
             Assert.Equal("sk" + u + " M L", row["ConfirmedSKFullName"]);
             Assert.Equal("boss" + u + " M L", row["ConfirmedBossFullName"]);
-            Assert.Equal("qt" + u + "", row["QuseType"]);
+            Assert.Equal("qt" + u, row["QuseType"]);
         }
 
         [Fact]

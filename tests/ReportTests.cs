@@ -92,7 +92,7 @@ namespace BridaRa.Tests
                 Assert.True(ag.SendBossRecurementConfirmationData(D("Id", w.ToString(), "UserID", hr.ToString(), "Confirmation_Type", "1", "Boss_Comment", "", "Confirmation_Date", "ጥቅምት 1, 1985")));
                 Assert.True(ag.AssureRecurement(hr.ToString(), w, "ጥቅምት 5, 1985"));
             }
-            DateTime boss = G("ጥቅምት 1, 1985"), hrDate = G("ጥቅምት 5, 1985");
+            DateTime bossDate = G("ጥቅምት 1, 1985"), hrDate = G("ጥቅምት 5, 1985");
             var rep = new HRReportEntity();
 
             var all = One(rep.LoadAllEmploryeeListReport(), "Agelgay_Name", Name(a));
@@ -107,12 +107,12 @@ namespace BridaRa.Tests
             Assert.Single(Rows(rep.LoadEmploryeeListReportWithDepartment(dep, hrDate.AddDays(-1), hrDate.AddDays(1)), "Agelgay_Name", Name(a)));
             Assert.Empty(Rows(rep.LoadEmploryeeListReportWithDepartment(dep, hrDate.AddDays(1), hrDate.AddDays(30)), "Agelgay_Name", Name(a)));
 
-            Assert.Equal("1", One(rep.LoadAllEmploryeeListReportWithTme(boss, boss), "Agelgay_Name", Name(a))["Activness_Status"]);
-            Assert.Single(Rows(rep.LoadAllEmploryeeListReportWithTme(boss, boss), "Agelgay_Name", Name(b)));
-            Assert.Empty(Rows(rep.LoadAllEmploryeeListReportWithTme(boss.AddDays(1), boss.AddDays(30)), "Agelgay_Name", Name(a)));
-            Assert.Single(Rows(rep.LoadAllEmploryeeListReportWithTme(dep, boss, boss), "Agelgay_Name", Name(a)));
+            Assert.Equal("1", One(rep.LoadAllEmploryeeListReportWithTme(bossDate, bossDate), "Agelgay_Name", Name(a))["Activness_Status"]);
+            Assert.Single(Rows(rep.LoadAllEmploryeeListReportWithTme(bossDate, bossDate), "Agelgay_Name", Name(b)));
+            Assert.Empty(Rows(rep.LoadAllEmploryeeListReportWithTme(bossDate.AddDays(1), bossDate.AddDays(30)), "Agelgay_Name", Name(a)));
+            Assert.Single(Rows(rep.LoadAllEmploryeeListReportWithTme(dep, bossDate, bossDate), "Agelgay_Name", Name(a)));
             // The department overload honours its dates too.
-            Assert.Empty(Rows(rep.LoadAllEmploryeeListReportWithTme(dep, boss.AddDays(1), boss.AddDays(30)), "Agelgay_Name", Name(a)));
+            Assert.Empty(Rows(rep.LoadAllEmploryeeListReportWithTme(dep, bossDate.AddDays(1), bossDate.AddDays(30)), "Agelgay_Name", Name(a)));
         }
 
         [Fact]

@@ -57,7 +57,7 @@ namespace BridaRa.Tests
             using (var db = new DB_ZENNORIAEntities()) return db.TBL_AGELGAY_DATA.Single(a => a.Agelgay_First_Name == first).Id;
         }
 
-        private int Worker() { string n; return Worker(out n); }
+        private int Worker() { return Worker(out _); }
 
         // A request of the given type from worker w; returns its id.
         private int Smet(int w, int type = 3, string reason = "reason")
@@ -210,7 +210,7 @@ namespace BridaRa.Tests
         [Fact]
         public void DelegationRoundTripsQualificationsAndApproval()
         {
-            string pz, rz, pName, first; int principalZerf = Zerf(out pz), repZerf = Zerf(out rz);
+            string pName, first; int principalZerf = Zerf(out _), repZerf = Zerf(out _);
             int principal = Worker(out pName, zerf: principalZerf), boss = Worker(), hr = Worker();
             int l1 = Level(), l2 = Level();
             int wid = Delegation(principal, repZerf, out first, l1);
@@ -247,8 +247,8 @@ namespace BridaRa.Tests
         [Fact]
         public void CancelledDelegationKeepsThePrincipalAndBadInputFails()
         {
-            string z, first; int zerf = Zerf(out z), principal = Worker(), boss = Worker();
-            int wid = Delegation(principal, zerf, out first);
+            int zerf = Zerf(out _), principal = Worker(), boss = Worker();
+            int wid = Delegation(principal, zerf, out _);
             Assert.Equal(0, sr.LoadAbnetData(wid).Rows.Count);
             Assert.True(sr.SendBossWukilnaConfirmationData(D("Id", wid, "UserID", boss, "Confirmation_Type", 0, "Boss_Comment", "no",
                 "Confirmation_Date", "መስከረም 20, 2010")));

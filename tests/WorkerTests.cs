@@ -14,7 +14,7 @@ namespace BridaRa.Tests
     // approval, search and helpers, and the employment letters.
     public class WorkerTests
     {
-        private readonly AgelgayInformationEntity hr = new AgelgayInformationEntity();
+        private readonly AgelgayInformationEntity ag = new AgelgayInformationEntity();
         private const string Birth = "መስከረም 15, 2010"; // 9/25/2017
 
 
@@ -95,7 +95,7 @@ namespace BridaRa.Tests
 
         private int Worker(Dictionary<string, string> data, DataTable abnet = null)
         {
-            Assert.True(hr.SaveAgelgayBasicData(data, abnet ?? Table(1)));
+            Assert.True(ag.SaveAgelgayBasicData(data, abnet ?? Table(1)));
             string first = data["Agelgay_First_Name"];
             using (var db = new DB_ZENNORIAEntities()) return db.TBL_AGELGAY_DATA.Where(a => a.Agelgay_First_Name == first).First().Id;
         }
@@ -117,22 +117,22 @@ namespace BridaRa.Tests
             int edu = Education("E" + U()), q1 = Qualification("Q" + U()), q2 = Qualification("Q" + U());
             int id = Worker(With(Basic(f), "Agelgay_Yetmhrt_Dereja", edu.ToString()), Table(1, new object[] { q1 }));
 
-            DataRow row = hr.LoadAgelgayInformation(id).Rows[0];
+            DataRow row = ag.LoadAgelgayInformation(id).Rows[0];
             Assert.Equal(new DateTime(2017, 9, 25), DateTime.Parse(row["Agelgay_Yetwulid_Zemen"].ToString()).Date);
             Assert.Equal(edu.ToString(), row["Agelgay_Yetmhrt_Dereja"]);
             Assert.Equal(1500.50m, Stored(id).Agelgay_Salary);
-            Assert.Contains(hr.LoadAgelgayInformation().Rows.Cast<DataRow>(), r => r["Agelgay_Full_Name"].ToString() == f + " Mid Last");
-            Assert.True(Lists(hr.LoadAgelgayInformationForAddresssAndPhoto(), id));
-            Assert.Equal(q1.ToString(), hr.LoadAbnetData(id).Rows[0]["Name_Id"]);
+            Assert.Contains(ag.LoadAgelgayInformation().Rows.Cast<DataRow>(), r => r["Agelgay_Full_Name"].ToString() == f + " Mid Last");
+            Assert.True(Lists(ag.LoadAgelgayInformationForAddresssAndPhoto(), id));
+            Assert.Equal(q1.ToString(), ag.LoadAbnetData(id).Rows[0]["Name_Id"]);
 
-            Assert.True(hr.SaveAgelgayPhotoWithDescription(id, "note", new byte[] { 1, 2, 3 }));
-            Assert.Equal(new byte[] { 1, 2, 3 }, (byte[])hr.LoadAgelgayInformation(id).Rows[0]["Image"]);
+            Assert.True(ag.SaveAgelgayPhotoWithDescription(id, "note", new byte[] { 1, 2, 3 }));
+            Assert.Equal(new byte[] { 1, 2, 3 }, (byte[])ag.LoadAgelgayInformation(id).Rows[0]["Image"]);
 
-            Assert.True(hr.UpdateAgelgayBasicData(With(Basic(f), "Id", id.ToString(), "Agelgay_Last_Name", "Edited"), Table(1, new object[] { q2 })));
+            Assert.True(ag.UpdateAgelgayBasicData(With(Basic(f), "Id", id.ToString(), "Agelgay_Last_Name", "Edited"), Table(1, new object[] { q2 })));
             Assert.Equal("Edited", Stored(id).Agelgay_Last_Name);
-            Assert.Equal(2, hr.LoadAbnetData(id).Rows.Count);
-            hr.RemoveAbnetTemhrtoch(id);
-            Assert.Equal(0, hr.LoadAbnetData(id).Rows.Count);
+            Assert.Equal(2, ag.LoadAbnetData(id).Rows.Count);
+            ag.RemoveAbnetTemhrtoch(id);
+            Assert.Equal(0, ag.LoadAbnetData(id).Rows.Count);
         }
 
         [Fact]
@@ -142,21 +142,21 @@ namespace BridaRa.Tests
             int type = PhoneType("T" + U()), q = Qualification("Q" + U());
             var data = Basic(f);
             foreach (var kv in Address(0, "H1")) if (kv.Key != "Id") data[kv.Key] = kv.Value;
-            Assert.True(hr.SaveAgelgayData(data, Table(2, new object[] { "0911", type }), Table(1, new object[] { q }), new byte[] { 9 }));
+            Assert.True(ag.SaveAgelgayData(data, Table(2, new object[] { "0911", type }), Table(1, new object[] { q }), new byte[] { 9 }));
             int id;
             using (var db = new DB_ZENNORIAEntities()) id = db.TBL_AGELGAY_DATA.Where(a => a.Agelgay_First_Name == f).First().Id;
-            DataTable phones = hr.LoadAdressData(id);
+            DataTable phones = ag.LoadAdressData(id);
             Assert.Equal("0911", phones.Rows[0]["Phone"]);
-            Assert.Equal(1, hr.LoadAbnetData(id).Rows.Count);
+            Assert.Equal(1, ag.LoadAbnetData(id).Rows.Count);
 
             // Updates: salary with decimals, blank education, one existing phone edited by its id.
             var upd = With(data, "Id", id.ToString(), "Agelgay_Description", "d", "Agelgay_Demoz", "2500.75");
-            Assert.True(hr.UpdateAgelgayData(upd, Table(3, new object[] { "0922", type, phones.Rows[0]["Id"] }), Table(1), null));
-            Assert.Equal("0922", hr.LoadAdressData(id).Rows[0]["Phone"]);
-            Assert.True(hr.UpdateAgelgayNewPhone(With(upd, "Agelgay_Demoz", "3100.25"), Table(2, new object[] { "0933", type }), Table(1), null));
+            Assert.True(ag.UpdateAgelgayData(upd, Table(3, new object[] { "0922", type, phones.Rows[0]["Id"] }), Table(1), null));
+            Assert.Equal("0922", ag.LoadAdressData(id).Rows[0]["Phone"]);
+            Assert.True(ag.UpdateAgelgayNewPhone(With(upd, "Agelgay_Demoz", "3100.25"), Table(2, new object[] { "0933", type }), Table(1), null));
             Assert.Equal(3100.25m, Stored(id).Agelgay_Salary);
             Assert.Equal(new byte[] { 9 }, Stored(id).Photo);
-            Assert.Equal(2, hr.LoadAdressData(id).Rows.Count);
+            Assert.Equal(2, ag.LoadAdressData(id).Rows.Count);
         }
 
         [Fact]
@@ -164,21 +164,21 @@ namespace BridaRa.Tests
         {
             int id = Worker(Basic("W" + U()));
             int type = PhoneType("T" + U());
-            Assert.True(hr.SaveAgelgayAddressData(Address(id, "H7"), Table(2, new object[] { "0111", type })));
-            Assert.Equal("H7", hr.LoadAgelgayInformation(id).Rows[0]["Agelgay_Menoria_House_No"]);
-            DataTable phones = hr.LoadAdressData(id);
+            Assert.True(ag.SaveAgelgayAddressData(Address(id, "H7"), Table(2, new object[] { "0111", type })));
+            Assert.Equal("H7", ag.LoadAgelgayInformation(id).Rows[0]["Agelgay_Menoria_House_No"]);
+            DataTable phones = ag.LoadAdressData(id);
             Assert.Equal(1, phones.Rows.Count);
             Assert.Equal(type.ToString(), phones.Rows[0]["PhoneTypeId"]);
 
-            Assert.True(hr.UpdateAgelgayAddressWithPhone(Address(id, "H8"), Table(2, new object[] { "0222", type })));
-            Assert.True(hr.UpdateAgelgayAddressWithadditionalPhone(Address(id, "H9"), Table(2, new object[] { "0333", type })));
-            Assert.True(hr.UpdateAgelgayAddressWithPhoneChangeInformation(Address(id, "H10"), Table(3, new object[] { "0999", type, phones.Rows[0]["Id"] })));
+            Assert.True(ag.UpdateAgelgayAddressWithPhone(Address(id, "H8"), Table(2, new object[] { "0222", type })));
+            Assert.True(ag.UpdateAgelgayAddressWithadditionalPhone(Address(id, "H9"), Table(2, new object[] { "0333", type })));
+            Assert.True(ag.UpdateAgelgayAddressWithPhoneChangeInformation(Address(id, "H10"), Table(3, new object[] { "0999", type, phones.Rows[0]["Id"] })));
             Assert.Equal("H10", Stored(id).Agelgay_Living_House_Number);
-            Assert.Equal(new[] { "0222", "0333", "0999" }, hr.LoadAdressData(id).Rows.Cast<DataRow>().Select(r => r["Phone"].ToString()).OrderBy(p => p));
+            Assert.Equal(new[] { "0222", "0333", "0999" }, ag.LoadAdressData(id).Rows.Cast<DataRow>().Select(r => r["Phone"].ToString()).OrderBy(p => p));
 
-            Assert.False(hr.SaveAgelgayAddressData(Address(-1, "X"), Table(2)));
-            hr.RemovePhoneAdrees(id);
-            Assert.Equal(0, hr.LoadAdressData(id).Rows.Count);
+            Assert.False(ag.SaveAgelgayAddressData(Address(-1, "X"), Table(2)));
+            ag.RemovePhoneAdrees(id);
+            Assert.Equal(0, ag.LoadAdressData(id).Rows.Count);
         }
 
         [Fact]
@@ -190,17 +190,17 @@ namespace BridaRa.Tests
                 { "Family_First_Name", f }, { "Family_Middle_Name", "M" }, { "Famly_Last_Name", "L" }, { "Family_Kirstina_Sim", "K" },
                 { "Family_Gender", "2" }, { "Family_Birth_Date", Birth }, { "Family_Temehrt_Dereja", "" }, { "Family_Metedaderia", "" },
                 { "Family_Description", "" } };
-            Assert.True(hr.SaveFamilyData(fam));
-            DataRow listed = hr.LoadFamilyInformation().Rows.Cast<DataRow>().Single(r => r["Familly_Full_Name"].ToString() == f + " M L");
+            Assert.True(ag.SaveFamilyData(fam));
+            DataRow listed = ag.LoadFamilyInformation().Rows.Cast<DataRow>().Single(r => r["Familly_Full_Name"].ToString() == f + " M L");
             int fid = Convert.ToInt32(listed["Id"]);
 
-            Assert.True(hr.UpdateFamilyData(With(fam, "Id", fid.ToString(), "Famly_Last_Name", "New", "Family_First_Name", "")));
-            DataRow row = hr.LoadFamilyInformation(fid).Rows[0];
+            Assert.True(ag.UpdateFamilyData(With(fam, "Id", fid.ToString(), "Famly_Last_Name", "New", "Family_First_Name", "")));
+            DataRow row = ag.LoadFamilyInformation(fid).Rows[0];
             Assert.Equal(id.ToString(), row["Agelgay_Full_Name"]);
             Assert.Equal(f, row["Family_First_Name"]);
             Assert.Equal("New", row["Family_Last_Name"]);
             Assert.Equal(new DateTime(2017, 9, 25), DateTime.Parse(row["Family_Birth_Date"].ToString()).Date);
-            Assert.False(hr.UpdateFamilyData(With(fam, "Id", "-1")));
+            Assert.False(ag.UpdateFamilyData(With(fam, "Id", "-1")));
         }
 
         [Fact]
@@ -214,14 +214,14 @@ namespace BridaRa.Tests
                 { "Reference_Worhawi_Gebi", "900" }, { "Reference_Menoria_Hager", "" }, { "Reference_Menoria_Kelil", "" },
                 { "Reference_Menoria_Zone", "" }, { "Reference_Menoria_Woreda", "" }, { "Reference_Menoria_Kebele", "03" },
                 { "Reference_Menoria_House_No", "77" }, { "Reference_Phone", "0100" } };
-            Assert.True(hr.SaveReferenceData(re));
-            int rid = Convert.ToInt32(hr.LoadReferenceInformation().Rows.Cast<DataRow>().Single(r => r["Teteri_Full_Name"].ToString() == f + " M L")["Id"]);
+            Assert.True(ag.SaveReferenceData(re));
+            int rid = Convert.ToInt32(ag.LoadReferenceInformation().Rows.Cast<DataRow>().Single(r => r["Teteri_Full_Name"].ToString() == f + " M L")["Id"]);
 
-            Assert.True(hr.UpdateReferenceInformation(With(re, "Id", rid.ToString(), "Reference_Phone", "0200", "Reference_Mesria_Bet", "")));
+            Assert.True(ag.UpdateReferenceInformation(With(re, "Id", rid.ToString(), "Reference_Phone", "0200", "Reference_Mesria_Bet", "")));
             var noPhone = With(re, "Id", rid.ToString(), "Reference_Last_Name", "N");
             noPhone.Remove("Reference_Phone");
-            Assert.True(hr.UpdateReferenceWithNewPhone(noPhone));
-            DataRow row = hr.LoadReferenceInformation(rid).Rows[0];
+            Assert.True(ag.UpdateReferenceWithNewPhone(noPhone));
+            DataRow row = ag.LoadReferenceInformation(rid).Rows[0];
             Assert.Equal(id.ToString(), row["Agelgay_Reference_Name"]);
             Assert.Equal("0200", row["Reference_Phone"]);
             Assert.Equal("Office", row["Reference_Mesria_Bet"]);
@@ -233,9 +233,9 @@ namespace BridaRa.Tests
                 db.TBL_PHONE_ADDRESS.AddObject(new TBL_PHONE_ADDRESS { Phone = "0300", Phone_Type = PhoneType("T" + U()), Teteri_Info = rid });
                 db.SaveChanges();
             }
-            Assert.Equal("0300", hr.LoadReferenceAdressData(rid).Rows[0]["Phone"]);
-            hr.RemoveReferencePhoneAdrees(rid);
-            Assert.Equal(0, hr.LoadReferenceAdressData(rid).Rows.Count);
+            Assert.Equal("0300", ag.LoadReferenceAdressData(rid).Rows[0]["Phone"]);
+            ag.RemoveReferencePhoneAdrees(rid);
+            Assert.Equal(0, ag.LoadReferenceAdressData(rid).Rows.Count);
         }
 
         [Fact]
@@ -243,32 +243,32 @@ namespace BridaRa.Tests
         {
             int boss = Worker(Basic("B" + U())), hrUser = Worker(Basic("H" + U()));
             int a = Worker(Basic("W" + U())), b = Worker(Basic("W" + U()));
-            Assert.True(Lists(hr.LoadBossUnconfirmedRecuriments(), a));
-            Assert.Equal(1, hr.LoaBossUnConfirmedAgelgayInformation(a).Rows.Count);
-            Assert.Equal(1, hr.LoadBossUnconfirmedRecuriments(a).Rows.Count);
+            Assert.True(Lists(ag.LoadBossUnconfirmedRecuriments(), a));
+            Assert.Equal(1, ag.LoaBossUnConfirmedAgelgayInformation(a).Rows.Count);
+            Assert.Equal(1, ag.LoadBossUnconfirmedRecuriments(a).Rows.Count);
 
             var decision = new Dictionary<string, string> { { "Id", a.ToString() }, { "UserID", boss.ToString() },
                 { "Confirmation_Type", "1" }, { "Boss_Comment", "ok" }, { "Confirmation_Date", Birth } };
-            Assert.True(hr.SendBossRecurementConfirmationData(decision));
-            Assert.True(hr.LoadBossUnconfirmedRecuriments(With(decision, "Id", b.ToString())));
-            Assert.False(Lists(hr.LoadBossUnconfirmedRecuriments(), a));
-            Assert.Equal(0, hr.LoaBossUnConfirmedAgelgayInformation(a).Rows.Count);
+            Assert.True(ag.SendBossRecurementConfirmationData(decision));
+            Assert.True(ag.LoadBossUnconfirmedRecuriments(With(decision, "Id", b.ToString())));
+            Assert.False(Lists(ag.LoadBossUnconfirmedRecuriments(), a));
+            Assert.Equal(0, ag.LoaBossUnConfirmedAgelgayInformation(a).Rows.Count);
             Assert.Equal(boss, Stored(a).Boss_Confirmed_Name);
-            Assert.True(Lists(hr.LoadHRUnconfirmedRecuriments(), a) && Lists(hr.LoadHRUnconfirmedRecuriments(), b));
+            Assert.True(Lists(ag.LoadHRUnconfirmedRecuriments(), a) && Lists(ag.LoadHRUnconfirmedRecuriments(), b));
 
-            DataTable pending = hr.LoaHRUnconfirmedAgelgayInformation(a);
+            DataTable pending = ag.LoaHRUnconfirmedAgelgayInformation(a);
             Assert.Equal(a.ToString(), pending.Rows.Cast<DataRow>().Single()["Id"]);
             Assert.Equal("ok", pending.Rows[0]["Boss_Confirmation_Comment"]);
 
-            Assert.True(hr.AssureRecurement(hrUser.ToString(), a, "ጥር 1, 2016"));
-            Assert.True(hr.CancelRecurementRequest(hrUser.ToString(), b, "ጥር 1, 2016"));
-            Assert.False(hr.AssureRecurement("not a number", b, "ጥር 1, 2016"));
+            Assert.True(ag.AssureRecurement(hrUser.ToString(), a, "ጥር 1, 2016"));
+            Assert.True(ag.CancelRecurementRequest(hrUser.ToString(), b, "ጥር 1, 2016"));
+            Assert.False(ag.AssureRecurement("not a number", b, "ጥር 1, 2016"));
             Assert.Equal(1, Stored(a).Activness_Status);
             Assert.Equal(new DateTime(2024, 1, 10), Stored(a).HR_Confirmation_Date.Value.Date);
             Assert.Equal(0, Stored(b).Activness_Status);
-            Assert.False(Lists(hr.LoadHRUnconfirmedRecuriments(), a) || Lists(hr.LoadHRUnconfirmedRecuriments(), b));
-            Assert.True(Lists(hr.LoadActiveAgelgayInformation(), a));
-            Assert.False(Lists(hr.LoadActiveAgelgayInformation(), b));
+            Assert.False(Lists(ag.LoadHRUnconfirmedRecuriments(), a) || Lists(ag.LoadHRUnconfirmedRecuriments(), b));
+            Assert.True(Lists(ag.LoadActiveAgelgayInformation(), a));
+            Assert.False(Lists(ag.LoadActiveAgelgayInformation(), b));
         }
 
         [Fact]
@@ -278,34 +278,34 @@ namespace BridaRa.Tests
             int zerf = Zerf(z), zerf2 = Zerf("Z" + U());
             int a = Worker(Basic(f, zerf: zerf.ToString())), b = Worker(Basic("W" + U(), zerf: zerf.ToString()));
 
-            Assert.Equal(a.ToString(), hr.SearchAgelgayInformationWithNameAndDepartment(f + " mid LAST", zerf).Rows.Cast<DataRow>().Single()["Id"]);
-            Assert.Equal(a.ToString(), hr.SearchAgelgayInformationWithNameAndDepartment(f, zerf).Rows.Cast<DataRow>().Single()["Id"]);
-            Assert.Equal(0, hr.SearchAgelgayInformationWithNameAndDepartment(f, zerf2).Rows.Count);
-            Assert.Equal(2, hr.SearchAgelgayInformationWithDepartment(zerf).Rows.Count);
-            Assert.True(Lists(hr.SearchAgelgayInformationWithName(f + " Mid"), a));
+            Assert.Equal(a.ToString(), ag.SearchAgelgayInformationWithNameAndDepartment(f + " mid LAST", zerf).Rows.Cast<DataRow>().Single()["Id"]);
+            Assert.Equal(a.ToString(), ag.SearchAgelgayInformationWithNameAndDepartment(f, zerf).Rows.Cast<DataRow>().Single()["Id"]);
+            Assert.Equal(0, ag.SearchAgelgayInformationWithNameAndDepartment(f, zerf2).Rows.Count);
+            Assert.Equal(2, ag.SearchAgelgayInformationWithDepartment(zerf).Rows.Count);
+            Assert.True(Lists(ag.SearchAgelgayInformationWithName(f + " Mid"), a));
 
-            Assert.Equal(f + " Mid Last", hr.GetFullNameById(a));
-            Assert.Null(hr.GetFullNameById(-1));
-            Assert.Equal(a, hr.GetIdByFullName(f + " Mid Last"));
-            Assert.Equal(-1, hr.GetIdByFullName(f));
-            Assert.Equal(zerf + "|" + z, hr.GetAgelgaySiraZerf(a));
-            Assert.Equal(0, hr.GetAvailableDays(a));
+            Assert.Equal(f + " Mid Last", ag.GetFullNameById(a));
+            Assert.Null(ag.GetFullNameById(-1));
+            Assert.Equal(a, ag.GetIdByFullName(f + " Mid Last"));
+            Assert.Equal(-1, ag.GetIdByFullName(f));
+            Assert.Equal(zerf + "|" + z, ag.GetAgelgaySiraZerf(a));
+            Assert.Equal(0, ag.GetAvailableDays(a));
             using (var db = new DB_ZENNORIAEntities())
             {
                 db.TBL_AGELGAY_DATA.Where(w => w.Id == a).First().No_Available_Annual_Days = 12;
                 db.SaveChanges();
             }
-            Assert.Equal(12, hr.GetAvailableDays(a));
+            Assert.Equal(12, ag.GetAvailableDays(a));
 
-            hr.SetSiraZerf(a, zerf2, 3000);
+            ag.SetSiraZerf(a, zerf2, 3000);
             Assert.Equal(zerf2, Stored(a).Agelgay_Yesira_Zerf);
-            hr.SetSiraZerfSalary(a, zerf, 3200.5m);
+            ag.SetSiraZerfSalary(a, zerf, 3200.5m);
             Assert.Equal(3200.5m, Stored(a).Agelgay_Salary);
 
-            hr.SetAgelgayActivinessStatus(a, 2);
-            hr.SetAgelgayActivinessStatus(b, 1);
-            Assert.True(Lists(hr.LoadAgelgayInformationForFamilyAndReference(), a) && Lists(hr.LoadAgelgayInformationForFamilyAndReference(), b));
-            Assert.False(Lists(hr.LoadActiveAgelgayInformation(), a));
+            ag.SetAgelgayActivinessStatus(a, 2);
+            ag.SetAgelgayActivinessStatus(b, 1);
+            Assert.True(Lists(ag.LoadAgelgayInformationForFamilyAndReference(), a) && Lists(ag.LoadAgelgayInformationForFamilyAndReference(), b));
+            Assert.False(Lists(ag.LoadActiveAgelgayInformation(), a));
         }
 
         // Expected letter name: spiritual title first, secular title in brackets when both are set.
@@ -343,18 +343,18 @@ namespace BridaRa.Tests
             int zerf = Zerf(zName);
             int bossId = TitledWorker(bossTitles, sp, sec, zerf, out bf), hrId = TitledWorker(hrTitles, sp, sec, zerf, out hf);
             int id = TitledWorker(emp, sp, sec, zerf, out ef);
-            Assert.True(hr.SendBossRecurementConfirmationData(new Dictionary<string, string> { { "Id", id.ToString() },
+            Assert.True(ag.SendBossRecurementConfirmationData(new Dictionary<string, string> { { "Id", id.ToString() },
                 { "UserID", bossId.ToString() }, { "Confirmation_Type", "1" }, { "Boss_Comment", "" }, { "Confirmation_Date", Birth } }));
-            Assert.True(hr.AssureRecurement(hrId.ToString(), id, "ጥር 1, 2016"));
+            Assert.True(ag.AssureRecurement(hrId.ToString(), id, "ጥር 1, 2016"));
 
-            DataRow r = hr.LoadEmployeInformationForRecitmentLetter(id).Rows.Cast<DataRow>().Single();
+            DataRow r = ag.LoadEmployeInformationForRecitmentLetter(id).Rows.Cast<DataRow>().Single();
             Assert.Equal(LetterName(emp, ef, spName, secName), r["Employee_Name"]);
             Assert.Equal(LetterName(hrTitles, hf, spName, secName), r["HR_Name"]);
             Assert.Equal(LetterName(bossTitles, bf, spName, secName), r["Boss_Name"]);
             Assert.Equal(zName, r["Deparment"]);
             Assert.Equal(new DateTime(2017, 9, 25), DateTime.Parse(r["Recuitment_Date"].ToString()).Date);
 
-            DataRow l = hr.LoaAgelgayInformationForLetter(id).Rows.Cast<DataRow>().Single();
+            DataRow l = ag.LoaAgelgayInformationForLetter(id).Rows.Cast<DataRow>().Single();
             Assert.Equal(emp.Contains("S") ? spName : "", l["Agelgay_Menfesawi_Maereg"].ToString());
             Assert.Equal(emp.Contains("A") ? secName : "", l["Agelgay_Alemawi_Maereg"].ToString());
             Assert.Equal(new DateTime(2017, 9, 25), DateTime.Parse(l["Agelgay_Yetwulid_Zemen"].ToString()).Date);
