@@ -26,14 +26,8 @@ namespace BridaRa.AllocationEntities
                     // The user-supplied date is converted to a Gregorian string by DateConverter,
                     // then parsed with en-US rules.
                     al.Returning_Date = Convert.ToDateTime(DateTime.Parse(cov.ConvertToGregorian(confirmationDate), culture).ToString());                    
-                    using (DB_ZENNORIAEntities e = new DB_ZENNORIAEntities())
-                    {
-                        // The employee row is loaded through the outer context, so its change is
-                        // written by the SaveChanges call on that context below.
-                        var age = entity.TBL_AGELGAY_DATA.Where(a => a.Id == ageId).FirstOrDefault();
-                        age.Activness_Status = 1;
-                        e.SaveChanges();
-                    }
+                    var age = entity.TBL_AGELGAY_DATA.Where(a => a.Id == ageId).FirstOrDefault();
+                    age.Activness_Status = 1;
                     // This single call writes the leave's returned status and the employee's
                     // activeness together.
                     entity.SaveChanges();
