@@ -491,15 +491,9 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 wukilinaPc.HR_Confirmation_Date = Convert.ToDateTime(bDate.ToString());
 
                 //Update Agelgay
-                using (DB_ZENNORIAEntities bj = new DB_ZENNORIAEntities())
-                {
-                    // The employee is loaded through bg, so the status change is written by
-                    // bg.SaveChanges below along with the record.
-                    var agelgay = bg.TBL_AGELGAY_DATA.Where(x => x.Id == agelgayId).FirstOrDefault();
-                    // Activness_Status becomes 7 on confirmation.
-                    agelgay.Activness_Status = 7;
-                    bj.SaveChanges();
-                }
+                var agelgay = bg.TBL_AGELGAY_DATA.Where(x => x.Id == agelgayId).FirstOrDefault();
+                // Activness_Status becomes 7 on confirmation.
+                agelgay.Activness_Status = 7;
                 bg.SaveChanges();
 
                 return true;
