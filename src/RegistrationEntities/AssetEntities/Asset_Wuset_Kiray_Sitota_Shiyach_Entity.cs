@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using System.Globalization;
 using ZENNORIA.Supporting_Tools;
-using BridaRa.RegistrationEntities.HumanResourceEntities;
 
 namespace BridaRa.RegistrationEntities.AssetEntities
 {
