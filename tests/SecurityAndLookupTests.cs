@@ -260,7 +260,7 @@ namespace BridaRa.Tests
         {
             var e = new AgelglotZerfEntity();
             int id = Register("Agelglot_Zerf_Name", "Agelglot_Zerf_Description", e.SaveAgelgilotzerfData,
-                e.LoadAgelglotZerfData, "Askuala_Temhrt_Dereja_Name", e.LoadAgelglotZerfData, "Agelglot_Zerf_Name",
+                e.LoadAgelglotZerfData, "Agelglot_Zerf_Name", e.LoadAgelglotZerfData, "Agelglot_Zerf_Name",
                 "Agelglot_Zerf_Description", e.UpdateAgelgilotZerfData, e.IsGivenDataUnique);
             string name = e.GetSiraZerfByValue(id);
             Assert.EndsWith("2", name);

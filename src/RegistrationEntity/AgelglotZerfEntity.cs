@@ -20,9 +20,7 @@ namespace BridaRa.RegistrationEntity
         {
             DataTable dtblAgelglotZerf = new DataTable();
             dtblAgelglotZerf.Columns.Add("Id");
-            // The column name differs from the entity property, so callers must bind by this
-            // header rather than "Agelglot_Zerf_Name".
-            dtblAgelglotZerf.Columns.Add("Askuala_Temhrt_Dereja_Name");
+            dtblAgelglotZerf.Columns.Add("Agelglot_Zerf_Name");
 
             using (var _context = new DB_ZENNORIAEntities())
             {
