@@ -94,7 +94,9 @@ namespace BridaRa.Tests
             Assert.True(Has(sm.LoadSibetMotEgedaTuretaInformationForBoss(), "Id", id));
             Assert.Equal(1, sm.LoadBossUnConfirmedSibetMotEgedaTuretaInformation(id).Rows.Count);
 
+            Assert.True(Has(sm.LoadBossUnConfirmedSibetMotEgedaTuretaInformationFromHome(w), "Id", id));
             BossConfirms(id, boss);
+            Assert.False(Has(sm.LoadBossUnConfirmedSibetMotEgedaTuretaInformationFromHome(w), "Id", id));
             Assert.False(Has(sm.LoadSibetMotEgedaTuretaInformationForBoss(), "Id", id));
             Assert.Equal(0, sm.LoadSibetMotEgedaTuretaInformationForBoss(id).Rows.Count);
             Assert.True(Has(sm.LoadBossCOnfirmedSibetMotEgedaTuretaInformation(), "Id", id));

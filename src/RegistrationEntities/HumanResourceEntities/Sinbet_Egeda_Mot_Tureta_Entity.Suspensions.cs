@@ -25,9 +25,9 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                 mannual_data.Columns.Add("HR_Confirm_Status");
                 using (DB_ZENNORIAEntities context = new DB_ZENNORIAEntities())
                 {
-                    // Agelgay_Name holds the employee id, so every request the employee filed is
-                    // listed, whatever its type or approval state.
-                    var smData = context.TBL_SINBET_TURETA_EGEDA_MOT.Where(sm => sm.Agelgay_Name == employeeId);
+                    // Agelgay_Name holds the employee id, so every request the employee filed that
+                    // the boss has not yet decided is listed, whatever its type.
+                    var smData = context.TBL_SINBET_TURETA_EGEDA_MOT.Where(sm => sm.Agelgay_Name == employeeId && sm.Boss_Confirmation_Status == null);
 
                     if (smData.Any())
                     {
