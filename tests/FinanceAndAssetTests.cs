@@ -70,7 +70,21 @@ namespace BridaRa.Tests
         private static int HouseId(string code)
         {
             using (var db = new DB_ZENNORIAEntities())
-                return db.TBL_HOUSE.Where(h => h.House_Unique_Name == code).Select(h => h.Id).First();
+                return db.TBL_HOUSE.Where(h => h.House_Unique_Name == code && h.House_Type == 4).Select(h => h.Id).First();
+        }
+
+        // A house of a type other than 4 under the given code; returns its id.
+        private static int OtherTypeHouse(string code)
+        {
+            var d = House(code, "60");
+            using (var db = new DB_ZENNORIAEntities()) d["House_Type"] = db.TBL_HOUSE_TYPE.First(t => t.Id != 4).Id.ToString();
+            Assert.True(new HouseEntity().SaveHouseData(d));
+            using (var db = new DB_ZENNORIAEntities()) return db.TBL_HOUSE.Single(h => h.House_Unique_Name == code).Id;
+        }
+
+        private static int? HouseStatus(int id)
+        {
+            using (var db = new DB_ZENNORIAEntities()) return db.TBL_HOUSE.Single(h => h.Id == id).Status;
         }
 
         private static Dictionary<string, string> House(string code, string area)
@@ -238,6 +252,7 @@ namespace BridaRa.Tests
         public void House_RegisterUpdateAndRentStatus()
         {
             string u = U(), code = "h" + u; int sk = Worker("sk" + u); HouseType4();
+            int other = OtherTypeHouse("h2" + u);
             var e = new HouseEntity();
             var d = House(code, "120"); d["Store_Keeper_Name"] = sk.ToString();
             Assert.True(e.SaveHouseData(d));
@@ -263,6 +278,7 @@ namespace BridaRa.Tests
             Assert.NotNull(Row(e.LoadUnRentedHouseInformation(), id));
             Assert.Equal("h2" + u + "|h2" + u, Row(e.LoadFreeRentHouseInformation(), id)["AssetCode_And_Name"]);
             e.SetRentHousStatus("h2" + u);
+            Assert.Equal(new int?[] { 1, null }, new[] { HouseStatus(id), HouseStatus(other) });
             Assert.Null(Row(e.LoadUnRentedHouseInformation(), id));
             Assert.Null(Row(e.LoadFreeRentHouseInformation(), id));
             Assert.NotNull(Row(e.LoadRentHouseInformationToImprove(), id));
@@ -508,6 +524,7 @@ namespace BridaRa.Tests
         public void HouseReturnClosesAndMarksHouse()
         {
             string u = U(); int sk = Worker("sk" + u), boss = Worker("boss" + u), type = QuseType(u); HouseType4();
+            int other = OtherTypeHouse("hr" + u);
             Assert.True(new HouseEntity().SaveHouseData(House("hr" + u, "70")));
             new HouseEntity().SetRentHousStatus("hr" + u);
             var e = new Asset_Wuset_Kiray_Sitota_Shiyach_Entity();
@@ -516,10 +533,9 @@ namespace BridaRa.Tests
             var row = e.LoadTransactionInformation(id).Rows[0];
             Assert.Equal("1", row["Is_Returned"]);
             Assert.Equal(Greg2, Date(row["Returned_Date"]));
-            using (var db = new DB_ZENNORIAEntities())
-                Assert.Equal(2, db.TBL_HOUSE.First(h => h.House_Unique_Name == "hr" + u).Status);
-            // The returned house is offered for rent again.
+            // The returned house is offered for rent again; the other type's house is left alone.
             int house = HouseId("hr" + u);
+            Assert.Equal(new int?[] { 2, null }, new[] { HouseStatus(house), HouseStatus(other) });
             Assert.NotNull(Row(new HouseEntity().LoadUnRentedHouseInformation(), house));
             Assert.NotNull(Row(new HouseEntity().LoadFreeRentHouseInformation(), house));
         }

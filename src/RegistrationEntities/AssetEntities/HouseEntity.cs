@@ -372,8 +372,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
 
 
         /// <summary>
-        /// Marks the house with this code as rented (Status 1). Matching is by code alone, so if
-        /// several house types share the code only the first row found is changed. An unknown code
+        /// Marks the rentable (type 4) house with this code as rented (Status 1). An unknown code
         /// or failure is silently ignored, and the caller cannot tell that nothing was saved.
         /// </summary>
         public void SetRentHousStatus(String housCode)
@@ -382,7 +381,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
             {
                 using (DB_ZENNORIAEntities context = new DB_ZENNORIAEntities())
                 {
-                    TBL_HOUSE house = context.TBL_HOUSE.Where(h => h.House_Unique_Name == housCode).FirstOrDefault();
+                    TBL_HOUSE house = context.TBL_HOUSE.Where(h => h.House_Type == 4 && h.House_Unique_Name == housCode).FirstOrDefault();
                     house.Status = 1;
                     context.SaveChanges();
                 }
@@ -395,7 +394,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
 
 
         /// <summary>
-        /// Marks the house as returned (Status 2), with the same first-match-by-code and
+        /// Marks the house as returned (Status 2), with the same type 4 match by code and
         /// silent-failure behaviour as SetRentHousStatus.
         /// </summary>
         internal void SetReturnHouseStatus(String houseCode)
@@ -404,7 +403,7 @@ namespace BridaRa.RegistrationEntities.AssetEntities
             {
                 using (DB_ZENNORIAEntities context = new DB_ZENNORIAEntities())
                 {
-                    TBL_HOUSE house = context.TBL_HOUSE.Where(h => h.House_Unique_Name == houseCode).FirstOrDefault();
+                    TBL_HOUSE house = context.TBL_HOUSE.Where(h => h.House_Type == 4 && h.House_Unique_Name == houseCode).FirstOrDefault();
                     house.Status = 2;
                     context.SaveChanges();
                 }
