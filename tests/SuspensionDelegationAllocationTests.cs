@@ -133,6 +133,10 @@ namespace BridaRa.Tests
 
             Assert.Equal(-1, sm.GetSMETType(-5));
             Assert.False(sm.SaveData(D("Aglegay_Id", -5, "Type", 3, "Reason", "", "Start_Date", Start, "End_Date", "", "Note", "", "Date", "")));
+            // A request that fails on its start date leaves the worker's status as it was.
+            int idle = Worker();
+            Assert.False(sm.SaveData(D("Aglegay_Id", idle, "Type", 3, "Reason", "", "Start_Date", "x", "End_Date", "", "Note", "", "Date", "")));
+            Assert.Null(Stored(idle).Activness_Status);
             Assert.False(sm.UpdateData(D("Id", -5, "Aglegay_Id", "", "Type", "", "Reason", "x", "Start_Date", "", "End_Date", "", "Note", "", "Date", "")));
             Assert.False(sm.SendBossConfirmationData(D("Id", -5, "UserID", "", "Boss_Comment", "", "Confirmation_Type", 1, "Confirmation_Date", "")));
             Assert.False(sm.AssureSMEData("", "", -5));

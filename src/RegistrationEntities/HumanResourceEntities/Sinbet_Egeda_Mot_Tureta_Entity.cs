@@ -39,29 +39,7 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                     sm.Agelgay_Name = Convert.ToInt32(smData["Aglegay_Id"]);
 
                 if (!String.IsNullOrEmpty(smData["Type"]))
-                {
-                    using (var db = new DB_ZENNORIAEntities())
-                    {
-                        var status = new
-                        {
-                            agId = Convert.ToInt32(smData["Aglegay_Id"])
-                        };
-
-                        // FirstOrDefault gives null when no employee has this Id. The next line
-                        // then throws, and the catch turns that into false.
-                        var ch_Status = db.TBL_AGELGAY_DATA
-                            .Where(x => x.Id == status.agId).FirstOrDefault();
-
-                        // The employee's Activness_Status is saved in its own context before the
-                        // request row exists. If the insert below then fails, this status change
-                        // stays committed and the method still returns false.
-                        ch_Status.Activness_Status = Convert.ToInt32(smData["Type"]); ;
-                        db.SaveChanges();
-                    }
-
                     sm.Type = Convert.ToInt32(smData["Type"]);
-                }
-                    
 
                 if (!String.IsNullOrEmpty(smData["Reason"]))
                     sm.Reaon = smData["Reason"];
@@ -81,8 +59,23 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
 
                 using (DB_ZENNORIAEntities db = new DB_ZENNORIAEntities())
                 {
-                    // The row is inserted with a fresh context, apart from the one that updated
-                    // the employee status. The two saves are not in one transaction.
+                    if (!String.IsNullOrEmpty(smData["Type"]))
+                    {
+                        var status = new
+                        {
+                            agId = Convert.ToInt32(smData["Aglegay_Id"])
+                        };
+
+                        // FirstOrDefault gives null when no employee has this Id. The next line
+                        // then throws, and the catch turns that into false.
+                        var ch_Status = db.TBL_AGELGAY_DATA
+                            .Where(x => x.Id == status.agId).FirstOrDefault();
+
+                        // The employee's Activness_Status is changed through the same context as
+                        // the request row, so the save below commits both or neither.
+                        ch_Status.Activness_Status = Convert.ToInt32(smData["Type"]); ;
+                    }
+
                     db.TBL_SINBET_TURETA_EGEDA_MOT.AddObject(sm);
                     db.SaveChanges();
                 }
