@@ -72,8 +72,11 @@ namespace BridaRa.Tests
 
             DateTime today = DateTime.UtcNow.Date;
             Assert.False(ag.LoadAgelgayInformationForAnnualLeaveGeneration(w, today));
-            ag.UpdateAnnualLeaveDays(w, 16, hr, "first year");
-            ag.UpdateAnnualLeaveDays(w, 4, hr, "extra");
+            Assert.True(ag.UpdateAnnualLeaveDays(w, 16, hr, "first year"));
+            Assert.True(ag.UpdateAnnualLeaveDays(w, 4, hr, "extra"));
+            // A grant by a user with no worker row, or to an unknown worker, fails and adds no days.
+            Assert.False(ag.UpdateAnnualLeaveDays(w, 5, -1, ""));
+            Assert.False(ag.UpdateAnnualLeaveDays(-1, 5, hr, ""));
             Assert.Equal(20, ag.GetAvailableDays(w));
             Assert.True(ag.LoadAgelgayInformationForAnnualLeaveGeneration(w, today));
             Assert.False(ag.LoadAgelgayInformationForAnnualLeaveGeneration(w, today.AddDays(-1)));

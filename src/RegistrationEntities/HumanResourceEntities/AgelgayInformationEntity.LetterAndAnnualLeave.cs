@@ -298,10 +298,10 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
 
         /// <summary>
         /// Adds numberOfDays to the staff member's available annual days, then logs the grant with
-        /// the acting user and today's UTC date. Any exception is discarded, so the caller cannot
-        /// tell whether anything was saved.
+        /// the acting user and today's UTC date, both in one save. It returns false on any
+        /// exception, and then nothing is saved.
         /// </summary>
-        public void UpdateAnnualLeaveDays(int agelgayId, int numberOfDays, int userId, string comment)
+        public bool UpdateAnnualLeaveDays(int agelgayId, int numberOfDays, int userId, string comment)
         {
             try
             {
@@ -322,33 +322,29 @@ namespace BridaRa.RegistrationEntities.HumanResourceEntities
                        agelgay.No_Available_Annual_Days = agelgay.No_Available_Annual_Days + numberOfDays;
                     }
                     else agelgay.No_Available_Annual_Days = numberOfDays;
-                    // The balance is saved before the log row is written in a separate context. If
-                    // the second save throws, the added days stay committed with no log row, and
-                    // the check above will then report that no grant was made.
+
+                    TBL_GENERATED_ANNUAL_LEAVE generatedAnnualLeave = new TBL_GENERATED_ANNUAL_LEAVE();
+                    generatedAnnualLeave.Agelgay_Id = agelgayId;
+                    // Generated_Boss_Name holds the acting user's id, not a name.
+                    generatedAnnualLeave.Generated_Boss_Name = userId;
+                    generatedAnnualLeave.No_Days = numberOfDays;
+                    generatedAnnualLeave.Comment = comment;
+                    // The UTC date is formatted with the current culture's short date pattern
+                    // and parsed back, so the time part is always midnight. For example, a
+                    // grant made at 21:45 UTC is stored with time 00:00 on that UTC date.
+                    generatedAnnualLeave.Year_Of_Generation = Convert.ToDateTime(DateTime.UtcNow.ToString("d"));
+                    bridaRa.TBL_GENERATED_ANNUAL_LEAVE.AddObject(generatedAnnualLeave);
+
+                    // The balance and its log row are saved together, or neither is.
                     bridaRa.SaveChanges();
 
-                    using (DB_ZENNORIAEntities bridaRa1 = new DB_ZENNORIAEntities())
-                    {
-                        TBL_GENERATED_ANNUAL_LEAVE generatedAnnualLeave = new TBL_GENERATED_ANNUAL_LEAVE();
-                        generatedAnnualLeave.Agelgay_Id = agelgayId;
-                        // Generated_Boss_Name holds the acting user's id, not a name.
-                        generatedAnnualLeave.Generated_Boss_Name = userId;
-                        generatedAnnualLeave.No_Days = numberOfDays;
-                        generatedAnnualLeave.Comment = comment;
-                        // The UTC date is formatted with the current culture's short date pattern
-                        // and parsed back, so the time part is always midnight. For example, a
-                        // grant made at 21:45 UTC is stored with time 00:00 on that UTC date.
-                        generatedAnnualLeave.Year_Of_Generation = Convert.ToDateTime(DateTime.UtcNow.ToString("d"));
-                        bridaRa1.TBL_GENERATED_ANNUAL_LEAVE.AddObject(generatedAnnualLeave);
-
-                        bridaRa1.SaveChanges();
-                    }
-
                 }
+                return true;
             }
             catch (Exception ex)
             {
                 ex = null;
+                return false;
             }
         }
 
